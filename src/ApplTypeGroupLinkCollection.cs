@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// Class representing multiple ApplTypeGroupLinks.
+	/// </summary>
+	[Serializable()]
+	public class ApplTypeGroupLinkCollection : ApplTypeGroupLinkCollectionBase, IApplTypeGroupLinkCollection
+	{
+		/// <exclude/>
+		public ApplTypeGroupLinkCollection(): base()
+		{
+		}
+		/// <exclude/>
+		public ApplTypeGroupLinkCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

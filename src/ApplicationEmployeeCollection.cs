@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+using System.CodeDom.Compiler;
+
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Attributes;
+using Welririx.Core.Localization;
+
+namespace Welririx.CDR.Project
+{
+    /// <summary>
+    /// Serializable with a deserialization constructor, so the collection can be rebuilt from a
+    /// SerializationInfo through the base constructor.
+    /// </summary>
+    [Serializable()]
+    public class ApplicationEmployeeCollection : ApplicationEmployeeCollectionBase, IApplicationEmployeeCollection
+	{       
+    	public ApplicationEmployeeCollection(SerializationInfo info, StreamingContext context) : base(info, context) {}
+        	
+        public ApplicationEmployeeCollection() : base() {}
+	}    
+}

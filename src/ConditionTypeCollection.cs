@@ -1,0 +1,40 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using System.Security.Permissions;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// Represents a collection of ConditionType objects.
+	/// </summary>
+	[Serializable()]
+	public class ConditionTypeCollection : ConditionTypeCollectionBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructs the object for serialization.
+		/// </summary>
+		/// <param name="info">System.Runtime.Serialization.SerializationInfo</param>
+		/// <param name="context">System.Runtime.Serialization.StreamingContext</param>
+		public ConditionTypeCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+		
+		/// <summary>
+		/// Constructs an object.
+		/// </summary>
+		public ConditionTypeCollection()
+		{
+		}
+
+		#endregion
+	}
+
+}

@@ -1,0 +1,47 @@
+using System;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Attributes;
+using Welririx.Core.Scripting;
+using Welririx.Core.Security;
+
+namespace Welririx.CDR.Project
+{
+	#region InspectionTypeCollection
+
+	/// <summary>
+	/// The CDR Project business component.<br />
+	/// This module is used to manage inspection procedures.
+	/// </summary>
+	[Serializable]
+	public class InspectionTypeCollection : 
+		InspectionTypeCollectionBase, 
+		IInspectionTypeCollection
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Deserialization constructor.
+		/// </summary>
+		public InspectionTypeCollection(
+			System.Runtime.Serialization.SerializationInfo info, 
+			System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+
+		/// <summary>
+		/// Declarative and Parameterized Constructor
+		/// </summary>
+		public InspectionTypeCollection()
+			: base()
+		{
+		}
+
+		#endregion
+	}
+
+	#endregion
+}

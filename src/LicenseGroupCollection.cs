@@ -1,0 +1,33 @@
+#region Using Directives
+
+using System;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Data.Paging;
+using System.Runtime.Serialization;
+
+#endregion
+
+namespace Welririx.CDR.Project{
+	/// <summary>
+	/// A class to manage a collection of LicenseGroup components
+	/// </summary>
+	[Serializable()]
+	    public class LicenseGroupCollection: LicenseGroupCollectionBase, ILicenseGroupCollection{
+
+		#region Constructors/Destructors
+
+		/// <summary>
+		/// Standard Constructor
+		/// </summary>
+		public LicenseGroupCollection(SerializationInfo info, StreamingContext context): base(info, context){}
+        /// <summary>
+		/// Standard Constructor
+		/// </summary>
+        public LicenseGroupCollection() : base() { }
+
+		#endregion
+
+	}
+}

@@ -1,0 +1,44 @@
+namespace Welririx.CDR.Project
+{
+	using System;
+	using System.Runtime.Serialization;
+
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.Core.Validation;
+	using Welririx.Core.IO;
+	using Welririx.Core.Data;
+	using Welririx.Core.Data.Paging;
+
+	using Welririx.Minders.Structures.Infrastructure;
+	using Welririx.Minders.Structures.Security.AccessControl;
+	using Welririx.Minders.Structures.Messaging;
+	using Welririx.Minders.Structures.Report;
+	using Welririx.Minders.Structures.Tasks;
+	using Welririx.Minders.Structures.ProjectApplication;
+	using Welririx.Minders.Structures.Public;
+
+
+	/// <summary>
+	/// Provides the object model to process the fee status check by state code.
+	/// </summary>
+	[Serializable()]
+	public class ProcessStateFeeStatusCheckCollection : ProcessStateFeeStatusCheckCollectionBase, IProcessStateFeeStatusCheckCollection
+    {
+		/// <summary>
+		/// Constructor required by serialization interface.
+		/// </summary>
+		public ProcessStateFeeStatusCheckCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		/// <summary>
+		/// Sets nothing itself; the base constructor sets the table name, key column and parent
+		/// link and applies defaults, so a new collection starts with status "A" and null keys.
+		/// </summary>
+		public ProcessStateFeeStatusCheckCollection()
+		{
+		}
+
+ 	}
+}

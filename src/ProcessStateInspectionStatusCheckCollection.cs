@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+ 
+namespace Welririx.CDR.Project
+{
+    /// <summary>
+    /// ProcessStateInspectionStatusCheckCollection Business Collection Component.
+    /// </summary>
+    [Serializable]
+    public class ProcessStateInspectionStatusCheckCollection : ProcessStateInspectionStatusCheckCollectionBase, IProcessStateInspectionStatusCheckCollection
+    {
+        #region Constructors
+        /// <summary>
+        ///Serilization Constructor.
+        /// </summary>
+        public ProcessStateInspectionStatusCheckCollection(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {}
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public ProcessStateInspectionStatusCheckCollection()
+        {          
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+
+using Welririx.Util;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Data.QueryFramework;
+using Welririx.Core.Data.SpecialTypes;
+using Welririx.Core.Attributes;
+using Welririx.CDR.ApplicationForm;
+using Welririx.CDR.Project;
+
+namespace Welririx.CDR.Project
+{
+    /// <summary>
+    /// Represents a collection class for the Component : PROJPROCSTATECHKREVIEW.
+    /// </summary>
+	[Serializable()]    
+	public class ProcessStateReviewStatusCheckCollection : ProcessStateReviewStatusCheckCollectionBase, IProcessStateReviewStatusCheckCollection
+	{
+        #region Constructors and Init
+
+        /// <summary>
+        /// Constructor invoked by the Serialization constructor
+        /// </summary>
+        public ProcessStateReviewStatusCheckCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+		}
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+		public ProcessStateReviewStatusCheckCollection() : base()
+		{
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,70 @@
+#region Using Directives
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Diagnostics.Logging;
+using Welririx.Core.Messaging;
+using Welririx.Core.Version;
+
+using Project = Welririx.CDR.Project;
+#endregion
+
+namespace  Welririx.CDR.Project
+{
+    [Serializable]
+    public class ProjectInspectionAssignmentGroupCollection : ProjectInspectionAssignmentGroupCollectionBase,IProjectInspectionAssignmentGroupCollection
+    {
+        #region Constructors
+        public ProjectInspectionAssignmentGroupCollection(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+
+		public ProjectInspectionAssignmentGroupCollection()
+			: base()
+		{
+		}
+        #endregion 
+
+        public Result LoadAssignmentGroupCollection()
+        {
+            Result result = Result.Success;
+
+            try
+            {
+                // clear the collection
+                result = this.Clear();
+
+                IProjectInspectionAssignmentGroup oProjInspAsgnGrp = (IProjectInspectionAssignmentGroup)ServerApplication.NewComponent("Welririx.CDR.Project.ProjectInspectionAssignmentGroup", null, this.UserInfo);
+                if (oProjInspAsgnGrp != null)
+                {
+                    // A null pager means the select failed or no component was created; either way
+                    // the collection stays empty.
+                    DataSetPager dsp = oProjInspAsgnGrp.LoadValidAssignmentGroups();
+                    // Items are only built when the first table has rows, so an empty load leaves
+                    // result as the Clear result, not NoDataFound.
+                    if (dsp != null && dsp.Tables[0].Rows.Count > 0)
+                    {
+                        result = this.MakeItemList(dsp.Tables[0]);
+                    }
+
+                }
+
+            }
+            catch (Exception ex)
+            {
+                // Any exception replaces the current result entirely with code 4031998.
+                result = new Result(4031998, ResultSeverity.Error, ex.Message, ex);
+            }
+
+            return result;
+
+        }
+    }
+}

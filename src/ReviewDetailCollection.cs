@@ -1,0 +1,60 @@
+using System;
+using System.Security.Cryptography;
+using System.Runtime.Serialization;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Welririx.Core;
+using Welririx.Core.Configuration;
+using Welririx.Core.Agency;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.i18n;
+using Welririx.Core.QueryBuilder;
+using Welririx.Core.SoftMath;
+using Welririx.Core.Attributes;
+using Welririx.Core.AccessControl;
+using Welririx.Core.Exceptions;
+using Welririx.Core.Data.DBaccess;
+using Welririx.Core.Business;
+using Welririx.Core.Business.DynamicComponent;
+using Welririx.Core.AdministrativeBase.AuditLog;
+using Welririx.Core.Xml;
+using Welririx.CDR.Project;
+using Welririx.Core.Printing;
+using Welririx.Core.Attachments;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+    /// A collection of <see cref="ReviewDetail"/> components stored in the PROJREVIEWDETAIL table.
+    /// <para><b>Component Name:</b> ReviewDetailCollection <br></br>
+    /// <b>Namespace:</b> Welririx.CDR.Project <br></br>
+    /// <b>Database Table:</b> PROJREVIEWDETAIL <br></br>
+    /// <b>Child Component:</b> ReviewDetail <br></br>
+    /// <b>Welririx Release:</b> 8.4.0.1510
+    /// </para>
+    /// </summary>
+	[Serializable]
+	public class ReviewDetailCollection : ReviewDetailCollectionBase, IReviewDetailCollection
+	{
+		#region Serialization/deserialization Constructor
+		/// <summary>
+		/// The deserialization constructor.
+		/// </summary>
+		/// <param name="info">Serialization information.</param>
+		/// <param name="context">The streaming context.</param>
+        public ReviewDetailCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+		#endregion
+        #region Construction
+        /// <summary>
+        /// The default constructor.
+        /// </summary>
+        public ReviewDetailCollection() 
+		{
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Welririx.Common;
+using Welririx.Common.BusinessComponent;
+using Welririx.Common.BusinessComponent.PS;
+using Welririx.Core.Business;
+using Welririx.Core;
+using Core = Welririx.Core;
+using Welririx.Core.Logging;
+using Welririx.Core.Data;
+using Data = Welririx.Core.Data;
+using Welririx.Core.Data.Filters;
+using Filters = Welririx.Core.Data.Filters;
+using Welririx.Core.Validation;
+using Welririx.Core.Security;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// Component Collection class.
+	/// </summary>
+	[Serializable()]
+	public class ReviewResultCollection : ReviewResultCollectionBase, IReviewResultCollection
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Serialization constructor; the base sets the PROJREVIEWRESULT table, the CODE key column
+		/// and default values.
+		/// </summary>
+		public ReviewResultCollection(SerializationInfo info, StreamingContext context) : 
+			base(info, context)
+		{
+		}
+		
+		/// <summary>
+		/// The base constructor fills in the table name, the key column and the defaults.
+		/// </summary>
+		public ReviewResultCollection() : 
+			base()
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Data;
+using Welririx.Core.Security;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	[Serializable()]
+	public class TimePreferenceCollection : TimePreferenceCollectionBase, ITimePreferenceCollection
+	{
+		/// <summary>
+		/// Runtime serialization calls this constructor; the base resets the table name, the CODE
+		/// key column and the default values.
+		/// </summary>
+		public TimePreferenceCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{   
+		}
+		
+		public TimePreferenceCollection() : base()
+		{
+		}
+	}
+}

@@ -3,14 +3,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-using Welririx.Foundation;
 
 using Welririx.Core.Data;
-using Welririx.Utility.Singleton;
-using Welririx.Core.SelectFramework;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
 
 namespace Welririx.CDR.Project
 {

@@ -4,16 +4,10 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Welririx.Foundation;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core;
-using Welririx.Core.Requests;
-using Welririx.Core.SelectFramework;
-using Welririx.Core.Session;
-using Welririx.Core.User;
-using Welririx.Utility.Singleton;
 
 namespace Welririx.CDR.Project
 {

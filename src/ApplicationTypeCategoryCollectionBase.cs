@@ -1,12 +1,7 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.UserIdentity;
-using Welririx.Core.Licensing;
-using Welririx.Core.Event;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using System.Xml.Serialization;
 
 namespace Welririx.CDR.Project

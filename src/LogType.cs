@@ -4,18 +4,10 @@ using System.Security.Permissions;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Attachments;
 
 
 namespace Welririx.CDR.Project
 {
-	using CD;
-	using CD.Codegen;
-	using CD.Util;
-	using CD.Business;
-	using CD.BusRules;
-	using CD.Business.Events;
-	using CD.Exceptions;
 
 
 

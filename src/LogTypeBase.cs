@@ -4,21 +4,12 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Data;
-using Welririx.Core.ObjectQuery;
 using Welririx.Core.Attributes;
 
 
 namespace Welririx.CDR.Project
 {
-	using CD;
-	using CD.Codegen;
-	using CD.Util;
-	using CD.Business;
-	using CD.BusRules;
-	using CD.Business.Events;
-	using CD.Exceptions;
 
 
 

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The application type categories as a collection.
+	/// </summary>
+	public interface IApplicationTypeCategoryCollection : IApplicationTypeCategoryCollectionBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// A project log type as callers see it.
+	/// </summary>
+	public interface ILogType : ILogTypeBase
+	{
+	}
+}

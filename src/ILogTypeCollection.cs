@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The log types as a collection.
+	/// </summary>
+	public interface ILogTypeCollection : ILogTypeCollectionBase
+	{
+	}
+}

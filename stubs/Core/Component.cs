@@ -1,0 +1,443 @@
+// Stand-in for the framework's business component (Welririx.Core.Business.Component): Add, Update,
+// Delete, Load and LoadByKey build SQL from the component's GetTheSchemaTable() and move values
+// through its GetDataValue/SetDataValue; child objects are kept by property name; the validation
+// hooks run where their names say.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>A business component as callers see it.</summary>
+	public interface IReadOnlyComponent
+	{
+		bool IsLoaded { get; set; }
+	}
+
+	/// <summary>A business component as callers see it.</summary>
+	public interface IComponent : IReadOnlyComponent
+	{
+		UserInfo UserInfo { get; set; }
+		IComponent Owner { get; set; }
+		bool IsEffective { get; }
+		bool IsNullRec { get; }
+		bool IsDeleted { get; }
+		Result Add();
+		Result Update();
+		Result Delete();
+		Result LoadByKey();
+		Result CheckInDatabase();
+		Result CheckRequiredIDs();
+		object GetDataValue(string name);
+		Result SetDataValue(string name, object value);
+	}
+
+	/// <summary>Marks a component that keeps its own state.</summary>
+	public interface IStateManager { }
+
+	/// <summary>A component's link from a child column to its parent's key.</summary>
+	[Serializable]
+	public class DBParentLinkage
+	{
+		public DBParentLinkage(string childColumn, string parentColumn, string parentTable)
+		{ ChildColumn = childColumn; ParentColumn = parentColumn; ParentTable = parentTable; }
+		public string ChildColumn { get; set; }
+		public string ParentColumn { get; set; }
+		public string ParentTable { get; set; }
+	}
+
+	/// <summary>Base of every business component.</summary>
+	[Serializable]
+	public abstract class Component : IComponent
+	{
+		protected string m_sTableName;
+		private bool _isLoaded;
+		private bool _autoLoadTried;
+		private bool _loading;
+		private readonly Dictionary<string, IComponent> _children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+
+		protected Component() { }
+		protected Component(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
+
+		/// <summary>The table this component or collection reads.</summary>
+		public string TableName { get { return m_sTableName; } }
+		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
+		public List<DBRef> IDColumns { get; } = new List<DBRef>();
+		public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
+		public UserInfo UserInfo { get; set; }
+		public IComponent Owner { get; set; }
+		public bool IsValid { get; set; }
+		public bool IsDeleted { get; protected set; }
+		public ComponentProcessStatus ComponentStatus { get; protected set; }
+		public bool AutoLoad { get; set; } = true;
+
+		public bool IsLoaded
+		{
+			get { return _isLoaded; }
+			set { _isLoaded = value; if (!value) _autoLoadTried = false; }
+		}
+
+		public virtual IComponentData UnderlyingDataStore { get { return null; } }
+		public virtual string SystemLicense { get { return ""; } }
+		public virtual bool IsEffective { get { return true; } }
+		public virtual void SetDefaultValues() { }
+		public virtual object GetDataValue(string name) { return null; }
+		public virtual Result SetDataValue(string name, object value)
+		{
+			return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidProperty", name));
+		}
+
+		protected virtual Result GetTheSchemaTable(out SchemaTable oTable) { oTable = null; return Result.Success; }
+		protected Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) { return Result.Success; }
+
+		/// <summary>The table of this component, created in the database when first used.</summary>
+		public SchemaTable Schema
+		{
+			get
+			{
+				SchemaTable t;
+				GetTheSchemaTable(out t);
+				if (t != null) Provider.EnsureTable(t);
+				return t;
+			}
+		}
+
+		public Provider Provider { get { return UserInfo?.UsersDefaultProvider ?? ServerApplication.DefaultProvider; } }
+		public Provider GetProvider() { return Provider; }
+
+		/// <summary>The key columns: those the constructor named, else the schema's primary key.</summary>
+		protected virtual List<string> KeyColumnNames(SchemaTable t)
+		{
+			if (KeyColumns.Count > 0) return KeyColumns.Select(k => k.Column).ToList();
+			return t == null ? new List<string>() : t.PrimaryKeyColl.ToList();
+		}
+
+		public bool IsNull(string name) { return UnderlyingDataStore == null || UnderlyingDataStore.IsNull(name); }
+		public bool IsDirty(string name) { return UnderlyingDataStore != null && UnderlyingDataStore.IsDirty(name); }
+
+		public static bool IsEmptyValue(object value)
+		{
+			switch (value)
+			{
+				case null: return true;
+				case string s: return s.Length == 0;
+				case int i: return i == NullDefault.IntDefault;
+				case short sh: return sh == NullDefault.ShortDefault;
+				case long l: return l == NullDefault.LongDefault;
+				case double d: return d == NullDefault.DoubleDefault;
+				case decimal m: return m == NullDefault.DecimalDefault;
+				case DateTime dt: return dt == NullDefault.DateTimeDefault;
+				default: return false;
+			}
+		}
+
+		private bool KeyIsSet(SchemaTable t)
+		{
+			List<string> keys = KeyColumnNames(t);
+			return keys.Count > 0 && keys.All(k => !IsEmptyValue(GetDataValue(k)));
+		}
+
+		/// <summary>Whether reading NAME should first load the stored record.</summary>
+		protected bool CanAutoLoad(string name)
+		{
+			if (_loading || _isLoaded || _autoLoadTried || !AutoLoad || IsDeleted || ComponentStatus != ComponentProcessStatus.NONE) return false;
+			SchemaTable t;
+			GetTheSchemaTable(out t);
+			if (t == null || KeyColumnNames(t).Any(k => string.Equals(k, name, StringComparison.OrdinalIgnoreCase))) return false;
+			_loading = true;
+			try { if (!KeyIsSet(t)) return false; }
+			finally { _loading = false; }
+			_autoLoadTried = true;
+			return true;
+		}
+
+		protected void NotifyParent() { }
+		protected void InternalOnPropertyChanged(string name, object value) { }
+
+		/// <summary>The resource name with its arguments; no message text is made up.</summary>
+		public string LoadLocalString(string name, params object[] args)
+		{
+			if (args != null && args.Length == 1 && args[0] is string[] arr) args = arr;
+			return args == null || args.Length == 0 ? name : name + "(" + string.Join(", ", args) + ")";
+		}
+
+		private List<DBParameter> KeyParameters(SchemaTable t, out string where)
+		{
+			var ps = new List<DBParameter>();
+			var parts = new List<string>();
+			foreach (string k in KeyColumnNames(t))
+			{
+				parts.Add("[" + k + "] = @k" + ps.Count);
+				ps.Add(new DBParameter("@k" + ps.Count, GetDataValue(k)));
+			}
+			where = string.Join(" AND ", parts);
+			return ps;
+		}
+
+		/// <summary>Sets each column from a stored row; dirty columns keep their value when KEEPDIRTY.</summary>
+		public void Fill(SchemaTable t, IDictionary<string, object> row, bool keepDirty)
+		{
+			_loading = true;
+			try
+			{
+				foreach (SchemaColumn c in t.Columns)
+				{
+					if (!row.ContainsKey(c.Name) || (keepDirty && IsDirty(c.Name))) continue;
+					object current = GetDataValue(c.Name);
+					Type type = current is IComponent || current == null ? null : current.GetType();
+					if (type == null) type = ClrType(c);
+					SetDataValue(c.Name, Provider.FromDb(row[c.Name], type));
+				}
+				UnderlyingDataStore?.ClearDirty();
+				if (!keepDirty) _children.Clear();
+				_isLoaded = true;
+				IsValid = true;
+			}
+			finally { _loading = false; }
+		}
+
+		private static Type ClrType(SchemaColumn c)
+		{
+			switch ((c.DataType ?? "V").ToUpperInvariant())
+			{
+				case "I": return typeof(int);
+				case "S": return typeof(short);
+				case "F": return typeof(double);
+				case "N": case "C": return typeof(decimal);
+				case "T": return typeof(DateTime);
+				default: return typeof(string);
+			}
+		}
+
+		/// <summary>Loads the stored record of this component's key.</summary>
+		public virtual Result LoadByKey()
+		{
+			SchemaTable t = Schema;
+			if (t == null) return Result.NotFound(LoadLocalString("Component_ErrorNoSchema", GetType().Name));
+			bool autoLoad = _autoLoadTried && !_isLoaded;
+			string where;
+			List<DBParameter> ps = KeyParameters(t, out where);
+			if (ps.Count == 0 || ps.Any(p => IsEmptyValue(p.Value))) return Result.NotFound(LoadLocalString("Component_ErrorNoKey", t.Name));
+			var rows = Provider.Query("SELECT * FROM " + t.QualifiedName + " WHERE " + where, ps);
+			if (rows.Count == 0) return Result.NotFound(LoadLocalString("Component_ErrorNotFound", t.Name));
+			Fill(t, rows[0], autoLoad);
+			return Result.Success;
+		}
+
+		/// <summary>Loads the stored record whose ID columns hold this component's values.</summary>
+		public virtual Result LoadByID()
+		{
+			SchemaTable t = Schema;
+			var ps = new List<DBParameter>();
+			var parts = new List<string>();
+			foreach (DBRef r in IDColumns)
+			{
+				parts.Add("[" + r.Column + "] = @i" + ps.Count);
+				ps.Add(new DBParameter("@i" + ps.Count, GetDataValue(r.Column)));
+			}
+			if (t == null || ps.Count == 0) return LoadByKey();
+			var rows = Provider.Query("SELECT * FROM " + t.QualifiedName + " WHERE " + string.Join(" AND ", parts), ps);
+			if (rows.Count == 0) return Result.NotFound(LoadLocalString("Component_ErrorNotFound", t.Name));
+			Fill(t, rows[0], false);
+			return Result.Success;
+		}
+
+		/// <summary>Succeeds when a record with this key is stored.</summary>
+		public virtual Result CheckInDatabase()
+		{
+			SchemaTable t = Schema;
+			if (t == null) return Result.Success;
+			string where;
+			List<DBParameter> ps = KeyParameters(t, out where);
+			if (ps.Count == 0 || ps.Any(p => IsEmptyValue(p.Value)))
+				return new Result(2028, ResultSeverity.Error, LoadLocalString("Component_ErrorNoKey", t.Name));
+			object n = Provider.Scalar("SELECT COUNT(*) FROM " + t.QualifiedName + " WHERE " + where, ps);
+			return Convert.ToInt64(n) > 0 ? Result.Success : Result.NotFound(LoadLocalString("Component_ErrorNotFound", t.Name));
+		}
+
+		/// <summary>Succeeds when the key columns hold values.</summary>
+		public virtual Result CheckRequiredIDs()
+		{
+			SchemaTable t;
+			GetTheSchemaTable(out t);
+			return KeyIsSet(t) ? Result.Success : new Result(2028, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", t?.Name));
+		}
+
+		/// <summary>True when this is a table's null record, or no record at all.</summary>
+		public bool IsNullRec
+		{
+			get
+			{
+				SchemaTable t;
+				GetTheSchemaTable(out t);
+				if (t == null || !KeyIsSet(t)) return true;
+				List<string> keys = KeyColumnNames(t);
+				return t.HasNullRec && keys.Count == 1 && Equals(GetDataValue(keys[0]), 1);
+			}
+		}
+
+		protected virtual Result CheckAllRequired() { return Result.Success; }
+		protected virtual Result CheckChildrenInDatabase() { return Result.Success; }
+
+		private void Stamp(SchemaTable t, bool add)
+		{
+			string user = UserInfo?.UserName ?? "";
+			DateTime now = ServerApplication.GetDateNow();
+			if (add && t.Columns.Contains("ADDBY")) SetDataValue("ADDBY", user);
+			if (add && t.Columns.Contains("ADDDTTM")) SetDataValue("ADDDTTM", now);
+			if (t.Columns.Contains("MODBY")) SetDataValue("MODBY", user);
+			if (t.Columns.Contains("MODDTTM")) SetDataValue("MODDTTM", now);
+		}
+
+		private object ColumnValue(SchemaColumn c)
+		{
+			object v = GetDataValue(c.Name);
+			if (v is IComponent) return null;
+			return IsNull(c.Name) && IsEmptyValue(v) ? null : v;
+		}
+
+		/// <summary>Gives a new integer key to a component whose single integer key is not set.</summary>
+		protected void AssignNewKey(SchemaTable t)
+		{
+			List<string> keys = KeyColumnNames(t);
+			if (keys.Count != 1 || !t.Columns.Contains(keys[0]) || t.Columns[keys[0]].SqlType != "INTEGER") return;
+			if (!IsEmptyValue(GetDataValue(keys[0]))) return;
+			object max = Provider.Scalar("SELECT MAX([" + keys[0] + "]) FROM " + t.QualifiedName, null);
+			int next = (max == null || max is DBNull ? 0 : Convert.ToInt32(max)) + 1;
+			if (t.HasNullRec && next < 2) next = 2;
+			_loading = true;
+			try { SetDataValue(keys[0], next); } finally { _loading = false; }
+		}
+
+		public virtual Result Add() { return Transacted("Add", AddInternal); }
+		public virtual Result Update() { return Transacted("Update", UpdateInternal); }
+		public virtual Result Delete() { return Transacted("Delete", DeleteInternal); }
+
+		private Result Transacted(string name, Func<Result> work)
+		{
+			Result r = BeginTransaction(name);
+			if (!r.IsSuccess) return r;
+			try
+			{
+				r = work();
+				return r.IsSuccess ? CommitTransaction(name).Add(r) : r.Add(RollBackTransaction(name));
+			}
+			catch (Exception e)
+			{
+				return RollBackTransaction(name).Add(new Result(2031, ResultSeverity.Error, e));
+			}
+		}
+
+		/// <summary>Checks and inserts this component: new key, stamps, required fields, children, then INSERT.</summary>
+		protected virtual Result AddInternal()
+		{
+			SchemaTable t = Schema;
+			if (t == null) return new Result(2031, ResultSeverity.Error, LoadLocalString("Component_ErrorNoSchema", GetType().Name));
+			ComponentStatus = ComponentProcessStatus.ADD;
+			try
+			{
+				AssignNewKey(t);
+				Stamp(t, true);
+				Result r = CheckAllRequired();
+				if (!r.IsSuccess) return r;
+				r = r.Add(CheckChildrenInDatabase());
+				if (!r.IsSuccess) return r;
+				if (CheckInDatabase().IsSuccess)
+					return new Result(2030, ResultSeverity.Error, LoadLocalString("Component_ErrorDuplicate", t.Name));
+				var cols = t.Columns.ToList();
+				var ps = cols.Select((c, i) => new DBParameter("@v" + i, ColumnValue(c))).ToList();
+				Provider.Execute("INSERT INTO " + t.QualifiedName + " (" + string.Join(", ", cols.Select(c => "[" + c.Name + "]")) +
+					") VALUES (" + string.Join(", ", ps.Select(p => p.Name)) + ")", ps);
+				UnderlyingDataStore?.ClearDirty();
+				_isLoaded = true;
+				IsDeleted = false;
+				IsValid = true;
+				return r;
+			}
+			finally { ComponentStatus = ComponentProcessStatus.NONE; }
+		}
+
+		/// <summary>Checks and writes the changed columns of this stored component.</summary>
+		protected virtual Result UpdateInternal()
+		{
+			SchemaTable t = Schema;
+			if (t == null) return new Result(2032, ResultSeverity.Error, LoadLocalString("Component_ErrorNoSchema", GetType().Name));
+			ComponentStatus = ComponentProcessStatus.UPDATE;
+			try
+			{
+				Result r = CheckInDatabase();
+				if (!r.IsSuccess) return r;
+				Stamp(t, false);
+				r = CheckAllRequired();
+				if (!r.IsSuccess) return r;
+				r = r.Add(CheckChildrenInDatabase());
+				if (!r.IsSuccess) return r;
+				List<string> keys = KeyColumnNames(t);
+				var cols = t.Columns.Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
+				if (cols.Count > 0)
+				{
+					string where;
+					List<DBParameter> ps = KeyParameters(t, out where);
+					ps.AddRange(cols.Select((c, i) => new DBParameter("@v" + i, ColumnValue(c))));
+					Provider.Execute("UPDATE " + t.QualifiedName + " SET " + string.Join(", ", cols.Select((c, i) => "[" + c.Name + "] = @v" + i)) + " WHERE " + where, ps);
+				}
+				UnderlyingDataStore?.ClearDirty();
+				return r;
+			}
+			finally { ComponentStatus = ComponentProcessStatus.NONE; }
+		}
+
+		/// <summary>Deletes the stored record of this component.</summary>
+		protected virtual Result DeleteInternal()
+		{
+			SchemaTable t = Schema;
+			if (t == null) return new Result(2033, ResultSeverity.Error, LoadLocalString("Component_ErrorNoSchema", GetType().Name));
+			string where;
+			List<DBParameter> ps = KeyParameters(t, out where);
+			if (ps.Count == 0 || ps.Any(p => IsEmptyValue(p.Value)))
+				return new Result(2033, ResultSeverity.Error, LoadLocalString("Component_ErrorNoKey", t.Name));
+			int n = Provider.Execute("DELETE FROM " + t.QualifiedName + " WHERE " + where, ps);
+			if (n == 0) return Result.NotFound(LoadLocalString("Component_ErrorNotFound", t.Name));
+			IsDeleted = true;
+			_isLoaded = false;
+			return Result.Success;
+		}
+
+		/// <summary>Gets the child object kept under PROPERTY; with CREATE a new one is made (code 30).</summary>
+		protected Result GetChild(string moniker, string property, ref IComponent child, bool create)
+		{
+			IComponent existing;
+			if (_children.TryGetValue(property, out existing) && existing != null)
+			{
+				child = existing;
+				return Result.Success;
+			}
+			if (!create) { child = null; return Result.NoDataFound; }
+			child = ServerApplication.NewComponent(moniker, this, UserInfo);
+			_children[property] = child;
+			return new Result(30, ResultSeverity.Information);
+		}
+
+		protected Result GetChild(string moniker, string property, ref IComponent child)
+		{
+			return GetChild(moniker, property, ref child, true);
+		}
+
+		protected Result SetChild(string moniker, string property, IComponent child)
+		{
+			_children[property] = child;
+			return Result.Success;
+		}
+
+		protected Result RemoveChild(string moniker, string property)
+		{
+			_children.Remove(property);
+			return Result.Success;
+		}
+
+		public Result BeginTransaction(string name) { return Provider.Begin(name); }
+		public Result CommitTransaction(string name) { return Provider.Commit(name); }
+		public Result RollBackTransaction(string name) { return Provider.RollBack(name); }
+	}
+}

@@ -1,0 +1,94 @@
+// Stand-in for the framework's component collections (Welririx.Core.Business.ComponentCollection and
+// ComponentCodeCollection): Load selects the rows that match the collection's criteria properties
+// and its owner's parent linkages, and creates a ChildMoniker component for each.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>A collection of components as callers see it.</summary>
+	public interface IComponentCollection : IComponent, IEnumerable
+	{
+		int Count { get; }
+		IComponent this[int index] { get; }
+		Result Load();
+		void Clear();
+		Result Add(IComponent component);
+		Result Remove(IComponent component);
+	}
+
+	/// <summary>Base of the generated collections.</summary>
+	[Serializable]
+	public abstract class ComponentCollection : Component, IComponentCollection
+	{
+		private readonly List<IComponent> _items = new List<IComponent>();
+
+		protected ComponentCollection() { AutoLoad = false; }
+		protected ComponentCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { AutoLoad = false; }
+
+		protected virtual string ChildMoniker { get { return null; } }
+
+		public int Count { get { return _items.Count; } }
+		public IComponent this[int index] { get { return _items[index]; } }
+		public void Clear() { _items.Clear(); }
+		public Result Add(IComponent component) { _items.Add(component); return Result.Success; }
+		public Result Remove(IComponent component) { _items.Remove(component); return Result.Success; }
+		public bool Contains(IComponent component) { return _items.Contains(component); }
+		public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
+
+		/// <summary>The WHERE clause of the criteria set on this collection and its owner's linkages.</summary>
+		protected virtual string Criteria(SchemaTable t, List<DBParameter> ps)
+		{
+			var parts = new List<string>();
+			foreach (SchemaColumn c in t.Columns)
+			{
+				if (!IsDirty(c.Name) || IsNull(c.Name)) continue;
+				object v = GetDataValue(c.Name);
+				if (v is IComponent || IsEmptyValue(v)) continue;
+				parts.Add("[" + c.Name + "] = @c" + ps.Count);
+				ps.Add(new DBParameter("@c" + ps.Count, v));
+			}
+			Component owner = Owner as Component;
+			if (owner != null)
+				foreach (DBParentLinkage l in ParentLinkages)
+				{
+					if (!string.Equals(owner.TableName, l.ParentTable, StringComparison.OrdinalIgnoreCase)) continue;
+					if (parts.Any(p => p.StartsWith("[" + l.ChildColumn + "]", StringComparison.OrdinalIgnoreCase))) continue;
+					parts.Add("[" + l.ChildColumn + "] = @c" + ps.Count);
+					ps.Add(new DBParameter("@c" + ps.Count, owner.GetDataValue(l.ParentColumn)));
+				}
+			return parts.Count == 0 ? "" : " WHERE " + string.Join(" AND ", parts);
+		}
+
+		/// <summary>Loads the matching rows; no rows is a success that found no data.</summary>
+		public virtual Result Load()
+		{
+			_items.Clear();
+			SchemaTable t = Schema;
+			if (t == null || ChildMoniker == null) return new Result(2060, ResultSeverity.Error, LoadLocalString("Component_ErrorNoSchema", GetType().Name));
+			var ps = new List<DBParameter>();
+			string sql = "SELECT * FROM " + t.QualifiedName + Criteria(t, ps) + " ORDER BY rowid";
+			List<string> keys = t.PrimaryKeyColl;
+			foreach (var row in Provider.Query(sql, ps))
+			{
+				if (t.HasNullRec && keys.Count == 1 && row.TryGetValue(keys[0], out object k) && k is long n && n == 1) continue;
+				Component c = (Component)ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
+				c.Fill(c.Schema ?? t, row, false);
+				_items.Add(c);
+			}
+			IsLoaded = true;
+			return _items.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+	}
+
+	/// <summary>Base of the generated collections of code tables.</summary>
+	[Serializable]
+	public abstract class ComponentCodeCollection : ComponentCollection, IComponentCodeCollection
+	{
+		protected ComponentCodeCollection() { }
+		protected ComponentCodeCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+	}
+}

@@ -1,0 +1,121 @@
+// Stand-in for the framework's schema description (Welririx.Core.Data): what the generated bases
+// declare of their tables, columns and relations; the database stand-in creates tables from it.
+using System;
+using System.Collections.Generic;
+
+namespace Welririx.Core.Data
+{
+	/// <summary>Kinds of table the generated code names; equal values are aliases.</summary>
+	public enum TableType
+	{
+		Table = 0, TABLE = 0, Normal = 0, Standard = 0, Regular = 0, Primary = 0, PrimaryTable = 0, Stable = 0, I_TABLE = 0,
+		Code = 1, CODE = 1, ComponentCode = 1, Lookup = 1, LookupTable = 1, Validation = 1, ConfigLookupTable = 1, ReferenceTable = 1, ActionCode = 1, Type = 1, Value = 1,
+		Link = 2, LINK = 2, ChildAssociate = 2, ProfileLink = 2, FkParent = 2, DependTable = 2, Subordinate = 2,
+		Transaction = 3, TRANSACTION = 3, Transactional = 3, TransactionLog = 3,
+		Detail = 4, DETAIL = 4, DetailTable = 4, EDMSChild = 4,
+		Data = 5, DATA = 5, DataTable = 5, ComponentData = 5, User_Data = 5, User = 5, UserTable = 5, Dynamic = 5, ExtFile = 5, Parameter = 5,
+		Business = 6, BUSINESS = 6, BusinessTable = 6, BusinessProcessTable = 6, ApplicationTable = 6, AccelaApp = 6, CDR = 6, AMS = 6,
+		Component = 7, COMPONENT = 7, ComponentTable = 7, ProcessComponent = 7, CONTEXT = 7, PowerBuilderTable = 7, StandardHarmony = 7, TableTypeGeneric = 7,
+	}
+
+	/// <summary>How a component is being processed.</summary>
+	public enum ComponentProcessStatus { NONE = 0, ADD = 1, UPDATE = 2, DELETE = 3, LOAD = 4 }
+
+	/// <summary>One column of a table.</summary>
+	public class SchemaColumn
+	{
+		public string Name { get; set; }
+		public string CommonID { get; set; }
+		/// <summary>V text, L long text, C currency, I integer, S short, F float, N numeric, T date and time.</summary>
+		public string DataType { get; set; }
+		public SchemaTable ParentObject { get; set; }
+		public int Length { get; set; }
+		public int UseSearchOrder { get; set; }
+		public int ShowSearchOrder { get; set; }
+		public string DefaultValue { get; set; }
+		public bool HasCheckConstraint { get; set; }
+		public string Key { get; set; }
+		public string RefTable { get; set; }
+		public string FKey { get; set; }
+		public string FKeyColName { get; set; }
+		public string FKeyAsCommonID { get; set; }
+
+		/// <summary>The SQLite column type of this column.</summary>
+		public string SqlType
+		{
+			get
+			{
+				switch ((DataType ?? "V").ToUpperInvariant())
+				{
+					case "I": case "S": return "INTEGER";
+					case "F": case "N": case "C": return "REAL";
+					case "T": return "DATETIME";
+					default: return "TEXT";
+				}
+			}
+		}
+	}
+
+	/// <summary>The columns of a table in the order they were added.</summary>
+	public class SchemaColumnCollection : IEnumerable<SchemaColumn>
+	{
+		private readonly List<SchemaColumn> _list = new List<SchemaColumn>();
+		private readonly Dictionary<string, SchemaColumn> _byName = new Dictionary<string, SchemaColumn>(StringComparer.OrdinalIgnoreCase);
+		public void Add(string name, SchemaColumn column)
+		{
+			if (_byName.ContainsKey(name)) return;
+			_byName[name] = column; _list.Add(column);
+		}
+		public SchemaColumn this[string name] { get { SchemaColumn c; return _byName.TryGetValue(name, out c) ? c : null; } }
+		public bool Contains(string name) { return _byName.ContainsKey(name); }
+		public bool ContainsKey(string name) { return _byName.ContainsKey(name); }
+		public int Count { get { return _list.Count; } }
+		public IEnumerator<SchemaColumn> GetEnumerator() { return _list.GetEnumerator(); }
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return _list.GetEnumerator(); }
+	}
+
+	/// <summary>A table as the generated code declares it.</summary>
+	public class SchemaTable
+	{
+		public string Name { get; set; }
+		public string Owner { get; set; }
+		public string CommonID { get; set; }
+		public string ProductFamily { get; set; }
+		public bool HasNullRec { get; set; }
+		public string Moniker { get; set; }
+		public TableType TableType { get; set; }
+		public SchemaColumnCollection Columns { get; } = new SchemaColumnCollection();
+		public List<string> PrimaryKeyColl { get; } = new List<string>();
+		public List<string> UniqueConstraintColl { get; } = new List<string>();
+
+		/// <summary>The table's name as SQL names it: owner.table.</summary>
+		public string QualifiedName { get { return string.IsNullOrEmpty(Owner) ? "[" + Name + "]" : "[" + Owner + "].[" + Name + "]"; } }
+	}
+
+	/// <summary>A column of a table, as key, ID or parent-linkage column lists name it.</summary>
+	[Serializable]
+	public class DBRef
+	{
+		public DBRef(string table, string column) { Table = table; Column = column; }
+		public string Table { get; set; }
+		public string Column { get; set; }
+	}
+
+	/// <summary>A foreign-key relation between two tables.</summary>
+	[Serializable]
+	public class CRelation
+	{
+		public string Name { get; set; }
+		public string FromProdFamAndTable { get; set; }
+		public string FromKey { get; set; }
+		public string ToProdFamAndTable { get; set; }
+		public string ToKey { get; set; }
+		public string CommonID { get; set; }
+	}
+
+	/// <summary>The relations a component takes part in, by name.</summary>
+	[Serializable]
+	public class RelationPool : Dictionary<string, CRelation>
+	{
+	}
+}

@@ -49,7 +49,7 @@ namespace Welririx.Core.Business
 
 	/// <summary>Base of every business component.</summary>
 	[Serializable]
-	public abstract class Component : IComponent
+	public abstract partial class Component : IComponent
 	{
 		protected string m_sTableName;
 		private bool _isLoaded;

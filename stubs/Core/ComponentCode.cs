@@ -19,7 +19,7 @@ namespace Welririx.Core.Business
 
 	/// <summary>Base of the code-table components.</summary>
 	[Serializable]
-	public abstract class ComponentCode : Component, IComponentCode
+	public abstract partial class ComponentCode : Component, IComponentCode
 	{
 		protected IComponentCodeData _componentCodeData;
 		private string _codeColumn = "CODE", _descriptionColumn = "DESCRIPT", _effectiveColumn = "EFFDATE", _expireColumn = "EXPDATE";

@@ -22,7 +22,7 @@ namespace Welririx.Core.Business
 
 	/// <summary>Base of the generated collections.</summary>
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract partial class ComponentCollection : Component, IComponentCollection
 	{
 		private readonly List<IComponent> _items = new List<IComponent>();
 

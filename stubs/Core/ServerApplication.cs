@@ -12,7 +12,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core
 {
 	/// <summary>The signed-in user.</summary>
-	public class UserInfo
+	public partial class UserInfo
 	{
 		public UserInfo(string userName, Provider provider) { UserName = userName; UsersDefaultProvider = provider; }
 		public string UserName { get; set; }
@@ -23,7 +23,7 @@ namespace Welririx.Core
 	}
 
 	/// <summary>The application server: database, signed-in user and component factory.</summary>
-	public static class ServerApplication
+	public static partial class ServerApplication
 	{
 		private static readonly HashSet<string> _grantedLicenses = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 		private static List<Type> _types;

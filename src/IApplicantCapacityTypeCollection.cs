@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The ApplicantCapacityType records as a collection.
+	/// </summary>
+	public interface IApplicantCapacityTypeCollection : IApplicantCapacityTypeCollectionBase
+	{
+	}
+}

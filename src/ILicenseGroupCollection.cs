@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The LicenseGroup records as a collection.
+	/// </summary>
+	public interface ILicenseGroupCollection : ILicenseGroupCollectionBase
+	{
+	}
+}

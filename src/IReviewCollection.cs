@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The Review records as a collection.
+	/// </summary>
+	public interface IReviewCollection : IReviewCollectionBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The ReviewDetail records as a collection.
+	/// </summary>
+	public interface IReviewDetailCollection : IReviewDetailCollectionBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The TimePreference records as a collection.
+	/// </summary>
+	public interface ITimePreferenceCollection : ITimePreferenceCollectionBase
+	{
+	}
+}

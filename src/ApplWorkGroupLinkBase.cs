@@ -8,7 +8,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
-    using CDRCommon;
     
     
     [System.CodeDom.Compiler.GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -2,12 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Collections;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
-using Welririx.Core.BusinessProcess;
 using Resources = Welririx.Resources;
 using Welririx.CDR;
 

@@ -6,8 +6,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Xml;
 
 namespace Welririx.CDR.Project
 {

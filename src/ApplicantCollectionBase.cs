@@ -4,12 +4,8 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
-using Welririx.Core.BusinessProcess;
-using Welririx.Core.Data.Collections;
 using Welririx.CDR;
 
 

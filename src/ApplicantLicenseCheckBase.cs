@@ -3,7 +3,6 @@ using System.Resources;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
-using Welririx.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 
-using Welririx.CDR.Resources;
 
 namespace Welririx.CDR.Project
 {

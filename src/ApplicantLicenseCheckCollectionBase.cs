@@ -1,10 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 
-using Welririx.CDR.Resources;
 
 namespace Welririx.CDR.Project
 {

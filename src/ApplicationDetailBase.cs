@@ -1,22 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.NLS;
-using Welririx.Moniker;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reflection;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration.Settings;
-using Welririx.Core.Conversion;
-using Welririx.Core.Util;
-using Welririx.Core.Regulations;
-using Welririx.Core.Context;
-using Welririx.CDR.Common;
 using Welririx.CDR.Project;
 namespace Welririx.CDR.Project
 {

@@ -2,15 +2,12 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.QueryBuilding;
-using Welririx.Core.Message;
 
 namespace Welririx.CDR.Project
 {

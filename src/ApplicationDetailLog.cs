@@ -7,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Context;
-using Welririx.Core.Security;
 namespace Welririx.CDR.Project
 {
 	/// <summary>

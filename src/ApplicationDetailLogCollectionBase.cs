@@ -4,17 +4,14 @@ namespace Welririx.CDR.Project
 	using System.Xml.Serialization;
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
-	using System.ComponentModel;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;  
 	using Welririx.Core.Attributes;  
-	using Welririx.Core.Context;  
 	using Welririx.Core.Data;  
 	using Welririx.Core.Data.Paging;  
 	using Welririx.Core.Business;  
-	using Welririx.Core.Security;  
 	
 #region ApplicationDetailLogCollectionBase Class
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -3,19 +3,11 @@ namespace Welririx.CDR.Project
 	using System;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;
-	using Welririx.Core.Utility;
 	using Welririx.Core.Data;
-	using Welririx.Core.Cache;
-	using Welririx.Core.LogonProfile;
-	using Welririx.Core.OptionControl;
 	using Welririx.Core.Business;
 	using Welririx.Core.AccessControl;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.OptionControl.Extended;
-	using Welririx.CDR.Common;
 	using Attach = Welririx.Core.Attachments;
-	using MoverRpt = Welririx.Core.MoverReporting;
-	using WorkFlow = Welririx.Core.WorkFlow;
 
 	/// <summary>
 	/// Provides root class for Welririx.CDR.Project.ApplicationDetailType component.

@@ -2,11 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
-using Welririx.Core.DataAccess;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.Facets;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Project
 {

@@ -1,14 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
-using Welririx.Core.DataAccess;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.Facets;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Project
 {

@@ -4,12 +4,10 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Util;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
-using Welririx.Core.Settings;
 using Welririx.CDR.Project;
 using Welririx.Resources;
 

@@ -3,12 +3,6 @@ using System.Data;
 using System.Collections;
 
 using Welririx.Core;
-using Welririx.Common;
-using Welririx.Project;
-using Welririx.Delegate;
-using Welririx.Threading;
-using Welririx.Utilities;
-using Welririx.Attachments;
 
 using Welririx.Core.Business;
 

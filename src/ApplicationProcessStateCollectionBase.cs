@@ -6,19 +6,16 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using System.Security;
-using Welririx.Core.Collections;
 using System.Xml.Serialization;
-using Welririx.Core.Context;
 using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
-using Welririx.Core.Utils;
 
 
 namespace Welririx.CDR.Project
 {
 	/// <summary>A collection of ApplicationProcessStateBase.</summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class ApplicationProcessStateCollectionBase : ComponentCollection, IApplicationProcessStateCollectionBase
+	public class ApplicationProcessStateCollectionBase : Welririx.Core.Business.ComponentCollection, IApplicationProcessStateCollectionBase
 	{
 		/// <summary>Internal data store</summary>
 		ApplicationProcessStateBase.ApplicationProcessStateBaseData _applicationProcessStateBaseData =
@@ -93,13 +90,13 @@ namespace Welririx.CDR.Project
 					changed = true;
 					IsValid = false;
 
-					if (Component.IsEmptyValue(value))
+					if (Welririx.Core.Business.Component.IsEmptyValue(value))
 					{
 						ProcessStateKey = NullDefault.IntDefault;
 					}
 				}
 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_applicationProcessStateBaseData.SetNull(PropertyNames.APPROJDEFNKEY);
 					_applicationProcessStateBaseData.APPROJDEFNKEY = NullDefault.IntDefault;
@@ -142,7 +139,7 @@ namespace Welririx.CDR.Project
 					changed = true;
 				}
 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_applicationProcessStateBaseData.SetNull(PropertyNames.NEXTSTATEKEY);
 					_applicationProcessStateBaseData.NEXTSTATEKEY = NullDefault.IntDefault;
@@ -185,7 +182,7 @@ namespace Welririx.CDR.Project
 					changed = true;
 				}
 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_applicationProcessStateBaseData.SetNull(PropertyNames.NEXTSTATEFRMLA);
 					_applicationProcessStateBaseData.NEXTSTATEFRMLA = NullDefault.IntDefault;
@@ -224,7 +221,7 @@ namespace Welririx.CDR.Project
 
 				}
 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_applicationProcessStateBaseData.SetNull(PropertyNames.APPROJPROCESSSTATEKEY);
 					_applicationProcessStateBaseData.APPROJPROCESSSTATEKEY = NullDefault.IntDefault;
@@ -272,7 +269,7 @@ namespace Welririx.CDR.Project
 					changed = true;
 				}
 
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_applicationProcessStateBaseData.SetNull(PropertyNames.PROJAPPLICATIONSTATUS);
 					_applicationProcessStateBaseData.PROJAPPLICATIONSTATUS = NullDefault.StringDefault;
@@ -417,14 +414,14 @@ namespace Welririx.CDR.Project
 							_applicationProcessStateBaseData.APPROJDEFNKEY = (int)value;
 							InternalOnPropertyChanged("APPROJDEFNKEY", _applicationProcessStateBaseData.APPROJDEFNKEY);
 
-							if (Component.IsEmptyValue(value))
+							if (Welririx.Core.Business.Component.IsEmptyValue(value))
 							{
 								this.SetDataValue(PropertyNames.APPROJPROCESSSTATEKEY, NullDefault.IntDefault);
 							}
 
 						}
 						
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationProcessStateBaseData.SetNull(PropertyNames.APPROJDEFNKEY);
 						}
@@ -452,7 +449,7 @@ namespace Welririx.CDR.Project
 							InternalOnPropertyChanged("APPROJPROCESSSTATEKEY", _applicationProcessStateBaseData.APPROJPROCESSSTATEKEY);
 						}
 						
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationProcessStateBaseData.SetNull(PropertyNames.APPROJPROCESSSTATEKEY);
 						}
@@ -482,7 +479,7 @@ namespace Welririx.CDR.Project
 							InternalOnPropertyChanged("NEXTSTATEFRMLA", _applicationProcessStateBaseData.NEXTSTATEFRMLA);
 						}
 						
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationProcessStateBaseData.SetNull(PropertyNames.NEXTSTATEFRMLA);
 						}
@@ -512,7 +509,7 @@ namespace Welririx.CDR.Project
 							InternalOnPropertyChanged("NEXTSTATEKEY", _applicationProcessStateBaseData.NEXTSTATEKEY);
 						}
 						
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationProcessStateBaseData.SetNull(PropertyNames.NEXTSTATEKEY);
 						}
@@ -542,7 +539,7 @@ namespace Welririx.CDR.Project
 							InternalOnPropertyChanged("PROJAPPLICATIONSTATUS", _applicationProcessStateBaseData.PROJAPPLICATIONSTATUS);
 						}
 						
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationProcessStateBaseData.SetNull(PropertyNames.PROJAPPLICATIONSTATUS);
 						}

@@ -433,13 +433,13 @@ namespace Welririx.CDR.Project
 
 			SchemaLoader schemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema tableSchema = null;
-			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "ConditionType", out tableSchema);
+			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "ConditionType", ref tableSchema);
 			if (res.IsSuccess)
 				res = ds.Init(tableSchema, UserInfo.UsersDefaultProvider);
 
 			if (res.IsSuccess)
 			{
-				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, out dsp);
+				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, ref dsp);
 			}
 
 			// The out list is always created, even when the schema or select fails, so callers get
@@ -506,13 +506,13 @@ namespace Welririx.CDR.Project
 
 			SchemaLoader schemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema tableSchema = null;
-			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "InspectionType", out tableSchema);
+			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "InspectionType", ref tableSchema);
 			if (res.IsSuccess)
 				res = ds.Init(tableSchema, UserInfo.UsersDefaultProvider);
 
 			if (res.IsSuccess)
 			{
-				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, out dsp);
+				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, ref dsp);
 			}
 
 			collRetInspTypes = new ComponentList(UserInfo);
@@ -568,13 +568,13 @@ namespace Welririx.CDR.Project
 
 			SchemaLoader schemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema tableSchema = null;
-			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "ReviewType", out tableSchema);
+			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "ReviewType", ref tableSchema);
 			if (res.IsSuccess)
 				res = ds.Init(tableSchema, UserInfo.UsersDefaultProvider);
 
 			if (res.IsSuccess)
 			{
-				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, out dsp);
+				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, ref dsp);
 			}
 
 			collRetReviewTypes = new ComponentList(UserInfo);
@@ -634,13 +634,13 @@ namespace Welririx.CDR.Project
 
 			SchemaLoader schemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema tableSchema = null;
-			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "LicenseGroup", out tableSchema);
+			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "LicenseGroup", ref tableSchema);
 			if (res.IsSuccess)
 				res = ds.Init(tableSchema, UserInfo.UsersDefaultProvider);
 
 			if (res.IsSuccess)
 			{
-				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, out dsp);
+				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, ref dsp);
 			}
 
 			collRetReqdLic = new ComponentList(UserInfo);
@@ -711,12 +711,12 @@ namespace Welririx.CDR.Project
 
 			SchemaLoader schemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema tableSchema = null;
-			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "FeeType", out tableSchema);
+			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "FeeType", ref tableSchema);
 			// Unlike the sibling methods, schema generation and Init are not gated on success;
 			// only the result of the select decides whether rows are read.
 			res = ds.Init(tableSchema, UserInfo.UsersDefaultProvider);
 
-			res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, out dsp);
+			res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, ref dsp);
 	
 			collRetFeeTypes = new ComponentList(UserInfo);
 			if(collRetFeeTypes != null && res.IsSuccess)
@@ -790,13 +790,13 @@ namespace Welririx.CDR.Project
 
 			SchemaLoader schemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema tableSchema = null;
-			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "ApplicationDetailType", out tableSchema);
+			res = schemaLoader.GenerateSchemaByCommonID("CDR.Project", "ApplicationDetailType", ref tableSchema);
 			if (res.IsSuccess)
 				res = ds.Init(tableSchema, UserInfo.UsersDefaultProvider);
 
 			if (res.IsSuccess)
 			{
-				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, out dsp);
+				res = ds.Select_AsSingleTable(selCol, whereCol, orderByCol, ref dsp);
 			}
 
 			collRetDetailTypes = new ComponentList(UserInfo);
@@ -996,7 +996,7 @@ namespace Welririx.CDR.Project
 				res += BeginTransaction("CloneApplicationType");
 				if (res.IsSuccess)
 				{
-					res += Clone(cRule, out appTypeComp);
+					res += Clone(cRule, ref appTypeComp);
 
 					if (res.IsSuccess && appTypeComp != null)
 					{

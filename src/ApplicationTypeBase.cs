@@ -175,6 +175,17 @@ namespace Welririx.CDR.Project
 		private ApplicationTypeBaseData _applicationTypeBaseData = new ApplicationTypeBaseData();
 
 		/// <Summary>
+		/// The column names of table PROJAPPLTYPE that other classes name
+		/// </Summary>
+		public static class ColumnNames
+		{
+			public const string APPROJDEFNKEY = "APPROJDEFNKEY";
+			public const string APTYPE = "APTYPE";
+			public const string EXPDATEFRMLA = "EXPDATEFRMLA";
+			public const string PROJAPPLTYPECATKEY = "PROJAPPLTYPECATKEY";
+		}
+
+		/// <Summary>
 		/// Schema of the underlying table
 		/// </Summary>
 		protected static SchemaTable m_SchemaTable;

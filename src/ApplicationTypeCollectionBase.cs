@@ -15,7 +15,7 @@ namespace Welririx.CDR.Project
 	/// A collection of Application Types objects.
 	/// </summary>
     [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
-    public class ApplicationTypeCollectionBase : ComponentCollection, IApplicationTypeCollectionBase
+    public class ApplicationTypeCollectionBase : Welririx.Core.Business.ComponentCollection, IApplicationTypeCollectionBase
 	{
 		#region private class variables
 
@@ -43,7 +43,7 @@ namespace Welririx.CDR.Project
 					_applicationTypeBaseData.SetDirty(ApplicationTypeBase.ColumnNames.PROJAPPLTYPECATKEY);
 					propertyChanged = true;
 				}
-				if (Component.IsEmptyValue (value))
+				if (Welririx.Core.Business.Component.IsEmptyValue (value))
 				{
 					_applicationTypeBaseData.SetNull(ApplicationTypeBase.ColumnNames.PROJAPPLTYPECATKEY);
 					_applicationTypeBaseData.PROJAPPLTYPECATKEY = NullDefault.IntDefault;
@@ -77,7 +77,7 @@ namespace Welririx.CDR.Project
 					IsLoaded = false;
 					notifyParent = true;
 				}
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_applicationTypeBaseData.SetNull(ApplicationTypeBase.ColumnNames.APPROJDEFNKEY);
                     _applicationTypeBaseData.APPROJDEFNKEY = NullDefault.IntDefault;
@@ -113,7 +113,7 @@ namespace Welririx.CDR.Project
 					_applicationTypeBaseData.SetDirty(ApplicationTypeBase.ColumnNames.EXPDATEFRMLA);
 					propertyChanged = true;
 				}
-				if (Component.IsEmptyValue (value))
+				if (Welririx.Core.Business.Component.IsEmptyValue (value))
 				{
 					_applicationTypeBaseData.SetNull(ApplicationTypeBase.ColumnNames.EXPDATEFRMLA);
 					_applicationTypeBaseData.EXPDATEFRMLA = NullDefault.IntDefault;
@@ -235,7 +235,7 @@ namespace Welririx.CDR.Project
 							InternalOnPropertyChanged(ApplicationTypeBase.ColumnNames.PROJAPPLTYPECATKEY,
 														_applicationTypeBaseData.PROJAPPLTYPECATKEY);
 						}
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationTypeBaseData.SetNull(ApplicationTypeBase.ColumnNames.PROJAPPLTYPECATKEY);
 						}
@@ -262,7 +262,7 @@ namespace Welririx.CDR.Project
 							InternalOnPropertyChanged(ApplicationTypeBase.ColumnNames.APPROJDEFNKEY,
 														_applicationTypeBaseData.APPROJDEFNKEY);
 						}
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationTypeBaseData.SetNull(ApplicationTypeBase.ColumnNames.APPROJDEFNKEY);
 						}
@@ -288,7 +288,7 @@ namespace Welririx.CDR.Project
 							InternalOnPropertyChanged(ApplicationTypeBase.ColumnNames.EXPDATEFRMLA,
 														_applicationTypeBaseData.EXPDATEFRMLA);
 						}
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_applicationTypeBaseData.SetNull(ApplicationTypeBase.ColumnNames.EXPDATEFRMLA);
 						}

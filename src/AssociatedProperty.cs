@@ -34,19 +34,19 @@ namespace Welririx.CDR.Project
             get
             {
                 IComponent site = null;
-                if (this.Type == ApplicationSiteOption.ADDRESS)
+                if (this.Type == ApplicationSiteOption.Address)
                 {
                     site = this.Address;
                 }
-                else if (this.Type == ApplicationSiteOption.PARCEL)
+                else if (this.Type == ApplicationSiteOption.Parcel)
                 {
                     site = this.Parcel;
                 }
-                else if (this.Type == ApplicationSiteOption.PROPERTY)
+                else if (this.Type == ApplicationSiteOption.Property)
                 {
                     site = this.Property;
                 }
-                else if (this.Type == ApplicationSiteOption.ASSET)
+                else if (this.Type == ApplicationSiteOption.AssetManagement)
                 {
                     site = this.Asset;
                 }
@@ -67,11 +67,11 @@ namespace Welririx.CDR.Project
                 
                 switch (Type)
                 {
-                    case ApplicationSiteOption.ADDRESS:
+                    case ApplicationSiteOption.Address:
                         Address.AsString(out description);
                         break;
 
-                    case ApplicationSiteOption.PARCEL:
+                    case ApplicationSiteOption.Parcel:
                         // The resource string goes between ID and name only when a name exists. An
                         // empty name gives the bare ID.
                         if (Parcel.ParcelName.Length > 0)
@@ -84,7 +84,7 @@ namespace Welririx.CDR.Project
                         }
                         break;
 
-                    case ApplicationSiteOption.PROPERTY:
+                    case ApplicationSiteOption.Property:
                         if (this.Property.PropertyName.Length > 0)
                         {
                             description = this.Property.PropertyID + Welririx.SetupGlobal.ResourceManager.GetString("A_1080_9408") + this.Property.PropertyName;
@@ -95,7 +95,7 @@ namespace Welririx.CDR.Project
                         }
                         break;
 
-                    case ApplicationSiteOption.ASSET:
+                    case ApplicationSiteOption.AssetManagement:
                         // Floor or room detail keys above 1 take precedence over linear feet. For
                         // example, a floor key of 5 with LinearFromFeet 10 formats by floor and
                         // room.
@@ -134,15 +134,15 @@ namespace Welririx.CDR.Project
 
                 switch (Type)
                 {
-                    case ApplicationSiteOption.PARCEL:
+                    case ApplicationSiteOption.Parcel:
                         description = "Parcel";
                         break;
 
-                    case ApplicationSiteOption.PROPERTY:
+                    case ApplicationSiteOption.Property:
                         description = "Property";
                         break;
 
-                    case ApplicationSiteOption.ADDRESS:
+                    case ApplicationSiteOption.Address:
                         // Only US and AU address types append their type. An UNKNOWN type or
                         // another address kind shows plain "Address".
                         if (this.Address is IUSAddress)
@@ -175,7 +175,7 @@ namespace Welririx.CDR.Project
                         }
                         break;
 
-                    case ApplicationSiteOption.ASSET:
+                    case ApplicationSiteOption.AssetManagement:
                         description = this.Asset.AssetType.Description;
                         break;
 

@@ -4,8 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.LocalData;
-using CDRCommon;
 
 namespace Welririx.CDR.Project {
 	/// <summary>

@@ -3,14 +3,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.XmlProcessing;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Connection;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.LocalData;
-using Welririx.Core.Utility;
-using CDRCommon;
 
 namespace Welririx.CDR.Project 
 {

@@ -10,11 +10,7 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.NetWeaver;
-    using Welririx.Core.NetWeaver.PickList;
     using CDR;
-    using CDR.Interface;
-    using Properties;
 
 	#endregion
 

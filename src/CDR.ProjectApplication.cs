@@ -3,17 +3,12 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
-using Welririx.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Messaging;
-using Welririx.Core.Utility;
 
 #region Using Directives
 using Welririx.AssetManagement.Building;
 using Welririx.CDR;
 using Welririx.CDR.Project;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Property;
 using Welririx.Resources;

@@ -5,13 +5,11 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Security.Permissions;
 using System.Runtime.Serialization;
-using GlobalTier = Welririx.Core.Data.GlobalTier;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 
 #endregion
 

@@ -4,12 +4,8 @@ using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.ProxyComponents;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Access;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.ComponentDataService;
-using Welririx.License.Component;
 
 
 namespace Welririx.CDR.Project

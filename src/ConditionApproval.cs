@@ -8,7 +8,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Project
 {

@@ -2,7 +2,6 @@ using System;
 using System.Security;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;

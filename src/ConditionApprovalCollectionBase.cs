@@ -14,7 +14,7 @@ namespace Welririx.CDR.Project {
 	/// The generated class represents the data stored in a table or view.
 	///</summary>
 	[GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class ConditionApprovalCollectionBase : Welririx.Core.ComponentCodeCollection, IConditionApprovalCollectionBase {
+	public class ConditionApprovalCollectionBase : Welririx.Core.Business.ComponentCodeCollection, IConditionApprovalCollectionBase {
 
 		ConditionApprovalBase.ConditionApprovalBaseData _conditionApprovalBaseData = new ConditionApprovalBase.ConditionApprovalBaseData();
 

@@ -17,7 +17,7 @@ namespace Welririx.CDR.Project
 	/// Represents a particular instance of component ConditionType.
 	/// </summary>
 	[Serializable()]
-	public class ConditionType : ConditionTypeBase
+	public class ConditionType : ConditionTypeBase, IConditionType
 	{
 		
 		#region Constructors

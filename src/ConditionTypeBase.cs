@@ -5,10 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Project
 {

@@ -14,7 +14,7 @@ namespace Welririx.CDR.Project
 	/// Represents a collection of ConditionType objects.
 	/// </summary>
 	[Serializable()]
-	public class ConditionTypeCollection : ConditionTypeCollectionBase
+	public class ConditionTypeCollection : ConditionTypeCollectionBase, IConditionTypeCollection
 	{
 		#region Constructors
 

@@ -9,8 +9,6 @@ namespace Welririx.CDR.Project
   using Welririx.Core;
   using Welririx.Core.Attributes;
   using Welririx.Core.Data;
-  using Welririx.Core.Security;
-  using Welririx.Core.Utility;
   using Welririx.Core.Business;
 
   [Serializable()]

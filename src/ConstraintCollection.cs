@@ -9,13 +9,11 @@ namespace Welririx.CDR.Project
   using Welririx.Core;
   using Welririx.Core.Attributes;
   using Welririx.Core.Data;
-  using Welririx.Core.Security;
-  using Welririx.Core.Utility;
   using Welririx.Core.Business;
   using Welririx.Core.Data.Paging;
 
   [System.CodeDom.Compiler.GeneratedCode("Sample Vendor Generator Rev 8.4.0.0", "8.4.0.0")]
-  public class ConstraintCollectionBase : ComponentCollection, IConstraintCollectionBase
+  public class ConstraintCollectionBase : Welririx.Core.Business.ComponentCollection, IConstraintCollectionBase
   {
     private ConstraintBase.ConstraintBaseData _constraintBaseData = new ConstraintBase.ConstraintBaseData();
 

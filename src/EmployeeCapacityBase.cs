@@ -6,11 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Parsing;
-using Welririx.Core.Reporting;
-using Welririx.Core.Security;
-using Welririx.Logging;
 
 namespace Welririx.CDR.Project
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;

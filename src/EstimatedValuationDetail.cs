@@ -9,7 +9,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Filters;
 
 	/// <summary>
 	/// This class represents a CDR - Estimated Valuation Detail

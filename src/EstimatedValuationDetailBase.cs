@@ -5,9 +5,7 @@ namespace Welririx.CDR.Project
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Utilities;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	
@@ -249,7 +247,7 @@ namespace Welririx.CDR.Project
                     _estimatedValuationDetailBaseData.PROJESTVLTNKEY = 1;
                     _estimatedValuationDetailBaseData.SetNotNull("PROJESTVLTNKEY");
                 }
-				loadResult = GetChild("Welririx.CDR.Project.EstimatedValuation","EstimatedValuation", out child, true);
+				loadResult = GetChild("Welririx.CDR.Project.EstimatedValuation","EstimatedValuation", ref child, true);
 				if (loadResult[0].Code == 30)
 					((IEstimatedValuationBase) child).EstimatedValuationKey = _estimatedValuationDetailBaseData.PROJESTVLTNKEY;
 				else if (child != null)
@@ -338,7 +336,7 @@ namespace Welririx.CDR.Project
                     _estimatedValuationDetailBaseData.SUVLTNKEY = 1;
                     _estimatedValuationDetailBaseData.SetNotNull("SUVLTNKEY");
                 }
-				loadResult = GetChild("Welririx.CDR.ValuationSetup","ValuationSetup", out child, true);
+				loadResult = GetChild("Welririx.CDR.ValuationSetup","ValuationSetup", ref child, true);
 				if (loadResult[0].Code == 30)
 					((IValuationSetupBase) child).ValuationSetupKey = _estimatedValuationDetailBaseData.SUVLTNKEY;
 				else if (child != null)

@@ -9,7 +9,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Filters;
 
 	/// <summary>
 	/// The EstimatedValuationDetailCollection class represents a collection of EstimatedValuationDetailBase objects.

@@ -11,7 +11,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Filters;
 
 	/// <summary>
 	/// This class represents a collection of EstimatedValuationDetailBase objects

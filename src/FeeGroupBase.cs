@@ -4,15 +4,13 @@ using System.Xml.Xsl;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Validation;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 
 namespace Welririx.CDR.Project
 {
 	[System.CodeDom.Compiler.GeneratedCode("Example Vendor Tools - Example Suite Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class FeeGroupBase : Welririx.Core.ComponentCode , 
+	public abstract class FeeGroupBase : Welririx.Core.Business.ComponentCode , 
  IFeeGroupBase
 	{
 		/// <summary>
@@ -629,7 +627,7 @@ namespace Welririx.CDR.Project
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("Example Vendor Tools - Example Suite Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable()]
-		public class FeeGroupBaseData : Welririx.Core.ComponentCode.ComponentCodeData<FeeGroupBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
+		public class FeeGroupBaseData : Welririx.Core.Business.ComponentCodeData<FeeGroupBaseData>, Welririx.Core.Business.IComponentCodeData
 		{
 			public FeeGroupBaseData() : base(8)
 			{

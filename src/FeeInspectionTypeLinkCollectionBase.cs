@@ -6,11 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Log;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Audit;
-using Welririx.Services;
-using Welririx.Services.DynamicSearch;
 using System.CodeDom.Compiler;
 
 namespace Welririx.CDR.Project

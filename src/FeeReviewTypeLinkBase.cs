@@ -8,8 +8,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Utility;
-	using Welririx.Diagnostics;
 	
 	[GeneratedCode("Contoso Codegen Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class FeeReviewTypeLinkBase : LinkComponent, IFeeReviewTypeLinkBase

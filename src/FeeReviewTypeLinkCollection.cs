@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	using Welririx.CDR;
-	using Welririx.CDR.Common;
 
 
 	/// <summary>

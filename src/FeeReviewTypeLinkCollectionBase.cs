@@ -1,12 +1,10 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using Welririx.Common;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.CDR;
 	using Welririx.Core.Data;
-	using Welririx.CDR.Common;
 	using Welririx.Core.Attributes;
 	
 	/// <summary>

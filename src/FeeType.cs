@@ -7,7 +7,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
 using Welririx.Resources;
-using Welririx.Resources.RateTable;
 using Welririx.Billing;
 
 namespace Welririx.CDR.Project
@@ -157,7 +156,7 @@ namespace Welririx.CDR.Project
             get { return FeeLibraryType.IsRefundable; }
         }
 
-        public IFeeType InitialDepositFeeLibraryType
+        public Welririx.CDR.IFeeType InitialDepositFeeLibraryType
         {
             get { return FeeLibraryType.InitialDepositFee; }
         }
@@ -168,7 +167,7 @@ namespace Welririx.CDR.Project
 
         public IFeeGroup FeeGroup
         {
-            get { return FeeLibraryType.FeeGroup; }
+            get { return (IFeeGroup)FeeLibraryType.FeeGroup; }
         }
 
         public string FeeCode
@@ -410,6 +409,18 @@ namespace Welririx.CDR.Project
             }
         }
 
+
+        // The members of the library fee type interface that this class names differently.
+        IComponentCode Welririx.CDR.IFeeType.FeeGroup { get { return FeeLibraryType.FeeGroup; } }
+        CDRProductFamily Welririx.CDR.IFeeType.CDRProductFamily { get { return FeeLibraryType.CDRProductFamily; } set { FeeLibraryType.CDRProductFamily = value; } }
+        bool Welririx.CDR.IFeeType.IsCashMethodAllowed { get { return IsCashMethod; } set { IsCashMethod = value; } }
+        bool Welririx.CDR.IFeeType.IsCheckMethodAllowed { get { return IsCheckMethod; } set { IsCheckMethod = value; } }
+        bool Welririx.CDR.IFeeType.IsCreditMethodAllowed { get { return IsCreditMethod; } set { IsCreditMethod = value; } }
+        bool Welririx.CDR.IFeeType.IsDebitMethodAllowed { get { return IsDebitMethod; } set { IsDebitMethod = value; } }
+        FeeTypeUsedFor Welririx.CDR.IFeeType.AtCostUsedFor { get { return UsedFor; } }
+        Welririx.CDR.IFeeType Welririx.CDR.IFeeType.InitialDepositFee { get { return InitialDepositFeeLibraryType; } }
+        IFeeTypeVersion Welririx.CDR.IFeeType.CurrentFeeTypeVersion { get { return FeeLibraryType.CurrentFeeTypeVersion; } }
+        Result Welririx.CDR.IFeeType.GetVersion(IFeeRecalc application) { return FeeLibraryType.GetVersion(application); }
         #endregion
 
         #region Base logic overrides

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplTypeGroupLinkCollectionBase : IComponentCollection
 	{
+			int ApplicationType { get; set; }
+			int FilterGroup { get; set; }
 	}
 }

@@ -1,4 +1,7 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {
@@ -7,5 +10,18 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicant : IApplicantBase
 	{
+		int ApplicantKey { get; set; }
+		ProjectApplicantType ApplicantType { get; set; }
+		IApplicantCapacityType Capacity { get; set; }
+		Welririx.Resources.IContact Contact { get; set; }
+		Result DeleteApplicant();
+		System.DateTime EffectiveDate { get; set; }
+		System.DateTime ExpireDate { get; set; }
+		bool IsAutoPopulated { get; set; }
+		bool IsPrimaryApplicant { set; get; }
+		bool IsRespAccountHolder { set; get; }
+		IProjectApplication ProjectApplication { get; set; }
+		Result UpdateApplicant();
+		bool IsDuplicateApplicant(IApplicant oCheckApplicant);
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicantBase : IComponent
 	{
+		int ApplicantKey { get; set; }
 	}
 }

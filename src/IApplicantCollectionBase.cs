@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicantCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { set; get; }
 	}
 }

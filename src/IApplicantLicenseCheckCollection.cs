@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicantLicenseCheckCollection : IApplicantLicenseCheckCollectionBase
 	{
+		int ProjectApplication { get; set; }
+		int RequiredContractorLicense { get; set; }
 	}
 }

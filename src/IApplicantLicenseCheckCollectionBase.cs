@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicantLicenseCheckCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationDetail : IApplicationDetailBase
 	{
+		IApplicationDetailType ApplicationDetailType { get; set; }
+		IProjectApplication ProjectApplication { get; set; }
 	}
 }

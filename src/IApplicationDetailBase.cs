@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationDetailBase : IComponent
 	{
+		int ApplicationDetailKey { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,8 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationDetailLog : IApplicationDetailLogBase
 	{
+		IApplicationDetail ApplicationDetail { get; set; }
+		String DetailLastModifiedBy { get; set; }
+		System.DateTime DetailLastModifiedDateTime { get; set; }
 	}
 }

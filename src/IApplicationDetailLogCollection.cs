@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationDetailLogCollection : IApplicationDetailLogCollectionBase
 	{
+		int ApplicationDetail { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationDetailLogCollectionBase : IComponentCollection
 	{
+		int ApplicationDetail { get; set; }
 	}
 }

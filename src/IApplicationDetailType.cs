@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,12 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationDetailType : IApplicationDetailTypeBase
 	{
+		int ApplicationDetailTypeKey { get; set; }
+		Result DeleteApplicationDetailType();
+		bool IsShownInStartApplication { get; set; }
+			IEventHandler AddOnConditionFormula { get; set; }
+		IApplicationProcessState AddOnProcessState { get; set; }
+		string ClassName { get; set; }
+		int DisplayOrder { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationDetailTypeBase : IComponent
 	{
+			int ApplicationDetailTypeKey { get; set; }
 	}
 }

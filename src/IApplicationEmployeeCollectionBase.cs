@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationEmployeeCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { get; set; }
 	}
 }

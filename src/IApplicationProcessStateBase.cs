@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationProcessStateBase : IComponent
 	{
+		int ProcessStateKey { get; set; }
+			IApplicationType ApplicationType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationProcessStateCollection : IApplicationProcessStateCollectionBase
 	{
+			int ApplicationType { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IApplicationTypeBase : IComponent
 	{
+		int ApplicationTypeKey { get; set; }
+			bool AutoFill { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IAssociatedPropertyCollection : IAssociatedPropertyCollectionBase
 	{
+		int NextAvailableKey { get; }
 	}
 }

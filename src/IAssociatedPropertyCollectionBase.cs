@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IAssociatedPropertyCollectionBase : IComponentCollection
 	{
+		System.Int32 ProjectApplication { get; set; }
 	}
 }

@@ -5,7 +5,7 @@ namespace Welririx.CDR.Project
 	/// <summary>
 	/// A CodeViolation as callers see it.
 	/// </summary>
-	public interface ICodeViolation : IComponent
+	public interface ICodeViolation : ICodeViolationBase
 	{
 	}
 }

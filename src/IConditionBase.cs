@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IConditionBase : IComponent
 	{
+		int ConditionKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IConditionCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { get; set; }
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +9,15 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IConditionType : IConditionTypeBase
 	{
+		IApplicationType ApplicationType { get; set; }
+		string Code { get; set; }
+			string Description { get; set; }
+			IEventHandler AddOnConditionFormula { get; set; }
+		System.DateTime EffectiveDate { get; set; }
+		System.DateTime ExpireDate { get; set; }
+		bool IsSupervisorApprovalRequired { get; set; }
+		Result ValidateConditionType();
+		Result ValidateConditionType(int nProcessStateKey);
+			string DynamicPORTALDescription { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IConditionTypeBase : IComponent
 	{
+		int ConditionTypeKey { get; set; }
+			string Code { get; set; }
 	}
 }

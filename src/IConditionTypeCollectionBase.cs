@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IConditionTypeCollectionBase : IComponentCollection
 	{
+			int ApplicationType { get; set; }
 	}
 }

@@ -7,5 +7,11 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IConstraint : IConstraintBase
 	{
+		IApplicationType ApplicationTypeKey { get; set; }
+		CDRConstraintControlEnum ConstraintControlType { get; set; }
+		int ConstraintKey { get; set; }
+		string ConstraintName { get; set; }
+		IApplicationProcessState Milestone { get; set; }
+		CDRConstraintsEnum Setting { get; set; }
 	}
 }

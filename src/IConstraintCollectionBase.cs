@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IConstraintCollectionBase : IComponentCollection
 	{
+			int ApplicationTypeKey { set; get; }
+		int Milestone { set; get; }
 	}
 }

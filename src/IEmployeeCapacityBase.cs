@@ -5,7 +5,7 @@ namespace Welririx.CDR.Project
 	/// <summary>
 	/// A EmployeeCapacity record as callers see its stored fields.
 	/// </summary>
-	public interface IEmployeeCapacityBase : IComponent
+	public interface IEmployeeCapacityBase : IComponentCode
 	{
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IEstimatedValuationBase : IComponent
 	{
+		int EstimatedValuationKey { get; set; }
 	}
 }

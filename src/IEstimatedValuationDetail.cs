@@ -7,5 +7,11 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IEstimatedValuationDetail : IEstimatedValuationDetailBase
 	{
+		double BuildingArea { get; set; }
+		decimal CalculatedValuation { get; set; }
+		string Comments { get; set; }
+		string Description { get; set; }
+		int EstimatedValuationDetailKey { get; set; }
+		IValuationSetup ValuationSetup { get; set; }
 	}
 }

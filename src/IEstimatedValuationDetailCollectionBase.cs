@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IEstimatedValuationDetailCollectionBase : IComponentCollection
 	{
+		int EstimatedValuation { get; set; }
 	}
 }

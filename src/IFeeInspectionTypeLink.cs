@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFeeInspectionTypeLink : IFeeInspectionTypeLinkBase
 	{
+			IFeeType FeeType { get; set; }
+		IInspectionType InspectionType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFeeInspectionTypeLinkCollectionBase : IComponentCollection
 	{
+			int FeeType { get; set; }
 	}
 }

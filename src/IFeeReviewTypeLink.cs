@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFeeReviewTypeLink : IFeeReviewTypeLinkBase
 	{
+			IFeeType FeeType { get; set; }
+		IReviewType ReviewType { get; set; }
 	}
 }

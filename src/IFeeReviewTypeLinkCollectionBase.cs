@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFeeReviewTypeLinkCollectionBase : IComponentCollection
 	{
+			int FeeType { get; set; }
+		int ReviewType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFeeTypeBase : IComponent
 	{
+		int FeeTypeKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFeeTypeCollection : IFeeTypeCollectionBase
 	{
+		int AddOnProcessState { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFeeTypeCollectionBase : IComponentCollection
 	{
+			int ApplicationType { get; set; }
 	}
 }

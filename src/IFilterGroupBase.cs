@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IFilterGroupBase : IComponent
 	{
+			int FilterGroupKey { get; set; }
 	}
 }

@@ -1,4 +1,5 @@
 using Welririx.Core.Business;
+using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Project
 {

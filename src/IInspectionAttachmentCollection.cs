@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionAttachmentCollection : IInspectionAttachmentCollectionBase
 	{
+		int Inspection { get; set; }
 	}
 }

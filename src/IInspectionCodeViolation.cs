@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,13 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionCodeViolation : IInspectionCodeViolationBase
 	{
+		ICodeViolation CodeViolation { get; set; }
+		System.String Comments { get; set; }
+		IInspection Inspection { get; set; }
+		System.Int32 InspectionCodeViolationKey { get; set; }
+		System.String Location { get; set; }
+		System.DateTime StatusDateTime { get; set; }
+		System.DateTime ViolationDateTime { get; set; }
+		ICodeViolationStatus ViolationStatus { get; set; }
 	}
 }

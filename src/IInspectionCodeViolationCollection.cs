@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionCodeViolationCollection : IInspectionCodeViolationCollectionBase
 	{
+		int Inspection { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionCollection : IInspectionCollectionBase
 	{
+		bool AutoPage { get; set; }
 	}
 }

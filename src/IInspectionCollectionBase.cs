@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetail : IInspectionDetailBase
 	{
+		Welririx.CDR.Project.IInspection Inspection { get; set; }
+		Welririx.CDR.Project.IInspectionDetailType InspectionDetailType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailBase : IComponent
 	{
+		int InspectionDetailKey { get; set; }
 	}
 }

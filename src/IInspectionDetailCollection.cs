@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailCollection : IInspectionDetailCollectionBase
 	{
+		int Inspection { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailCollectionBase : IComponentCollection
 	{
+		int InspectionDetailType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailLogCollection : IInspectionDetailLogCollectionBase
 	{
+		int InspectionDetail { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailLogCollectionBase : IComponentCollection
 	{
+		int InspectionDetail { get; set; }
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +9,10 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailType : IInspectionDetailTypeBase
 	{
+		IEventHandler AddOnConditionFormula { get; set; }
+		string ClassName { get; set; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+		int InspectionDetailTypeKey { get; set; }
 	}
 }

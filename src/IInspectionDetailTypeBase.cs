@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailTypeBase : IComponent
 	{
+		int InspectionDetailTypeKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionDetailTypeCollection : IInspectionDetailTypeCollectionBase
 	{
+			int InspectionType { get; set; }
 	}
 }

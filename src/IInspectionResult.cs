@@ -5,7 +5,10 @@ namespace Welririx.CDR.Project
 	/// <summary>
 	/// A InspectionResult as callers see it.
 	/// </summary>
-	public interface IInspectionResult : IComponent
+	public interface IInspectionResult : IInspectionResultBase
 	{
+		ICodeViolationStatus AutoComplianceCodeViolationStatus { get; set; }
+		bool CheckForPartial { get; set; }
+		ProjectInspectionResultAction ResultAction { get; set; }
 	}
 }

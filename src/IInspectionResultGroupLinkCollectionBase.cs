@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionResultGroupLinkCollectionBase : IComponentCollection
 	{
+			int FilterGroup { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionTypeBase : IComponent
 	{
+		int InspectionTypeKey { get; set; }
 	}
 }

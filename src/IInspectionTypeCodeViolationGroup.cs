@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionTypeCodeViolationGroup : IInspectionTypeCodeViolationGroupBase
 	{
+			IInspectionType InspectionType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IInspectionTypeCollection : IInspectionTypeCollectionBase
 	{
+		int AddOnProcessState { get; set; }
 	}
 }

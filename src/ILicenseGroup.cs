@@ -7,5 +7,8 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILicenseGroup : ILicenseGroupBase
 	{
+			int LicenseGroupKey { get; set; }
+			Welririx.Core.IEventHandler AddOnConditionFormula { get; set; }
+		Welririx.CDR.Project.ILicenseGroupTypeCollection LicenseGroupTypes { get; }
 	}
 }

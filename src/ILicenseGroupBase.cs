@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILicenseGroupBase : IComponent
 	{
+			int LicenseGroupKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILicenseGroupCollection : ILicenseGroupCollectionBase
 	{
+		int AddOnProcessState { get; set; }
 	}
 }

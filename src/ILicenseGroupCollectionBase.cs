@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILicenseGroupCollectionBase : IComponentCollection
 	{
+			int ApplicationType { get; set; }
 	}
 }

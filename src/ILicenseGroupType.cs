@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILicenseGroupType : ILicenseGroupTypeBase
 	{
+			Welririx.Resources.IContractorLicenseType ContractorLicenseType { get; set; }
+		System.Int16 GroupNumber { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILicenseGroupTypeCollectionBase : IComponentCollection
 	{
+			int LicenseGroup { get; set; }
 	}
 }

@@ -1,4 +1,6 @@
+using System;
 using Welririx.Core.Business;
+using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {
@@ -7,5 +9,10 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILog : ILogBase
 	{
+		String Comments { get; set; }
+		ILogType LogType { get; set; }
+		IProjectApplication ProjectApplication { get; set; }
+		DateTime StartDateTime { get; set; }
+		IEmployee StartedBy { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILogCollection : ILogCollectionBase
 	{
+		int Inspection { get; set; }
 	}
 }

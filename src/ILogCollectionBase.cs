@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ILogCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { get; set; }
+		int Review { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IModelCharacteristicType : IModelCharacteristicTypeBase
 	{
+			int ModelCharacteristicTypeKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IModelCharacteristicTypeBase : IComponent
 	{
+			int ModelCharacteristicTypeKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IOccupancyTypeGroupLinkCollectionBase : IComponentCollection
 	{
+			int FilterGroup { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,8 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IParentChildRelationship : IParentChildRelationshipBase
 	{
+		Result AddParentChildRelationship();
+		IProjectApplication ChildApplication { get; set; }
+		IProjectApplication ParentApplication { get; set; }
 	}
 }

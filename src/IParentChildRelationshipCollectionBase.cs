@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IParentChildRelationshipCollectionBase : IComponentCollection
 	{
+		int ChildApplication { get; set; }
+		int ParentApplication { get; set; }
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +9,16 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopy : IPlanCopyBase
 	{
+		int CopyNumber { get; set; }
+		CopyStatus CopyStatus { get; set; }
+		DateTime CopyStatusDateTime { get; set; }
+		IPlanCopyLocation CurrentLocation { get; set; }
+		DateTime CurrentLocationDateTime { get; set; }
+		string LogComments { get; set; }
+		int PlanCopyKey { get; set; }
+		IProjectApplication ProjectApplication { get; set; }
+		Welririx.Resources.IEmployee Reviewer { get; set; }
+		Result SwapReviewerPlanCopyCheckOut(IPlanCopy checkedOutCopy);
+		Welririx.Core.Result UpdateCopy();
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyBase : IComponent
 	{
+		CopyStatus CopyStatus { get; set; }
+		int PlanCopyKey { get; set; }
 	}
 }

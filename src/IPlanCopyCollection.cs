@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyCollection : IPlanCopyCollectionBase
 	{
+		int ProjectApplication { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { get; set; }
 	}
 }

@@ -1,3 +1,6 @@
+using System;
+using Welririx.Core;
+using Welririx.Resources;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +10,14 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyLog : IPlanCopyLogBase
 	{
+		Result AddLog();
+		CheckOutType CheckedInOutToType { get; set; }
+		string Comments { get; set; }
+		bool IsCopyCheckedIn { get; set; }
+		IPlanCopyLocation Location { get; set; }
+		DateTime LogDateTime { get; set; }
+		IPlanCopy PlanCopy { get; set; }
+		IProjectApplication ProjectApplication { get; set; }
+		IEmployee Reviewer { get; set; }
 	}
 }

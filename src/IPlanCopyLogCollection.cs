@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyLogCollection : IPlanCopyLogCollectionBase
 	{
+		int PlanCopy { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyLogCollectionBase : IComponentCollection
 	{
+		int PlanCopy { get; set; }
 	}
 }

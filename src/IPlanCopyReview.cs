@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyReview : IPlanCopyReviewBase
 	{
+		IPlanCopy PlanCopy { get; set; }
+		IReview Review { get; set; }
 	}
 }

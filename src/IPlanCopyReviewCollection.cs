@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanCopyReviewCollection : IPlanCopyReviewCollectionBase
 	{
+		int PlanCopy { get; set; }
+		int Review { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanningConditionBase : IComponent
 	{
+		int PlanningConditionKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanningConditionCollection : IPlanningConditionCollectionBase
 	{
+		Welririx.Core.Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where);
 	}
 }

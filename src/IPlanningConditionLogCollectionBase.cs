@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IPlanningConditionLogCollectionBase : IComponentCollection
 	{
+		int PlanningCondition { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateCaseStatusCheck : IProcessStateCaseStatusCheckBase
 	{
+		int ProcessStateCaseStatusCheckKey { get; set; }
+			string CaseInfoStatus { get; set; }
 	}
 }

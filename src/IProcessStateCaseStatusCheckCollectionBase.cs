@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateCaseStatusCheckCollectionBase : IComponentCollection
 	{
+		int ProcessStateStatusCheckKey { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateConditionStatusCheckBase : IComponent
 	{
+		IConditionApproval ApprovalCode { get; set; }
+		IConditionType ConditionType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateConditionStatusCheckCollectionBase : IComponentCollection
 	{
+		System.Int32 ProcessStateStatusCheck { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateFeeStatusCheckBase : IComponent
 	{
+		Welririx.CDR.FeeStatus FeeStatus { get; set; }
+		Welririx.CDR.Project.IFeeType FeeType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateFeeStatusCheckCollectionBase : IComponentCollection
 	{
+		int ProcessStateStatusCheck { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateInspectionStatusCheck : IProcessStateInspectionStatusCheckBase
 	{
+		IInspectionResult InspectionResult { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateInspectionStatusCheckBase : IComponent
 	{
+		IInspectionType InspectionType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateInspectionStatusCheckCollectionBase : IComponentCollection
 	{
+		int ProcessStateStatusCheck { get; set; }
 	}
 }

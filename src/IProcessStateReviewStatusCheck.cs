@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateReviewStatusCheck : IProcessStateReviewStatusCheckBase
 	{
+		IReviewResult ReviewResult { get; set; }
 	}
 }

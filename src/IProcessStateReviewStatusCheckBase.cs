@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateReviewStatusCheckBase : IComponent
 	{
+		IReviewType ReviewType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateReviewStatusCheckCollection : IProcessStateReviewStatusCheckCollectionBase
 	{
+			int ReviewType { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateReviewStatusCheckCollectionBase : IComponentCollection
 	{
+		int ProcessStateStatusCheck { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,11 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateStatusCheck : IProcessStateStatusCheckBase
 	{
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+		bool IsInternalOnly { get; set; }
+		IProcessStateCaseStatusCheckCollection ProcessStateCaseStatusCheck { get; }
+		IProcessStateInspectionStatusCheckCollection ProcessStateInspStatusChecks { get; }
+		IProcessStateReviewStatusCheckCollection ProcessStateReviewStatusChecks { get; }
 	}
 }

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,13 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateStatusCheckBase : IComponent
 	{
+		int ProcessStateStatusCheckKey { get; set; }
+		IEventHandler CheckFormula { get; set; }
+		string CheckTitle { get; set; }
+		ProjectProcessStateCheckType CheckType { get; set; }
+		string DPDescription { get; set; }
+		IProcessStateConditionStatusCheckCollection ProcessStateConditionStatusChecks { get; }
+		IProcessStateFeeStatusCheckCollection ProcessStateFeeStatusChecks { get; }
+		string StandardOperatingProcedure { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProcessStateStatusCheckCollectionBase : IComponentCollection
 	{
+		int ProcessState { get; set; }
 	}
 }

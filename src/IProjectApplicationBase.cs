@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectApplicationBase : IComponent
 	{
+		System.Int32 ProjectApplicationKey { get; set; }
+		Welririx.CDR.IApplication Application { get; set; }
 	}
 }

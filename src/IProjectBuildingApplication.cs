@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,9 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectBuildingApplication : IProjectBuildingApplicationBase
 	{
+		Welririx.CDR.Building.IBuildingApplication BuildingApplication { get; set; }
+		Result DeleteProjectBuilding();
+		IProjectApplication ProjectApplication { get; set; }
+		int ProjectBuildingApplicationKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectBuildingApplicationCollectionBase : IComponentCollection
 	{
+		int ProjectApplication { set; get; }
 	}
 }

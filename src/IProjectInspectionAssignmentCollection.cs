@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectInspectionAssignmentCollection : IProjectInspectionAssignmentCollectionBase
 	{
+			int AssignmentGroup { get; set; }
+		int InspectionType { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,9 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectModel : IProjectModelBase
 	{
+		Result DeleteOption();
+		string ModelTitle { get; set; }
+		ModelType ModelType { get; set; }
+		int ProjectModelKey { get; set; }
 	}
 }

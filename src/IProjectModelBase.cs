@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectModelBase : IComponent
 	{
+		int ProjectModelKey { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectModelCharacteristicCollectionBase : IComponentCollection
 	{
+		int Model { get; set; }
+		int ModelCharacteristicType { get; set; }
 	}
 }

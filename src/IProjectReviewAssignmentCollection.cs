@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectReviewAssignmentCollection : IProjectReviewAssignmentCollectionBase
 	{
+			int AssignmentGroup { get; set; }
+		int ReviewType { get; set; }
 	}
 }

@@ -1,11 +1,17 @@
+using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Project
 {
 	/// <summary>
 	/// A ProjectReviewAssignmentGroup as callers see it.
 	/// </summary>
-	public interface IProjectReviewAssignmentGroup : IComponent
+	public interface IProjectReviewAssignmentGroup : IProjectReviewAssignmentGroupBase
 	{
+			string AssignmentGroup { get; set; }
+		DataSetPager LoadValidAssignmentGroups();
+			string ObjectModel { get; set; }
+		string Property { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectUseApplication : IProjectUseApplicationBase
 	{
+		int ProjectUseApplicationKey { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IProjectUseApplicationBase : ILinkComponent
 	{
+		Welririx.CDR.Project.IProjectApplication ProjectApplication { get; set; }
+		Welririx.CDR.Use.IUseApplication UseApplication { get; set; }
 	}
 }

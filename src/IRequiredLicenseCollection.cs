@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IRequiredLicenseCollection : IRequiredLicenseCollectionBase
 	{
+			int ProjectApplication { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -5,7 +6,8 @@ namespace Welririx.CDR.Project
 	/// <summary>
 	/// A ReviewAttachment as callers see it.
 	/// </summary>
-	public interface IReviewAttachment : IComponent
+	public interface IReviewAttachment : IReviewAttachmentBase
 	{
+		Result Delete();
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewAttachmentCollection : IReviewAttachmentCollectionBase
 	{
+		int Review { get; set; }
 	}
 }

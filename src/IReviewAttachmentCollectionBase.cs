@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewAttachmentCollectionBase : IComponentCollection
 	{
+		int Review { get; set; }
 	}
 }

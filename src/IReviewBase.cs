@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewBase : IComponent
 	{
+		int ReviewKey { get; set; }
+		Welririx.CDR.Project.IReviewType ReviewType { get; set; }
 	}
 }

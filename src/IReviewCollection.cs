@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewCollection : IReviewCollectionBase
 	{
+		bool AutoPage { get; set; }
+		int ProjectApplication { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetail : IReviewDetailBase
 	{
+		IReview Review { get; set; }
+		IReviewDetailType ReviewDetailType { get; set; }
 	}
 }

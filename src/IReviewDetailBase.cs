@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetailBase : IComponent
 	{
+		int ReviewDetailKey { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetailCollection : IReviewDetailCollectionBase
 	{
+		int ReviewDetailType { get; set; }
 	}
 }

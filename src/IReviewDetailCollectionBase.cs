@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetailCollectionBase : IComponentCollection
 	{
+		int Review { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetailLogCollection : IReviewDetailLogCollectionBase
 	{
+		int ReviewDetail { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetailLogCollectionBase : IComponentCollection
 	{
+		int ReviewDetail { get; set; }
 	}
 }

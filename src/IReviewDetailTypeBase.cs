@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetailTypeBase : IComponent
 	{
+		int ReviewDetailTypeKey { get; set; }
 	}
 }

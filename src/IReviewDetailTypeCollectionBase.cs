@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewDetailTypeCollectionBase : IComponentCollection
 	{
+			int ReviewType { get; set; }
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +9,16 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewProblem : IReviewProblemBase
 	{
+		Result AddReviewProblem();
+		ICodeViolation CodeViolation { get; set; }
+		String Comments { get; set; }
+		Welririx.Resources.IEmployee RecordedBy { get; set; }
+		DateTime RecordedDate { get; set; }
+		String RecordedVersion { get; set; }
+		IProblemResolution Resolution { get; set; }
+		DateTime ResolutionDate { get; set; }
+		Welririx.Resources.IEmployee ResolvedBy { get; set; }
+		int ReviewProblemKey { get; set; }
+		Result UpdateReviewProblem();
 	}
 }

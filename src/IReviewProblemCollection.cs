@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewProblemCollection : IReviewProblemCollectionBase
 	{
+		int Review { get; set; }
 	}
 }

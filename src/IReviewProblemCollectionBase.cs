@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewProblemCollectionBase : IComponentCollection
 	{
+		int Review { get; set; }
 	}
 }

@@ -1,3 +1,5 @@
+using Welririx.Core;
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +9,21 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewType : IReviewTypeBase
 	{
+		string Code { get; set; }
+		IApplicationType ApplicationType { get; set; }
+		string Description { get; set; }
+		int DueByDays { get; set; }
+		Boolean IsDueOnWorkDays { get; set; }
+		int PlanCopyNumber { get; set; }
+		IReviewDetailTypeCollection ReviewDetailTypes { get; }
+		Result LoadByID();
+			IEventHandler AddOnConditionFormula { get; set; }
+		IEventHandler AssignmentGroupFormula { get; set; }
+		IDepartment Department { get; set; }
+		String DynamicPORTALDescription { get; set; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+		Result ValidateReviewType();
+		Result ValidateReviewType(int nProcessStateKey);
 	}
 }

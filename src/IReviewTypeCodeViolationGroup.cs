@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewTypeCodeViolationGroup : IReviewTypeCodeViolationGroupBase
 	{
+		IReviewType ReviewType { get; set; }
 	}
 }

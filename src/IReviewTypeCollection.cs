@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewTypeCollection : IReviewTypeCollectionBase
 	{
+		int AddOnProcessState { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewTypeCollectionBase : IComponentCollection
 	{
+			int AddOnProcessState { get; set; }
+		int ApplicationType { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IReviewTypeGroupLinkCollectionBase : IComponentCollection
 	{
+			int ReviewType { get; set; }
+			int FilterGroup { get; set; }
 	}
 }

@@ -7,5 +7,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IStatusCodeLink : IStatusCodeLinkBase
 	{
+			IApplicationType ApplicationTypeKey { get; set; }
+		IProjectStatusCode StatusCode { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,7 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IStatusCodeLinkCollection : IStatusCodeLinkCollectionBase
 	{
+			int ApplicationTypeKey { get; set; }
+		Result CloneApplicationTypeStatusCode(int newAppKey);
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IStatusCodeLinkCollectionBase : IComponentCollection
 	{
+			int ApplicationTypeKey { get; set; }
 	}
 }

@@ -1,4 +1,6 @@
+using System;
 using Welririx.Core.Business;
+using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {
@@ -7,5 +9,12 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IStatusLog : IStatusLogBase
 	{
+		string Comments { get; set; }
+		bool IsComputerGenerated { get; set; }
+		IApplicationProcessState ProcessState { get; set; }
+		IProjectApplication ProjectApplication { get; set; }
+		IProjectStatusCode ProjectApplicationStatus { get; set; }
+		IEmployee StatusBy { get; set; }
+		System.DateTime StatusDateTime { get; set; }
 	}
 }

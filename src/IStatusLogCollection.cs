@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IStatusLogCollection : IStatusLogCollectionBase
 	{
+		int ProjectApplication { get; set; }
 	}
 }

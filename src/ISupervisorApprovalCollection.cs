@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface ISupervisorApprovalCollection : ISupervisorApprovalCollectionBase
 	{
+			int ProjectApplication { get; set; }
 	}
 }

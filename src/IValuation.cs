@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
@@ -7,5 +8,11 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IValuation : IValuationBase
 	{
+		System.Double BuildingArea { get; set; }
+		System.Decimal CalculatedValuation { get; set; }
+		System.String Comments { get; set; }
+		System.String Description { get; set; }
+		System.Double Multiplier { get; set; }
+		Welririx.CDR.IValuationSetup ValuationSetup { get; set; }
 	}
 }

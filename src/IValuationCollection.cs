@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IValuationCollection : IValuationCollectionBase
 	{
+		int ProjectApplication { get; set; }
 	}
 }

@@ -7,5 +7,6 @@ namespace Welririx.CDR.Project
 	/// </summary>
 	public interface IWorkTypeGroupLinkCollectionBase : IComponentCollection
 	{
+			int FilterGroup { set; get; }
 	}
 }

@@ -3,18 +3,13 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
-using Welririx.Utility;
 using Welririx.Resources;
-using Welririx.Parcel;
 using Welririx.GISLib;
-using Welririx.CommonTypes;
 using Welririx.CDR;
-using Welririx.Configuration;
 
 namespace Welririx.CDR.Project
 {

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
-using Welririx.Common;
 using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Project

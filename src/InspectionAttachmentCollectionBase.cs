@@ -2,18 +2,14 @@ namespace Welririx.CDR.Project
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
 
     using Welririx.Core;
     using Welririx.Core.Attachments;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Common;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Security;
 
     /// <summary>
     /// Collection of InspectionAttachment Objects

@@ -6,14 +6,9 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Utility;
-	using Welririx.Core.Diagnostics;
 	using Welririx.Resources;
-	using Welririx.Security;
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters;
-	using Welririx.Core.Serialization;
 	using System.Xml.Serialization;
 	/// <summary>
 	/// This class represents the properties and methods of a Inspection.

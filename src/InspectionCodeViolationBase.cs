@@ -6,10 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Management;
-using Welririx.Core.Utils;
 using Welririx.Core.Resources;
-using Welririx.Core.Formatter;
 
 namespace Welririx.CDR.Project{
 /// <summary>
@@ -178,6 +175,14 @@ public abstract class InspectionCodeViolationBase : Welririx.Core.Business.Compo
         protected static SchemaTable m_SchemaTable = null;
 
         private static object m_SchemaTableSync = new object();
+
+        /// <summary>
+        /// Column names of the properties the collection reads and sets.
+        /// </summary>
+        public const string APPROJFAILKEY_PROP = "APPROJFAILKEY";
+        public const string APPROJINSPKEY_PROP = "APPROJINSPKEY";
+        public const string FAILED_PROP = "FAILED";
+        public const string STATUS_PROP = "STATUS";
 
         #endregion
 

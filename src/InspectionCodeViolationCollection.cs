@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.DataAccess;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using System.Data.SqlClient;
 using Welririx.Core.Data.Paging;

@@ -1,13 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
-using Welririx.Core.Collection;
 using Welririx.Core.Data;
-using Welririx.Core.DataAccess;
 using Welririx.Core.Attributes;
 using System.Data.SqlClient;
 

@@ -17,7 +17,7 @@ namespace Welririx.CDR.Project
   /// Collection object used for Inspection
   /// </summary>
   [Serializable()]
-  public class InspectionCollection : InspectionCollectionBase
+  public class InspectionCollection : InspectionCollectionBase, IInspectionCollection
   {
     /// <summary>
     /// Deserialization constructor: the runtime calls it when rebuilding a serialized collection,

@@ -5,14 +5,7 @@ namespace Welririx.CDR.Project
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections.Generic;
 	using Welririx.Core.Data;
-	using Welririx.Core.Messages;
-	using Welririx.Core.Security;
-	using Welririx.Core.Serialization;
-	using Welririx.Core.Services;
-	using Welririx.Core.Typing;
-	using Welririx.Core.Wrappers;
 
 	/// <summary>
 	/// Component InspectionDetailBase

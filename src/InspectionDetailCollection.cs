@@ -4,7 +4,6 @@ namespace Welririx.CDR.Project
 	#endregion Namespace Reference
 	#region using
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using Welririx.CDR;
 	using Welririx.Core;

@@ -6,13 +6,10 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.CDR.Project;
 
-using Welririx.CDR.SpecialClasses;
 
 using Welririx.CDR.Project;
-using TransactionWrapper = Welririx.Core.Data.Transaction;
 
 #endregion
 

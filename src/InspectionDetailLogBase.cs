@@ -5,12 +5,10 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using System.Runtime.Remoting.Messaging;
 using Welririx.Core;
 using Welririx.CDR.Project;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Ids;
 
 namespace Welririx.CDR.Project
 {
@@ -21,6 +19,14 @@ namespace Welririx.CDR.Project
     public abstract class InspectionDetailLogBase : Welririx.Core.Business.Component, IInspectionDetailLogBase
     {
         #region Public Class Members
+
+        /// <summary>
+        /// The column names of an inspection detail log record.
+        /// </summary>
+        public enum PropertyNames
+        {
+            ADDBY, ADDDTTM, APPROJINSPDTLKEY, DTLMODBY, DTLMODDTTM, MODBY, MODDTTM, PROJINSPDETAILLOGKEY
+        }
 
         [System.CodeDom.Compiler.GeneratedCode("Component Generator Rev 8.4.0.0","8.4.0.0")]
         public class InspectionDetailLogBaseData : ComponentData<InspectionDetailLogBaseData>

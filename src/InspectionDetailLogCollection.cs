@@ -8,13 +8,8 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data; 
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Common;
-using Welririx.Core.Security;
 using Welririx.CDR.Project; 
-using Metadata = Welririx.Core.Business.Metadata;
-using TransactionWrapper = Welririx.Core.Data.Transaction;
 
-using Welririx.CDR.SpecialClasses;
 
 #endregion
 

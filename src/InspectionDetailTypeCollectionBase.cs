@@ -2,7 +2,6 @@ namespace Welririx.CDR.Project
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -11,7 +10,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Properties;
     
     /// <summary>
     /// This is the InspectionDetailTypeCollectionBase class

@@ -4,18 +4,10 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Collections;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.InfoAdministrator;
-using Welririx.Core.Utilities;
-using Welririx.Core.MetaData;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Configuration;
-using Welririx.Core.Security.Cryptography;
-using Welririx.Core.Events;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project

@@ -1,15 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Utilities;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.MetaData;
-using Welririx.Core.Security;
-using Welririx.Core.Collections;
 using Welririx.Core.Configuration;
-using Welririx.Core.InfoAdministrator;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project

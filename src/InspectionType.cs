@@ -68,7 +68,7 @@ namespace Welririx.CDR.Project
 
 			DataSet tempDS = null;
 			res = DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider,
-				sSQL, null, out tempDS);
+				sSQL, null, ref tempDS);
 
 			if (res.IsSuccess)
 			{
@@ -164,7 +164,7 @@ namespace Welririx.CDR.Project
 			SchemaLoader sl = ServerApplication.GetSchemaLoader(this.UserInfo.UsersDefaultProvider);
 
 			CDBSchema schema = null;
-			result = sl.GenerateSchemaByCommonID("CDR.Project", "InspectionType", out schema);
+			result = sl.GenerateSchemaByCommonID("CDR.Project", "InspectionType", ref schema);
 
 			if (result.IsSuccess)
 			{
@@ -174,7 +174,7 @@ namespace Welririx.CDR.Project
 			// Load records
 			if (result.IsSuccess)
 			{
-				result = dataSource.Select_AsSingleTable(cols, opCollection, orderByCol, out dataSetPager);
+				result = dataSource.Select_AsSingleTable(cols, opCollection, orderByCol, ref dataSetPager);
 			}
 
 			// Key loading follows the same rule as the other overload: the first non-null key in
@@ -231,7 +231,7 @@ namespace Welririx.CDR.Project
 
 			DataSet tempDS = null;
 			result = DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider,
-				sqlStmt, null, out tempDS);
+				sqlStmt, null, ref tempDS);
 
 			// When no row matches, InspectionTypeKey keeps its previous value and the result is
 			// still returned as a success.

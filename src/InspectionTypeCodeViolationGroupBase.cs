@@ -4,11 +4,7 @@ namespace Welririx.CDR.Project
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.SchemaUpgrade;
-    using Welririx.Core.Transaction;
-    using Welririx.Core.Xml;
     using System.Xml.Serialization;
-    using Welririx.Core.Cache;
     using System.Security.Permissions;
     using System.Runtime.Serialization;
     using System.Resources;

@@ -4,8 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Scripting;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.Project
 {

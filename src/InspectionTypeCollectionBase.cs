@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Scripting;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.Project
 {
@@ -19,7 +17,7 @@ namespace Welririx.CDR.Project
     /// <hidden>true</hidden>
     [System.CodeDom.Compiler.GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
     public class InspectionTypeCollectionBase : 
-        ComponentCollection, 
+        Welririx.Core.Business.ComponentCollection, 
         IInspectionTypeCollectionBase
     {
         //=========================================================================

@@ -8,7 +8,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utilities;
 
 
     /// <summary>

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Config;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Config.BusinessServices;
-using Welririx.Core.Config.ComponentDefinitions;
 using System.CodeDom.Compiler;
 
 namespace Welririx.CDR.Project

@@ -6,19 +6,11 @@ using System.Runtime.Serialization;
 using Serialize = System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Types;
-using Welririx.Core.Logging;
-using Welririx.Core.Collections;
-using Welririx.Core.Common.Utility;
 
-using Welririx.CDR.Common.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Configuration;
 
 using Welririx.CDR.Project;
-using PROJ = Welririx.CDR.Project.ProjectModuleItem;
-using ProjectEntityNames = Welririx.CDR.Common.Data.EntityNamesBLL.Project;
 using Welririx.Core.Attributes;
 
 using Welririx.Core.Data;

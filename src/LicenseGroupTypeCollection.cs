@@ -6,16 +6,10 @@ using System.Xml;
 using Serialize = System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.CDR.Common.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Security;
 using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Common.Utility;
 using Welririx.CDR.Project;
-using PROJ = Welririx.CDR.Project.ProjectModuleItem;
 
 #endregion
 

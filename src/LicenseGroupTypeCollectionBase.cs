@@ -1,27 +1,16 @@
 #region Using directives
 
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml;
 using Serialize = System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.CDR.Common.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Security;
 using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Events;
-using Welririx.Core.Logging;
-using Welririx.Core.Types;
-using Welririx.Core.Common.Utility;
-using Welririx.Core.DynamicSQL;
 using Welririx.CDR.Project;
-using PROJ = Welririx.CDR.Project.ProjectModuleItem;
-using ProjectEntityNames = Welririx.CDR.Common.Data.EntityNamesBLL.Project;
 
 #endregion
 

@@ -4,21 +4,14 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Database;
 
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
-using Welririx.Core.Utility;
 
-using Welririx.User;
-using Welririx.User.Validator;
 
 using Welririx.CDR.Project;
 using Welririx.Resources;
-using Welririx.Core.Classification;
 using Welririx.Core.Attachments;
-using Welririx.Core.SysComments;
 
 namespace Welririx.CDR.Project
 {

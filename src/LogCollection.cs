@@ -6,13 +6,9 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data.SQLPreparation;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Interface;
-using Welririx.Core.SystemConfig;
-using Welririx.Core.Message;
 
 namespace Welririx.CDR.Project
 {

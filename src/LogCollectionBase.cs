@@ -6,12 +6,9 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data.SQLPreparation;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
-using Welririx.Core.Interface;
 using Welririx.Core.Attributes;
-using Welririx.Core.SystemConfig;
 
 namespace Welririx.CDR.Project
 {

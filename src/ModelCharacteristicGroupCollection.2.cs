@@ -3,7 +3,6 @@ namespace Welririx.CDR.Project
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Business;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;

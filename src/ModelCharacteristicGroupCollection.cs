@@ -1,22 +1,15 @@
 #pragma warning disable 1591
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Command;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Formatting;
-using Welririx.Core.Data.DataFilter;
-using Welririx.Core.Security;
-using Welririx.Core.Collections;
 
 using System.Runtime.Serialization;
 
-using Welririx.Core.CoreResources;
 
 namespace Welririx.CDR.Project
 {

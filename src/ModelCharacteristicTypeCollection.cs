@@ -3,12 +3,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Persistence;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 
 #endregion

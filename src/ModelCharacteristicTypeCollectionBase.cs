@@ -2,14 +2,11 @@
 
 using System;
 
-using Welririx.Persistence;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
-using Welririx.Collections.Specialized;
 using System.Runtime.Serialization;
 
 #endregion

@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Config;
-using Welririx.Core.Data.Member;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Project

@@ -1,7 +1,5 @@
 using System;
 using Welririx.Core;
-using Configuration;
-using Attachments;
 
 namespace Welririx.CDR.Project
 {
@@ -16,6 +14,19 @@ namespace Welririx.CDR.Project
         private const string AddSavePoint = "A_1028_4616";
         private const string UpdateSavePoint = "U_1028_4616";
         private const string DeleteSavePoint = "D_1028_4616";
+
+        /// <summary>
+        /// The result codes that the generated base reports, one name for each check.
+        /// </summary>
+        public enum ResultCode
+        {
+            Component_ErrorRequired = 8000,
+            Component_ErrorRequired_2 = 8000,
+            Component_ErrorInvalidRecord = 8001,
+            Component_ErrorInvalidRecord_2 = 8001,
+            Component_ErrorNotEffective = 8009,
+            Component_ErrorInvalidValue = 28011
+        }
 
         public OccupancyTypeGroupLink() : base()
         {

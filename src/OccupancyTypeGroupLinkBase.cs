@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Attributes;
-  using System.ComponentModel;
   using System.Xml.Serialization;
 
   [GeneratedCode("Example Code Generator 8.4.0.0","8.4.0.0")]

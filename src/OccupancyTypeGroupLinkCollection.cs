@@ -1,8 +1,5 @@
 using System;
 using Welririx.Core;
-using Configuration;
-using Attachments;
-using CDRCommon;
 
 namespace Welririx.CDR.Project
 {

@@ -8,24 +8,11 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Configuration;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.Messaging.MessageBlocks;
-using Welririx.Core.Messaging.MessageFormats.QueueSystem;
-using Welririx.Core.Messaging.MessageFormats.TextFile;
-using Welririx.Core.Security;
-using Welririx.Core.Workflow;
 
 using Welririx.CDR;
-using Welririx.CDR.Zoning;
 using Welririx.CDR.Building;
-using Welririx.CDR.Reporting;
-using Welririx.CDR.Project.BusinessRule;
 using Welririx.CDR.Planning;
 using Welririx.CDR.Project;
-using Welririx.CDR.Planning.BusinessRule;
-using Welririx.CDR.Project.Payrule;
-using Welririx.CDR.Applicant;
 
 namespace Welririx.CDR.Project
 {

@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using System.ComponentModel;
 using System.Data.OleDb; 
 using System.Runtime.Serialization; 
 using System.Runtime.InteropServices;
@@ -9,25 +8,10 @@ using System.Runtime.InteropServices;
 using System.Xml.Serialization; 
 
 using Welririx.Core;  
-using Welririx.Data.OleDb;  
-using Welririx.Utility; 
-using Welririx.Utility.Enumeration;
 using Welririx.Core.Attributes;
-using Welririx.Core.Drm;
-using Welririx.Core.Fmm;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
-using Account = Welririx.CDR.Account;
-using Welririx.Security.Owner;
 
-using Welririx.Core.Thread;
-using Welririx.Core.Thread.Exceptions;
-using Welririx.Core.Thread.Interfaces;
-using CDR;
-using ProjectApplications;
-using Welririx.Core.Report;
-using Welririx.Core.Report.Business;
 #endregion
 
 // BUSINESS LOGIC

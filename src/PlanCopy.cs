@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Utility;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Project

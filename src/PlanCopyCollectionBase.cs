@@ -1,14 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using Welririx.Core;
-using Welririx.Core.Authorization;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
@@ -16,7 +15,7 @@ namespace Welririx.CDR.Project {
 ///      This class cannot be changed. Instead, change the derived class, PlanCopyLocation. If you want to replace this entire class, be sure to change the constructors in the derived class.  
 /// </remarks>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class PlanCopyLocationBase : Welririx.Core.ComponentCode, IPlanCopyLocationBase {
+	public abstract class PlanCopyLocationBase : Welririx.Core.Business.ComponentCode, IPlanCopyLocationBase {
 
 		protected static SchemaTable m_SchemaTable;
 		private PlanCopyLocationBaseData _planCopyLocationBaseData = new PlanCopyLocationBaseData();

@@ -4,22 +4,10 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Metadata;
 using Welririx.Core.Attributes;
-using Welririx.Core.Xml;
-using Welririx.Core.Messaging;
-using Welririx.Core.Utils;
-using Welririx.Core.Data.Connection;
-using Welririx.Core.Localization;
-using Welririx.Core.TransactionControl;
-using Welririx.Core.TransactionControl.Distributed;
-using Welririx.Core.Configuration.AppSetting;
-using Welririx.Core.Data.Criteria;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 
 
 #pragma warning disable 1591

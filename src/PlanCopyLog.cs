@@ -6,18 +6,9 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Metadata;
-using Welririx.Core.Reflection;
-using Welririx.Core.Trace;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Log;
-using LogError;
-using Welririx.Transactions;
 
-using CCL.Util;
-using Welririx.CDR.Common;
 
 #endregion
 

@@ -9,8 +9,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Abstract.Data;
-	using Welririx.Core.Attributes.Constructs;
 	
 	using Welririx.CDR;
 	using Welririx.Resources; 

@@ -2,22 +2,13 @@
 
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Metadata;
-using Welririx.Core.Reflection;
-using Welririx.Core.Trace;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Log;
-using LogError;
 
-using CCL.Util;
-using Welririx.CDR.Common;
 
 #endregion
 

@@ -5,15 +5,11 @@ namespace Welririx.CDR.Project
 	using System.Runtime.Serialization;
 
 	using Welririx.Core;
-	using Epolicy = Welririx.Security.Policy;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Validation;
 	using Welririx.Core.Attributes;
 	
-	using CCM;
-	using ADM;
 
 	/// <summary>
 	/// Business Entity for PlanCopyReview.

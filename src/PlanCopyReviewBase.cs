@@ -5,18 +5,10 @@ namespace Welririx.CDR.Project
   using System.Security;
   using System.Runtime.Serialization;
   using Welririx.Core;
-  using Welririx.Core.Utility;
-  using Welririx.Core.Security;
-  using Welririx.Core.Security.Permissions;
   using Welririx.Core.Data;
   using Welririx.Core.Business;
   using Welririx;
   using Welririx.CDR;
-  using Welririx.CDR.Common;
-  using Welririx.Common;
-  using Welririx.Common.Constants;
-  using Welririx.Common.Utility;
-  using Welririx.ProjectApplication;
 
   using Welririx.CDR.Project;
 

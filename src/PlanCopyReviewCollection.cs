@@ -5,14 +5,10 @@ namespace Welririx.CDR.Project
 	using System.Runtime.Serialization;
 	
 	using Welririx.Core;
-	using Epolicy = Welririx.Security.Policy;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Validation;
 	
-	using CCM;
-	using ADM;
 
 	/// <summary>
 	/// Collection Business Entity for PlanCopyReview.

@@ -4,11 +4,9 @@ namespace Welririx.CDR.Project
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Epolicy = Welririx.Security.Policy;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Validation;
     using System.CodeDom.Compiler;
     using Welririx.Core.Attributes;
     

@@ -7,7 +7,6 @@ using Welririx.CDR.Project;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.ExceptionManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 

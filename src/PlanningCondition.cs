@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.AccessControl;
-using Welririx.Core.ImportExport;
 using Welririx.CDR;
 using Welririx.CDR.Building;
 using Welririx.CDR.Planning;

@@ -5,9 +5,7 @@ namespace Welririx.CDR.Project{
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Validation;
 
-	using Welririx.Core.AttributesInformation;
 
 	using Welririx.CDR;
 	using Welririx.CDR.Planning;

@@ -7,7 +7,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.OfflineSupport;
 	using Welririx.Core.Business;
 
 	/// <summary>

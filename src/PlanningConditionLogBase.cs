@@ -5,9 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
-using Welririx.Core.Serialization;
-using Welririx.Security.Authorization;
-using Welririx.Security.DataAccess;
 using Welririx.CDR.Project;
 using Welririx.Core.Attributes;
 

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 #endregion Using Directives

@@ -12,11 +12,9 @@ namespace Welririx.CDR.Project
 {
   #region Using Directives
   using System;
-  using System.ComponentModel;
   using System.Runtime.Serialization;
   using Welririx.Core;
   using Welririx.Core.Business;
-  using Welririx.Core.Logging;
   using Welririx.Core.Data;
   #endregion Using Directives
 

@@ -7,15 +7,9 @@ using System.Runtime.CompilerServices;
 
 
 using Welririx.CDR;
-using Welririx.CDR.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
-using Welririx.Utilities;
-using Welririx.Core.Data.QueryDefinitions;
-using Welririx.Core.Localization;
-using Welririx.Core.Messaging;
 using Welririx.Core.Attributes;
 
 

@@ -7,17 +7,10 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 
 using Welririx.CDR;
-using Welririx.CDR.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
-using Welririx.Utilities;
-using Welririx.Core.Data.QueryDefinitions;
-using Welririx.Core.Data.QueryDefinitions.Filter;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Localization;
-using Welririx.Core.Messaging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project

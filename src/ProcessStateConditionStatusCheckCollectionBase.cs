@@ -1,23 +1,15 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 
 using Welririx.CDR;
-using Welririx.CDR.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
-using Welririx.Utilities;
-using Welririx.Core.Data.QueryDefinitions;
-using Welririx.Core.Data.QueryDefinitions.Filter;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Localization;
-using Welririx.Core.Messaging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project

@@ -5,18 +5,9 @@ namespace Welririx.CDR.Project
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Validation;
-	using Welririx.Core.IO;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 
-	using Welririx.Minders.Structures.Infrastructure;
-	using Welririx.Minders.Structures.Security.AccessControl;
-	using Welririx.Minders.Structures.Messaging;
-	using Welririx.Minders.Structures.Report;
-	using Welririx.Minders.Structures.Tasks;
-	using Welririx.Minders.Structures.ProjectApplication;
-	using Welririx.Minders.Structures.Public;
 
 
 	/// <summary>

@@ -7,8 +7,6 @@ namespace @Welririx.CDR.Project
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Validation;
-    using Welririx.Core.Versioning;
     using Welririx.Core.Attributes;
 
     /// <summary>
@@ -24,6 +22,19 @@ namespace @Welririx.CDR.Project
 
         #region Member Variables
         private ProcessStateInspectionStatusCheckBaseData _processStateInspectionStatusCheckBaseData = new global::Welririx.CDR.Project.ProcessStateInspectionStatusCheckBase.ProcessStateInspectionStatusCheckBaseData();
+        #endregion
+
+        #region Column Names
+        /// <summary>
+        /// The column names of table PROJPROCSTATECHKINSP.
+        /// </summary>
+        public static class ColumnNames
+        {
+            public const string APPROJPROCSTATECHKINSPKEY = "APPROJPROCSTATECHKINSPKEY";
+            public const string APPROJPROCSTATECHKKEY = "APPROJPROCSTATECHKKEY";
+            public const string APPROJINSPTYPEKEY = "APPROJINSPTYPEKEY";
+            public const string RESULT = "RESULT";
+        }
         #endregion
 
         #region Constructors

@@ -32,7 +32,7 @@ namespace Welririx.CDR.Project
 
 			KeyColumns.Add(new DBRef(m_sTableName, ProcessStateInspectionStatusCheckBase.ColumnNames.APPROJPROCSTATECHKINSPKEY));
 			//Adding Parent Linkades here causes derived classes to use the same linkages
-			ParentLinkages.Add(new DBParentLinkage(ProcessStateInspectionStatusCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, ProcessStateCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, "PROJPROCSTATECHECK"));
+			ParentLinkages.Add(new DBParentLinkage(ProcessStateInspectionStatusCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, ProcessStateStatusCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, "PROJPROCSTATECHECK"));
 
             SetDefaultValues();
 		}
@@ -47,7 +47,7 @@ namespace Welririx.CDR.Project
 
 			KeyColumns.Add(new DBRef(m_sTableName, ProcessStateInspectionStatusCheckBase.ColumnNames.APPROJPROCSTATECHKINSPKEY));
 			//Adding Parent Linkades here causes derived classes to use the same linkages
-			ParentLinkages.Add(new DBParentLinkage(ProcessStateInspectionStatusCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, ProcessStateCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, "PROJPROCSTATECHECK"));
+			ParentLinkages.Add(new DBParentLinkage(ProcessStateInspectionStatusCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, ProcessStateStatusCheckBase.ColumnNames.APPROJPROCSTATECHKKEY, "PROJPROCSTATECHECK"));
 
 			SetDefaultValues();
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Core.Data.SpecialTypes;
 using Welririx.Core;
 using Welririx.CDR.Project;
 

@@ -816,7 +816,7 @@ namespace Welririx.CDR.Project
          if ( (IsNull("APPROJPROCSTATECHKREVKEY"))
                && ComponentStatus != ComponentProcessStatus.Delete )
          {
-            oStatus = oStatus.Add(new Result( 3621002, Core.ResultSeverity.Error , Core.Business.Component.LoadLocalString("Component_ErrorRequired", new String[] { "ProcessStateReviewStatusCheckKey" ,"ProcessStateReviewStatusCheck"})));
+            oStatus = oStatus.Add(new Result( 3621002, Core.ResultSeverity.Error , LoadLocalString("Component_ErrorRequired", new String[] { "ProcessStateReviewStatusCheckKey" ,"ProcessStateReviewStatusCheck"})));
          }
                      
                      if ( ProcessStateStatusCheck != null )
@@ -829,7 +829,7 @@ namespace Welririx.CDR.Project
                   || !oIDStatus.IsSuccess )
          {
             oStatus = oStatus.Add(oIDStatus);
-            oStatus = oStatus.Add(new Result( 3621000, Core.ResultSeverity.Error, Core.Business.Component.LoadLocalString("Component_ErrorRequired", new String[] { "ProcessStateStatusCheck" ,"ProcessStateReviewStatusCheck"})));
+            oStatus = oStatus.Add(new Result( 3621000, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[] { "ProcessStateStatusCheck" ,"ProcessStateReviewStatusCheck"})));
          }
                   
          return oStatus;
@@ -845,12 +845,12 @@ namespace Welririx.CDR.Project
                         oSubStatus = ((Component)ProcessStateStatusCheck).CheckInDatabase();
                         if ( ! oSubStatus.IsSuccess )
                         {
-                           oStatus = oStatus.Add(new Result( 3621001, Core.ResultSeverity.Error, Component.LoadLocalString("Component_ErrorInvalidRecord", new String[] { "ProcessStateStatusCheck" })));
+                           oStatus = oStatus.Add(new Result( 3621001, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new String[] { "ProcessStateStatusCheck" })));
                            oStatus = oStatus.Add(oSubStatus);
                         }
                         else if ( IsDirty("APPROJPROCSTATECHKKEY") && ! ((Component)ProcessStateStatusCheck).IsEffective && ((IReadOnlyComponent)ProcessStateStatusCheck).IsLoaded )
                         {
-                           oStatus = oStatus.Add(new Result( 2029, Core.ResultSeverity.Error, Component.LoadLocalString("Component_ErrorNotEffective", new String[] { "ProcessStateStatusCheck" })));
+                           oStatus = oStatus.Add(new Result( 2029, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "ProcessStateStatusCheck" })));
                         }
                         else
                         {
@@ -862,12 +862,12 @@ namespace Welririx.CDR.Project
                         oSubStatus = ((Component)ReviewResult).CheckInDatabase();
                         if ( ! oSubStatus.IsSuccess )
                         {
-                           oStatus = oStatus.Add(new Result( 3621004, Core.ResultSeverity.Error, Component.LoadLocalString("Component_ErrorInvalidRecord", new String[] { "ReviewResult" })));
+                           oStatus = oStatus.Add(new Result( 3621004, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new String[] { "ReviewResult" })));
                            oStatus = oStatus.Add(oSubStatus);
                         }
                         else if ( IsDirty("RESULT") && ! ((Component)ReviewResult).IsEffective && ((IReadOnlyComponent)ReviewResult).IsLoaded )
                         {
-                           oStatus = oStatus.Add(new Result( 2029, Core.ResultSeverity.Error, Component.LoadLocalString("Component_ErrorNotEffective", new String[] { "ReviewResult" })));
+                           oStatus = oStatus.Add(new Result( 2029, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "ReviewResult" })));
                         }
                         else
                         {
@@ -879,12 +879,12 @@ namespace Welririx.CDR.Project
                         oSubStatus = ((Component)ReviewType).CheckInDatabase();
                         if ( ! oSubStatus.IsSuccess )
                         {
-                           oStatus = oStatus.Add(new Result( 3621003, Core.ResultSeverity.Error, Component.LoadLocalString("Component_ErrorInvalidRecord", new String[] { "ReviewType" })));
+                           oStatus = oStatus.Add(new Result( 3621003, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new String[] { "ReviewType" })));
                            oStatus = oStatus.Add(oSubStatus);
                         }
                         else if ( IsDirty("APPROJREVIEWTYPEKEY") && ! ((Component)ReviewType).IsEffective && ((IReadOnlyComponent)ReviewType).IsLoaded )
                         {
-                           oStatus = oStatus.Add(new Result( 2029, Core.ResultSeverity.Error, Component.LoadLocalString("Component_ErrorNotEffective", new String[] { "ReviewType" })));
+                           oStatus = oStatus.Add(new Result( 2029, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "ReviewType" })));
                         }
                         else
                         {

@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 
-using Welririx.Util;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SpecialTypes;
 using Welririx.Core.Data.Paging;
 using Welririx.CDR.Project;
 

@@ -2,15 +2,11 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 
-using Welririx.Util;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.QueryFramework;
-using Welririx.Core.Data.SpecialTypes;
 using Welririx.Core.Attributes;
-using Welririx.CDR.ApplicationForm;
 using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project

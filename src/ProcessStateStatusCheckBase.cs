@@ -16,6 +16,14 @@ namespace Welririx.CDR.Project
 		private ProcessStateStatusCheckBase.ProcessStateStatusCheckBaseData _processStateStatusCheckBaseData = new ProcessStateStatusCheckBase.ProcessStateStatusCheckBaseData();
 
 		/// <summary>
+		/// The column names of table PROJPROCSTATECHECK that other classes name.
+		/// </summary>
+		public static class ColumnNames
+		{
+			public const string APPROJPROCSTATECHKKEY = "APPROJPROCSTATECHKKEY";
+		}
+
+		/// <summary>
 		/// Both constructors must register the same key column and parent linkage, since a
 		/// deserialized instance is otherwise never set up for loading or linked to its parent
 		/// state.

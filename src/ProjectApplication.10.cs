@@ -2,21 +2,14 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Collections.Generic;
-using Welririx.ExceptionManagement;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.EventInvocation;
-using Welririx.Common;
 using Welririx.Billing;
 using Welririx.CDR;
-using Welririx.Spatial;
-using Welririx.CDR.WorkItem;
-using Welririx.CDR.Tokens;
 using Welririx.Resources;
-using Welririx.EDMS.Tokens;
-using Welririx.UDS;
 
 namespace Welririx.CDR.Project
 {

@@ -433,39 +433,39 @@ namespace Welririx.CDR.Project
                     if (IsStatusCheckValid(oStatusCheck))
                     {
                       // check if it is one of the condition status check types
-                      if (oStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.PROCESS_STATE ||
-                          oStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.SET_PROCESS_STATE)
+                      if (oStatusCheck.CheckType == ProjectProcessStateCheckType.Conditions_status_required ||
+                          oStatusCheck.CheckType == ProjectProcessStateCheckType.Conditions_required)
                       {
                         bPassedStatusCheck = CheckApplicationStatusConditions(oStatusCheck);
                       }
                       else
                         //check if there is a fee status check defined.
-                        if (oStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.APP_GLOBAL_FEE)
+                        if (oStatusCheck.CheckType == ProjectProcessStateCheckType.Unpaid_fees_required)
                       {
                         bPassedStatusCheck = CheckApplicationStatusFees(oStatusCheck);
                       }
                         else
                           // check if there is an inspection status check defined.
-                          if (oStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.APP_GLOBAL_INSPECTION)
+                          if (oStatusCheck.CheckType == ProjectProcessStateCheckType.Required_inspection_results)
                       {
                         bPassedStatusCheck = CheckApplicationStatusInspections(oStatusCheck);
                       }
                         else
                           // check if there is a review status check defined.
-                          if (oStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.APP_GLOBAL_REVIEW)
+                          if (oStatusCheck.CheckType == ProjectProcessStateCheckType.Required_reviews)
                       {
                         bPassedStatusCheck = CheckApplicationStatusReviews(oStatusCheck);
                       }
                         else
                           // check if there is a license check defined.
-                          if (oStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.APP_GLOBAL_LICENSE)
+                          if (oStatusCheck.CheckType == ProjectProcessStateCheckType.Required_license_types)
                       {
                         // This result is negated, unlike the other check types.
                         bPassedStatusCheck = !CheckApplicationStatusLicenses();
                       }
                         else
                           // check if there is a close status check defined.
-                          if (oStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.APP_GLOBAL_CLOSE)
+                          if (oStatusCheck.CheckType == ProjectProcessStateCheckType.Open_case_subcontractors_required)
                       {
                         // The close check relies on the case status codes gathered by the caller.
                         bPassedStatusCheck = CheckApplicationStatusOpenCase(oStatusCodes);
@@ -705,14 +705,14 @@ namespace Welririx.CDR.Project
               if (objCondition.ConditionType.Code == oCondition.ConditionType.Code ||
                 objCondition.ConditionType.Code.Trim().Length <= 0)
               {
-                  if (objStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.PROCESS_STATE)
+                  if (objStatusCheck.CheckType == ProjectProcessStateCheckType.Conditions_status_required)
                   {
                       // Get a count of the number of conditions that passed
                       conditionCount = CheckMSConditionStatus(bShowAll, strStatusChecKey, objCondition.ConditionType.Code,
                         objCondition.ApprovalCode.Code, true, ref statusRow, oCondition);
                   }
                   else
-                      if (objStatusCheck.CheckType == BaseObjects.ConditionStatusCheckType.SET_PROCESS_STATE)
+                      if (objStatusCheck.CheckType == ProjectProcessStateCheckType.Conditions_required)
                   {
                       // Get a count of the number of conditions that passed
                       conditionCount = CheckMSConditionStatus(bShowAll, strStatusChecKey, objCondition.ConditionType.Code,

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data;
 using System.Xml;
 using Welririx.Core;
-using Welririx.Foundation;
 using Welririx.CDR;
 using Welririx.CDR.CodeEnforcement;
 using Welririx.GISLib;

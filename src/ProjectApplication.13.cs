@@ -6,31 +6,14 @@ namespace Welririx.CDR.Project
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Dummy;
 	using Welririx.Core.Configuration;
-	using Welririx.Core.Attachment;
-	using Welririx.Core.GIS;
-	using Welririx.Core.Linking;
-	using Welririx.Core.Property;
-	using Welririx.Core.Property.Logging;
-	using Welririx.Core.IO;
 	using Welririx.Core.BatchProcessing;
-	using Welririx.Core.Security.ActiveDirectory;
 
 using Welririx.GISLib;
-	using CDRCommon;
-	using Welririx.Common.Constants;
-	using CDRCommon.Linking;
 
-	using Welririx.Address;
-	using Welririx.Inspection;
 	using Welririx.CDR;
 	using Welririx.CDR.Planning;
 	using Welririx.CDR.CodeEnforcement;
-	using Welririx.File;
-	using Asset = Welririx.Asset;
-	using Welririx.Asset;
-	using Welririx.Asset.UI;
 
 
 	public partial class ProjectApplication : ProjectApplicationBase, IProjectApplication

@@ -5,12 +5,9 @@ namespace Welririx.CDR.Project
 	using System.Collections;
 	using Welririx.GISLib;
 	using Welririx.Core;
-	using Welririx.Core.BuildingBlocks;
 	using Welririx.Core.Business;
-	using Welririx.Core.Exception;
 	using Welririx.CDR.Planning;
 	using Welririx.Resources;
-	using Extensions;
 	using System.Data;
     using System.Data.SqlTypes;
 

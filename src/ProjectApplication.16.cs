@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Welririx.CDR;
 using Welririx.CDR.Building;
-using Welririx.CDR.Expression;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.CDR.Planning;
@@ -760,18 +759,6 @@ namespace Welririx.CDR.Project
                 }
             }
             return sqlResult;
-        }
-
-        /// <summary>
-        /// Pay all At Cost fees using the fee(s) from the current deposit
-        /// </summary>
-        /// <param name="oDepFee">The fee component</param>
-        /// <returns>A result where IsSuccessful is 1 for success and 0 for failure</returns>
-        protected Result PayAtCostFees(IFee oDepFee)
-        {
-            // With a null selection list, GetAtCostFeesForDeposit leaves the at-cost list empty.
-            // The total is then 0, and no payment is created.
-            return this.PayAtCostFees(oDepFee, null, null);
         }
 
         /// <summary>

@@ -683,5 +683,79 @@ namespace Welririx.CDR.Project
             return oResult;
         }
 
+
+        /// <summary>
+        /// Adds a new at-cost fee like the paid fee oPaidFee (same fee type, same deposit) for the
+        /// hours of TypeOfUse that the at-cost fees of that type do not carry yet. Nothing is added
+        /// when no hours are left over.
+        /// </summary>
+        private Result AddAtCostFee(IFeeRecalc oRecalc, int nFeeTypeKey, IFee oPaidFee, IFee oDepFee, FeeTypeUsedFor TypeOfUse, ComponentList AtCostFees)
+        {
+            Result oResult = Result.Success;
+            IFeeType oFeeType = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.Project.FeeType", null, base.UserInfo);
+            IFee oNewFee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, base.UserInfo);
+            if (oFeeType != null && oNewFee != null)
+            {
+                double dQty = 0.0;
+                oFeeType.FeeTypeKey = nFeeTypeKey;
+                oResult = oFeeType.LoadByKey();
+                if (oResult.IsSuccess && oFeeType.UsedFor == TypeOfUse)
+                    oResult = this.CalculateAtCostFeeQuantity(ref dQty, oFeeType, TypeOfUse, AtCostFees);
+                if (oResult.IsSuccess && dQty > 0.0)
+                {
+                    oNewFee.CopyFrom(oPaidFee);
+                    oNewFee.ApplicationFeeKey = 0;
+                    oNewFee.InitialDepositFee = oDepFee;
+                    oNewFee.FeeStatus = FeeStatus.Open;
+                    oNewFee.IsWaived = false;
+                    oNewFee.Quantity = dQty;
+                    oNewFee.AppliedDateTime = ServerApplication.GetDateNow();
+                    oResult = oNewFee.CalculateAllFeeAmounts(oRecalc, true);
+                    if (oResult.IsSuccess)
+                        oResult = oNewFee.Add();
+                }
+            }
+            return oResult;
+        }
+
+        /// <summary>
+        /// Links each at-cost fee of the application that has no deposit yet to the application's
+        /// deposit fee whose library fee type is the deposit type its own fee type names, and saves
+        /// it. Stops at the first failure.
+        /// </summary>
+        private Result LinkFeesToDepositAccount()
+        {
+            IFeeCollection oDeposits;
+            Result oResult = this.GetInitialDepositFees(out oDeposits, false, false);
+            if (!oResult.IsSuccess || oDeposits == null || oDeposits.Count == 0)
+                return oResult;
+
+            foreach (IFee oFee in this.Application.Fees)
+            {
+                if (!oResult.IsSuccess)
+                    break;
+                if (oFee.InitialDepositFee.ApplicationFeeKey > 1)
+                    continue;
+                IFeeType oFeeType = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.Project.FeeType", null, base.UserInfo);
+                oFeeType.FeeTypeKey = oFee.FeeType;
+                oResult = oFeeType.LoadByKey();
+                if (!oResult.IsSuccess || oFeeType.FeeClass != ApplicationFeeType.PayAtCost)
+                    continue;
+                int nDepositLibraryKey = ((Welririx.CDR.IFeeTypeBase)oFeeType.InitialDepositFeeLibraryType).FeeTypeKey;
+                foreach (IFee oDepFee in oDeposits)
+                {
+                    IFeeType oDepFeeType = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.Project.FeeType", null, base.UserInfo);
+                    oDepFeeType.FeeTypeKey = oDepFee.FeeType;
+                    oResult = oDepFeeType.LoadByKey();
+                    if (oResult.IsSuccess && ((Welririx.CDR.IFeeTypeBase)oDepFeeType.FeeLibraryType).FeeTypeKey == nDepositLibraryKey)
+                    {
+                        oFee.InitialDepositFee = oDepFee;
+                        oResult = oFee.Update();
+                        break;
+                    }
+                }
+            }
+            return oResult;
+        }
     }
 }

@@ -2,20 +2,14 @@ using System;
 using System.IO;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Core.BatchManager.BatchTasks;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.EventManager;
-using Welririx.Core.Logging;
-using Welririx.Core.Notify;
-using Welririx.Core.RuleManager;
 
 using System.Collections;
 using Welririx.Property;
 using Welririx.AssetManagement;
 using Welririx.GISLib;
-using Welririx.GISLib.BaseClasses;
 using Welririx.CDR;
 using Welririx.CDR.Project;
 

@@ -3,24 +3,16 @@ using System.Collections;
 using System.Data;
 
 using Welririx.Core;
-using Welririx.Core.BatchManager.BatchTasks;
+using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
 using Welririx.GISLib;
 using Welririx.CDR;
 using Welririx.CDR.Building;
-using Welririx.Action;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Identifiers;
-using Welririx.Diary;
-using Welririx.Security;
 using Welririx.AssetManagement;
 using Welririx.Property;
 
-using Welririx.Core.Logging;
-using Welririx.CDR.Log;
-using Welririx.Core.BatchProcessing.Logging;
-using Welririx.Core.Reflection;
 
 
 
@@ -308,7 +300,7 @@ namespace Welririx.CDR.Project
                                         }
                                         break;
                                     }
-                                case ApplicationSiteOption.Asset:
+                                case ApplicationSiteOption.AssetManagement:
                                     {
                                         // Linear positions are compared at 4 decimal places so
                                         // that float noise does not make the same asset position
@@ -328,7 +320,7 @@ namespace Welririx.CDR.Project
                                         else
                                         {
                                             oNewAssoc.Asset = oOldAssoc.Asset;
-                                            oNewAssoc.Type = ApplicationSiteOption.Asset;
+                                            oNewAssoc.Type = ApplicationSiteOption.AssetManagement;
                                             oNewAssoc.BuildingFloor.FloorDetailKey = oOldAssoc.BuildingFloor.FloorDetailKey;
                                             oNewAssoc.BuildingRoom.RoomDetailKey = oOldAssoc.BuildingRoom.RoomDetailKey;
                                             oNewAssoc.LinearFromFeet = oOldAssoc.LinearFromFeet;
@@ -458,7 +450,7 @@ namespace Welririx.CDR.Project
                                         }
                                         break;
                                     }
-                                case ApplicationSiteOption.Asset:
+                                case ApplicationSiteOption.AssetManagement:
                                     {
                                         // Rounding to 4 places treats positions that differ only
                                         // beyond the fourth decimal as the same. Without HasAsset,
@@ -477,7 +469,7 @@ namespace Welririx.CDR.Project
                                         else
                                         {
                                             oNewAssoc.Asset = oOldAssoc.Asset;
-                                            oNewAssoc.Type = ApplicationSiteOption.Asset;
+                                            oNewAssoc.Type = ApplicationSiteOption.AssetManagement;
                                             oNewAssoc.BuildingFloor.FloorDetailKey = oOldAssoc.BuildingFloor.FloorDetailKey;
                                             oNewAssoc.BuildingRoom.RoomDetailKey = oOldAssoc.BuildingRoom.RoomDetailKey;
                                             oNewAssoc.LinearFromFeet = oOldAssoc.LinearFromFeet;
@@ -596,9 +588,9 @@ namespace Welririx.CDR.Project
             
 			// Each plan copy is recreated on this application with status InReview and fresh
 			// timestamps. Its identity, number, version and type are kept.
-			foreach (IPlanCopy oOldPlanCopy in oSourceApplication.Application.PlanCopies)
+			foreach (Welririx.CDR.IPlanCopy oOldPlanCopy in oSourceApplication.Application.PlanCopies)
 			{
-                IPlanCopy oNewPlanCopy = (IPlanCopy)ServerApplication.NewComponent("Welririx.CDR.PlanCopy", UserInfo);
+                Welririx.CDR.IPlanCopy oNewPlanCopy = (Welririx.CDR.IPlanCopy)ServerApplication.NewComponent("Welririx.CDR.PlanCopy", UserInfo);
                 if (oNewPlanCopy != null)
                 {
 
@@ -606,7 +598,7 @@ namespace Welririx.CDR.Project
                     oNewPlanCopy.CommonPlanCopy.CopyNumber = oOldPlanCopy.CommonPlanCopy.CopyNumber;
                     oNewPlanCopy.CommonPlanCopy.Version = oOldPlanCopy.CommonPlanCopy.Version;
                     oNewPlanCopy.CommonPlanCopy.PlanCopyType = oOldPlanCopy.CommonPlanCopy.PlanCopyType;
-                    oNewPlanCopy.CommonPlanCopy.CopyStatus = CopyStatus.InReview;
+                    oNewPlanCopy.CommonPlanCopy.CopyStatus = Welririx.CDR.CopyStatus.InReview;
                     // The location is carried over only when it is not a single-plan location.
                     // Otherwise the new copy keeps its default location.
                     if (!oOldPlanCopy.CommonPlanCopy.CurrentLocation.IsSinglePlan)

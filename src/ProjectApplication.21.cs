@@ -9,7 +9,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Project
 {

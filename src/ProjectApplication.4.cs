@@ -9,8 +9,6 @@ using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.GIS;
-using Welririx.Core.Mapping;
 
 using Welririx.GISLib;
 
@@ -27,7 +25,7 @@ namespace Welririx.CDR.Project
 		{
 			Result result = Result.Success;
 			CurrentOwners = new System.Collections.ArrayList();
-			if (SiteOption == ApplicationSiteOption.AddressKey)
+			if (SiteOption == ApplicationSiteOption.Address)
 			{
 				IAddress addr =  (IAddress) ServerApplication.NewComponent("Welririx.Property.Address",null,this.UserInfo);
 				if (addr != null)
@@ -66,7 +64,7 @@ namespace Welririx.CDR.Project
 					}
 				}
 			}
-			else if (SiteOption == ApplicationSiteOption.BaseMapKey)
+			else if (SiteOption == ApplicationSiteOption.Parcel)
 			{
 				IParcel Parcel = (IParcel) ServerApplication.NewComponent("Welririx.Property.Parcel",null,this.UserInfo);
 				if (Parcel != null)
@@ -100,7 +98,7 @@ namespace Welririx.CDR.Project
 					}
 				}
 			}
-			else if (SiteOption == ApplicationSiteOption.PropertyKey)
+			else if (SiteOption == ApplicationSiteOption.Property)
 			{
 				IPropertyInformationContactCollection PropertyContacts = (IPropertyInformationContactCollection) ServerApplication.NewComponent("Welririx.Property.PropertyInformationContactCollection",null,this.UserInfo);
 				if (PropertyContacts != null)
@@ -169,15 +167,15 @@ namespace Welririx.CDR.Project
 			// first one with a key above 1 is used.
 			if (this.Address.AddressKey > 1)
 			{
-				result = GetSiteOwners(ApplicationSiteOption.AddressKey, this.Address.AddressKey, out CurrentOwnersList);
+				result = GetSiteOwners(ApplicationSiteOption.Address, this.Address.AddressKey, out CurrentOwnersList);
 			}
 			else if (this.Parcel.ParcelKey > 1)
 			{
-				result = GetSiteOwners(ApplicationSiteOption.BaseMapKey,this.Parcel.ParcelKey, out CurrentOwnersList);
+				result = GetSiteOwners(ApplicationSiteOption.Parcel,this.Parcel.ParcelKey, out CurrentOwnersList);
 			}
 			else if (this.Property.PropertyKey > 1)
 			{
-				result = GetSiteOwners(ApplicationSiteOption.PropertyKey, this.Property.PropertyKey, out CurrentOwnersList);
+				result = GetSiteOwners(ApplicationSiteOption.Property, this.Property.PropertyKey, out CurrentOwnersList);
 			}
 
 			// When the site has no key, the list stays empty and nothing is filled in.

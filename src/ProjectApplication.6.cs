@@ -3,28 +3,16 @@ using System.Data;
 using System.Collections;
 using System.Reflection;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.DataAccess;
-using Welririx.Security.UI.Vector;
 using Welririx.GISLib;
-using Welririx.Attachments;
-using Welririx.Licensing;
 
 using Welririx.CDR;
-using Welririx.CDR.Project.CCP;
-using Welririx.CDR.Permit;
-using Welririx.CDR.Test;
-using Welririx.CDR.ProjPermitIR;
-using Welririx.CDR.Project.Licensed;
 
 using Welririx.Resources;
-using Welririx.Admin;
-using Welririx.Utilities;
 
 namespace Welririx.CDR.Project
 {

@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
 using Welririx.Core.BatchProcessing;
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.GISLib;
 using Welririx.Resources;
 using Welririx.AssetManagement;

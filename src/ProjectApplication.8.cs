@@ -4,21 +4,11 @@ using System.Collections;
 
 using Welririx.Resources;
 using Welririx.CDR;
-using Welririx.CDR.DevelopmentTasks;
-using Welririx.DirectMailStatements;
 using Welririx.Core;
-using Welririx.Core.Addresses;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Properties;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Tracking;
 using Welririx.GISLib;
-using Welririx.SpatialViewer;
-using Welririx.SpatialViewer.SVDataService;
-using Welririx.Security;
-using Welririx.Core.Presentation;
-using Welririx.Financials;
 
 namespace Welririx.CDR.Project
 {

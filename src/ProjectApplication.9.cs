@@ -9,14 +9,10 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Notification;
 using Welririx.Core.AccessControl;
 using Welririx.Resources;
-using Welririx.Utilities;
-using Welririx.Core.AccessFilter;
 
 using Welririx.CDR;
-using Welririx.GIS;
 
 
 namespace Welririx.CDR.Project
@@ -267,11 +263,11 @@ DBOperativeCollection usedToDateCheck = new DBOperativeCollection();
 				CDBSchema dbSchema = null;		
 				// The second call overwrites dbSchema, so only the FeeLibraryType schema is passed
 				// to Init.
-				schemaLoader.GenerateSchemaByCommonID("CDR.Project","FeeType", out dbSchema);
-				schemaLoader.GenerateSchemaByCommonID("CDR.Project","FeeType.FeeLibraryType", out dbSchema);		
+				schemaLoader.GenerateSchemaByCommonID("CDR.Project","FeeType", ref dbSchema);
+				schemaLoader.GenerateSchemaByCommonID("CDR.Project","FeeType.FeeLibraryType", ref dbSchema);		
 				m_data.Init(dbSchema, this.UserInfo.UsersDefaultProvider);				
 
-				result = m_data.Select_AsSingleTable(dbOpList, filter, dbResultList, out dsp);
+				result = m_data.Select_AsSingleTable(dbOpList, filter, dbResultList, ref dsp);
 				if (result.IsSuccess)
 				{
 					int nLastOrder =0;

@@ -3,25 +3,12 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SqlClient;
 using Welririx.Core.BatchProcessing;
 using Welririx.GISLib;
 using System.Data.SqlClient;
-using Welririx.Core.Constraints;
-using Welririx.CDR.BillableAction;
-using Welririx.CDR.BillableAction.BillableActionReview;
-using Welririx.CDR.Project.ProjectAction;
-using Welririx.CDR.BillableAction.BillableActionInspection;
 using Welririx.Core.Business;
-using Welririx.CDR.SolicitorMailing;
 using Welririx.Core.Data;
-using Welririx.Core.ExceptionHandling;
-using Welririx.Security.Cryptography;
 using System.Data;
-using Welririx.CDR.Attachments;
-using Welririx.Scripting;
-using Welririx.Project.Security;
-using Welririx.Core.EntityManager;
 using Welririx.AssetManagement;
 namespace Welririx.CDR.Project
 {
@@ -874,6 +861,37 @@ namespace Welririx.CDR.Project
                         oResultSet += this.Update();
                     }
 
+                }
+            }
+            return oResultSet;
+        }
+
+        /// <summary>
+        /// Updates the application status and records the change in the given status log entry
+        /// (its comments are kept), filled as UpdateProcessState(IStatusLog) fills it.
+        /// </summary>
+        public Result UpdateApplicationStatus(IProjectStatusCode ApplStatus, IStatusLog objStatusLog)
+        {
+            Result oResultSet = Result.Success;
+
+            if (this.ProjectApplicationKey > 1 && !IsLoaded)
+            {
+                oResultSet = this.Load();
+            }
+
+            if (oResultSet.IsSuccess && objStatusLog != null)
+            {
+                objStatusLog.ProjectApplication.ProjectApplicationKey = this.ProjectApplicationKey;
+                objStatusLog.IsComputerGenerated = false;
+                objStatusLog.ProjectApplicationStatus = ApplStatus;
+                objStatusLog.ProcessState = this.ProcessState;
+                objStatusLog.StatusBy = this.UserInfo.Employee;
+                objStatusLog.StatusDateTime = ServerApplication.GetDateNow();
+                oResultSet += objStatusLog.Add();
+                if (oResultSet.IsSuccess)
+                {
+                    this.ProjectApplicationStatus = ApplStatus;
+                    oResultSet += this.Update();
                 }
             }
             return oResultSet;

@@ -1,33 +1,17 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using AATrackableRootCS=Welririx.Core.AATrackableRootCS;
-using IAATrackableRootCS=Welririx.Core.IAATrackableRootCS;
 using IReferenceChangeable=Welririx.Core.IReferenceChangeable;
-using JScriptMethodParameterTypeCS=Welririx.Core.JScriptMethodParameterTypeCS;
 using Result=Welririx.Core.Result;
-using XmlComponent=Welririx.Core.XmlComponent;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
-using Welririx.CDR.SummaryEvent;
-using Welririx.CDR.EntitlementJournal;
-using DataFormat=Welririx.CDR.DataFormat;
 using IFeeRecalc=Welririx.CDR.IFeeRecalc;
-using ProjectApplicationStatus=Welririx.CDR.ProjectApplicationStatus;
 using Welririx.Resources;
-using Welririx.CDR.CtRelationship;
-using Welririx.CDR.Payment;
-using Welririx.CDR.StatementHistory;
 using Welririx.GISLib;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
 using Welririx.CDR.Project;
-using Welririx.Security;
-using Welririx.Security.Authorization;
 using Welririx.Property;
-using Welririx.AssetManagement.Street;
-using Welririx.CDR.CtTolerance;
-using Welririx.CDR.FeeDetail;
 using ProjectApplication=Welririx.CDR.Project.ProjectApplication;
 
 namespace Welririx.CDR.Project {
@@ -62,7 +46,7 @@ namespace Welririx.CDR.Project {
 							if (oProp.Property.PropertyKey == oAP.Property.PropertyKey)
 								oAP.isLinkedLocation = true;
 							break;
-						case ApplicationSiteOption.Asset:
+						case ApplicationSiteOption.AssetManagement:
 							if (oProp.Asset.AssetKey == oAP.Asset.AssetKey && oAP.BuildingFloor.FloorDetailKey <= 1 && oAP.BuildingRoom.RoomDetailKey <= 1 && oAP.LinearFromFeet == 0d && oAP.LinearFromMeters == 0d && oAP.LinearToFeet == 0d && oAP.LinearToMeters == 0d)
 								oAP.isLinkedLocation = true;
 							break;
@@ -374,7 +358,7 @@ namespace Welririx.CDR.Project {
 								return oResult;
 							}
 							break;
-						case ApplicationSiteOption.Asset:
+						case ApplicationSiteOption.AssetManagement:
 							// Assets are duplicates only if asset, floor, room and all four linear
 							// values agree. The linear values are compared after rounding to 4
 							// decimals. For example, 12.00004 and 12.0 both round to 12.0 and

@@ -4,9 +4,7 @@ using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utils;
 using C = Welririx.Core.Business;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Project
 {
@@ -1782,7 +1780,7 @@ namespace Welririx.CDR.Project
 					// A status enum is accepted as well as a string. It goes through the
 					// ApplicationStatus property and not the string path, so the dirty, null and
 					// notice steps below do not run here.
-					if (value is Welririx.Core.ApplicationStatus)
+					if (value is ApplicationStatus)
 					{
 						SetProperty("ApplicationStatus", value);
 					}

@@ -7,8 +7,6 @@ namespace Welririx.CDR.Project
     using System.CodeDom.Compiler;
     
     using Welririx.Core.Business;
-    using Welririx.Core.Utilities;
-using Welririx.Components.Common;
     
     public abstract partial class ProjectApplicationBase : Component, IProjectApplicationBase
 	{

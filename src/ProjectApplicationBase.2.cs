@@ -1,19 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Interface;
 using Welririx.Core.Configuration;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Core.Utility;
-using Welririx.Core.Formatting;
 using Welririx.Core.Data;
-using Welririx.Core.Communication;
-using Welririx.Core.Localization;
-using Welririx.Core.Security;
 
 using Welririx.CDR.Project;
 using Welririx.Property;

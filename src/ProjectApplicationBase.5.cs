@@ -1,13 +1,7 @@
 using Welririx.CDR;
-using Welririx.Flex;
-using Welririx.Localization;
 using Welririx.Property;
 using Welririx.Core;
-using Welririx.Core.Remoting;
-using Welririx.Core.Security;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
-using Welririx.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 namespace Welririx.CDR.Project

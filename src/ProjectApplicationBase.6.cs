@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.CDR;
 using Welririx.CDR.Project;
 

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Extensions;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
@@ -12,16 +11,6 @@ namespace Welririx.CDR.Project
     /// </summary>
     public abstract partial class ProjectApplicationBase : Component, IProjectApplicationBase
     {
-        /// <summary>
-        /// Holds the status object for this application as a plain auto-property; nothing in this
-        /// class fills it from PROJAPPLICATIONSTATUS, so it stays null until set.
-        /// </summary>
-        public virtual IProjectStatusCode ProjectApplicationStatus
-        {
-            get;
-            set;
-        }
-
         /// <summary>
         /// Sets the foreign key relationship from this table to another in the table relationship pool
         /// </summary>
@@ -459,14 +448,5 @@ namespace Welririx.CDR.Project
             return oResult;
         }
 
-        /// <summary>
-        /// Plain auto-property typed to Welririx.Property.IPropertyInformation; it is not filled
-        /// from PROPKEY by anything in this class and is null until set.
-        /// </summary>
-        public virtual Welririx.Property.IPropertyInformation Property
-        {
-            get;
-            set;
-        }
     }
 }

@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 
 namespace Welririx.CDR.Project
 {    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class ProjectApplicationBase : Component, IProjectApplicationBase
     {
         #region memberVariables

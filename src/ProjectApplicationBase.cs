@@ -4,11 +4,8 @@ using Cdr = Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Swimlanes;
-using Welririx.Experts.CommonExperts;
 using Welririx.Property;
 using Welririx.Resources;
-using Welririx.Work;
 
 namespace Welririx.CDR.Project
 {

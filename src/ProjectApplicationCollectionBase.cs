@@ -11,33 +11,18 @@ using System.Xml.Schema;
 #region Welririx
 using Welririx.Core;
 using Welririx.Core.Attachments;
-using Welririx.Core.Auditing;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DBAppLnk;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Events;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.Security;
-using Welririx.Core.Task;
-using Welririx.Core.Workflows;
 using System.Data.Common;
 
-using Welririx.Core.Controller;
 using Welririx;
-using Welririx.Core.Metadata;
-using Welririx.Core.Converter;
 using Welririx.Core.Attributes;
 //-----WelririxInserted-----
-using CDR.Common;
-using Welririx.CDR.Common;
 //-----WelririxInserted-----
 #endregion
 
 #region Used Namespaces
-using Welririx.CDR.Project.ProjectApplicationStatus;
-using Welririx.OSF.Controller;
 using Welririx.CDR.Project;
 #endregion
 namespace Welririx.CDR.Project {

@@ -4,35 +4,19 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Security.Permissions;
-using Welririx.Core.ConfigurationNew.Base;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.CDR;
-using Welririx.Tax;
 using Welririx.GISLib;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
-using Welririx.Core.DataAccess;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 using Welririx.Core.BatchProcessing;
 using Welririx.Resources;
-using Welririx.Assets;
-using System.Windows.Forms;
-using Welririx.PersistenceProvider;
-using Welririx.Core.Handler;
 using Welririx.AssetManagement;
 using Welririx.Property;
-using Welririx.SpecializedTime;
-using Welririx.SpecializedTime.SchedulingEngine;
-using Welririx.Core.Cryptography;
-using Welririx.Fee;
 using System.Data.SqlClient;
-using Attachments;
-using Welririx.Concurrency;
 using Welririx.CDR.Project;
-using Welririx.IAS;
-using Welririx.CDR.ProjectLicenseRules;
 using Welririx.Core.Data;
 
 
@@ -66,9 +50,9 @@ namespace Welririx.CDR.Project
                 {
                     // The general check runs first. The check for the transfer type runs only if
                     // the general check passes.
-                    lastResult += this.CheckBeforeChangingBillingAccount();
+                    lastResult += this.Application.CheckBeforeChangingBillingAccount();
                     if (lastResult.IsSuccess)
-                        lastResult += this.CheckBeforeChangingBillingAccount(transferType);
+                        lastResult += this.Application.CheckBeforeChangingBillingAccount(transferType);
 
                     if (lastResult.IsSuccess)
                     {
@@ -103,14 +87,14 @@ namespace Welririx.CDR.Project
                                     accountParams.sIdentityCapacity = compApplicant.ApplicantType.ToString();
                                     accountParams.nAccoutTypeToLoad = this.GetAccountTypeToLoad(compApplicant.ApplicantType);
 
-                                    lastResult += this.GetActiveBillingAccount(ref accountKey, accountParams);
+                                    lastResult += this.Application.GetActiveBillingAccount(ref accountKey, accountParams);
                                 }
                             }
 
                             // The transfer goes ahead only when a target key above 1 was found and
                             // it differs from the current account. Otherwise nothing is written
                             // and the empty transaction is committed.
-                            if (lastResult.IsSuccess && accountKey > 1 && this.Account != accountKey)
+                            if (lastResult.IsSuccess && accountKey > 1 && this.Application.Account != accountKey)
                             {
                                 //
                                 // get details about the account we are moving from
@@ -118,7 +102,7 @@ namespace Welririx.CDR.Project
                                 Welririx.Billing.IAccount oFromAccount = ServerApplication.NewComponent("Welririx.Billing.Account", UserInfo) as Welririx.Billing.IAccount;    //using IBilling, due to dependency issue
                                 if (oFromAccount != null)
                                 {
-                                    oFromAccount.AccountKey = Account;
+                                    oFromAccount.AccountKey = this.Application.Account;
                                     oFromAccount.LoadByKey();
                                 }
 
@@ -243,7 +227,7 @@ namespace Welririx.CDR.Project
                                     // This overload moves the application's billing to the target
                                     // account, using the reason text and transfer type built
                                     // above.
-                                    lastResult += this.ProcessBillingAccountTransfer(oToAccount.AccountKey, sTranReasonText, transferType);
+                                    lastResult += this.Application.ProcessBillingAccountTransfer(oToAccount.AccountKey, sTranReasonText, transferType);
                                 }
                             }
 

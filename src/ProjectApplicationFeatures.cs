@@ -13,12 +13,9 @@ using Welririx.CDR;
 using Welririx.GISLib;
 using Welririx.Resources;
 
-using Welririx.GenericData;
-using Welririx.Logging;
 
 using Welririx.Property;
 using Welririx.AssetManagement;
-using Welririx.Utils.Converter;
 using Welririx.Cashiering;
 
 namespace Welririx.CDR.Project

@@ -7,11 +7,9 @@ using Welririx.Core;
 using Welririx.Core.Data;
 
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.CDR.Building;
 using Welririx.CDR.Project;
 using Welririx.CDR.Planning;
-using Welririx.CDR.Licensing;
 
 
 namespace Welririx.CDR.Project

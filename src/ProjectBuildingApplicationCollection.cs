@@ -4,22 +4,12 @@ namespace Welririx.CDR.Project {
 	using System;
 	using System.Runtime.Serialization;
 	using System.Security.Permissions;
-	using Welririx.CDR.Common;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.CodeTable;
-	using Welririx.Core.Business.DynamicBusinessObject;
-	using Welririx.Core.Business.Storage;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.Retrieval;
-	using Welririx.Core.Data.Storage;
-	using Welririx.Core.Security;
 	
 	using Welririx.CDR.Project;
-	using Welririx.CDR.Project.Validator;
-	using Welririx.Core.Business.Attachment;
-	using Welririx.Core.Business.Workflow;
 	
 
 	#endregion

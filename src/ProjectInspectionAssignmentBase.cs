@@ -6,9 +6,7 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 using Welririx.Core.Business;
-using Welririx.Core.Application;
 
 using Welririx.Resources;
 

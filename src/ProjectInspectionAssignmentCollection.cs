@@ -3,7 +3,6 @@ namespace Welririx.CDR.Project {
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Localization;
 	using Welririx.CDR.Project;
 	using System;
 	using System.Runtime.Serialization;

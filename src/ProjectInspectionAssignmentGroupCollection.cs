@@ -8,9 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Diagnostics.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.Version;
 
 using Project = Welririx.CDR.Project;
 #endregion

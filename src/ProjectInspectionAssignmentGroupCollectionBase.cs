@@ -8,13 +8,12 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core;
-using Welririx.Core.Utilities.DiagnosticServices;
 #endregion
 
 namespace Welririx.CDR.Project
 {	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Code Generator 8.4.0.0", "8.4.0.0")]
-	public class ProjectInspectionAssignmentGroupCollectionBase : ComponentCollection, IProjectInspectionAssignmentGroupCollectionBase
+	public class ProjectInspectionAssignmentGroupCollectionBase : Welririx.Core.Business.ComponentCollection, IProjectInspectionAssignmentGroupCollectionBase
 	{
 		private ProjectInspectionAssignmentGroupBase.ProjectInspectionAssignmentGroupBaseData _projectInspectionAssignmentGroupBaseData = new ProjectInspectionAssignmentGroupBase.ProjectInspectionAssignmentGroupBaseData();
 		public ProjectInspectionAssignmentGroupCollectionBase()
@@ -79,7 +78,7 @@ namespace Welririx.CDR.Project
 					IsValid = false; IsLoaded = false; // only want to invalidate if data changed
 					bPropertyChanged = true; // if it changed we need to flag our parent
 				}
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					_projectInspectionAssignmentGroupBaseData.SetNull("ASSGNGRPKEY");
 					_projectInspectionAssignmentGroupBaseData.ASSGNGRPKEY = NullDefault.IntDefault;
@@ -153,7 +152,7 @@ namespace Welririx.CDR.Project
 							NotifyParent(); // if it changed we need to flag our parent
 							InternalOnPropertyChanged("ASSGNGRPKEY", _projectInspectionAssignmentGroupBaseData.ASSGNGRPKEY);
 						}
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							_projectInspectionAssignmentGroupBaseData.SetNull("ASSGNGRPKEY");
 						}

@@ -3,18 +3,8 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Navigation;
-using Welririx.Core.Business.Navigation.Caching;
 using Welririx.Core.Data;
-using Welririx.Core.Data.FilterParser;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SchemaCopy;
-using Welririx.Core.Settings.Component_Document;
-using Welririx.Core.Settings.Entity.Core;
-using Welririx.Core.Settings.Entity.Localized;
-using Welririx.Core.Settings.Entity.Search;
-using Welririx.Core.BusinessLibrary.Task;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Project
 {

@@ -8,7 +8,6 @@ namespace Welririx.CDR.Project {
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
     using Welririx.Core;
-    using Welririx.Core.Metadata;
     
     
     /// <summary>Implementation of the Model Characteristics component.</summary>

@@ -7,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Settings.Component_Document;
-using CDRCommon=Welririx.CDR.Common;
 
 namespace Welririx.CDR.Project
 {

@@ -5,15 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
-using Welririx.CDR.Common.TemplateDictionary;
-using Welririx.Common;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Utilities.File;
-using Welririx.Common.BusinessComponentInterface;
-using ProjectType = Welririx.CDR.Project.ProjectType;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Project
@@ -37,6 +29,24 @@ namespace Welririx.CDR.Project
         /// </summary>
         public ProjectReviewAssignment() : base() { }
         #endregion
+
+        /// <summary>
+        /// Assignment area, stored upper-case
+        /// </summary>
+        public override string AssignmentArea
+        {
+            get
+            {
+                return base.AssignmentArea;
+            }
+            set
+            {
+                string val = value;
+                if (null != value)
+                    val = value.ToUpper();
+                    base.AssignmentArea = val;
+            }
+        }
 
         /// <summary>
         /// The method adds a record to the database based on the properties set in the business object.

@@ -4,12 +4,8 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Common.BusinessComponentInterface;
-using Welririx.Common.CacheInterface;
 using Welririx.Core.Data.Paging;
 
-using CDRCommon;
 
 namespace Welririx.CDR.Project
 {

@@ -11,11 +11,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Security;
-    using Welririx.Core.ConfigurationManagement;
-    using Welririx.Core.Security.Permissions;
-    using Welririx.Core.ConfigurationManagement.ApplicationConfig;
-    using Welririx.Core.Workbench.UserDefinedField;
     using Welririx.Core.Attributes;
     #endregion
 
@@ -23,7 +18,7 @@ namespace Welririx.CDR.Project
     /// Internal class for holding a single object data.
     /// </summary>
     [Serializable]  
-    public class ProjectReviewAssignmentGroup : ProjectReviewAssignmentGroupBase , IProjectReviewAssignmentGroup , IProjectReviewAssignmentGroupBase, IComponent, IReadOnlyComponent, IStateManager, ITransactable
+    public class ProjectReviewAssignmentGroup : ProjectReviewAssignmentGroupBase , IProjectReviewAssignmentGroup , IProjectReviewAssignmentGroupBase, Welririx.Core.Business.IComponent, IReadOnlyComponent, IStateManager, ITransactable
     {
         public ProjectReviewAssignmentGroup(SerializationInfo info, StreamingContext context) : base (info, context)
         {

@@ -19,7 +19,7 @@ namespace Welririx.CDR.Project
     /// ProjectReviewAssignmentGroupCollectoin.     
     /// </summary>
     [Serializable]  
-    public class ProjectReviewAssignmentGroupCollection : ProjectReviewAssignmentGroupCollectionBase , IProjectReviewAssignmentGroupCollection , IProjectReviewAssignmentGroupCollectionBase, IComponentCollection, IComponent, IReadOnlyComponent, IStateManager, ITransactable, IPager
+    public class ProjectReviewAssignmentGroupCollection : ProjectReviewAssignmentGroupCollectionBase , IProjectReviewAssignmentGroupCollection , IProjectReviewAssignmentGroupCollectionBase, IComponentCollection, Welririx.Core.Business.IComponent, IReadOnlyComponent, IStateManager, ITransactable, IPager
     {
         public ProjectReviewAssignmentGroupCollection(SerializationInfo info, StreamingContext context) : base (info, context)
         {

@@ -20,7 +20,7 @@ namespace Welririx.CDR.Project
     /// ProjectReviewAssignmentGroupCollectoin.     
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class ProjectReviewAssignmentGroupCollectionBase : ComponentCollection, IProjectReviewAssignmentGroupCollectionBase , IComponentCollection, IComponent, IReadOnlyComponent, IStateManager, ITransactable, IPager
+    public class ProjectReviewAssignmentGroupCollectionBase : Welririx.Core.Business.ComponentCollection, IProjectReviewAssignmentGroupCollectionBase , IComponentCollection, Welririx.Core.Business.IComponent, IReadOnlyComponent, IStateManager, ITransactable, IPager
     {
         ProjectReviewAssignmentGroupBase.ProjectReviewAssignmentGroupBaseData _projectReviewAssignmentGroupBaseData = new ProjectReviewAssignmentGroupBase.ProjectReviewAssignmentGroupBaseData();
         public ProjectReviewAssignmentGroupCollectionBase()

@@ -4,35 +4,11 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Events;
-using Welririx.Core.EventHandling;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Selection;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attachments;
 using Welririx.Core.Configuration;
 using Welririx.Core.AccessControl;
-using Welririx.Core.ExpressionEvaluation;
-using Welririx.Core.MoneyUtils;
-using Welririx.Core.Notepads;
-using Welririx.Core.Reporting.LinkAttributes;
-using Welririx.Core.UserDataCapture;
-using Welririx.CDR.TaskManager.ReportGroup;
-using Welririx.CDR.TaskManager.ReportDefGroup;
-using Welririx.CDR.CaseManager.IncidentTypeCharge;
-using Welririx.CDR.CaseManager.Incident;
-using Welririx.CDR.CaseManager.IncidentCharge;
-using Welririx.CDR.FinanceManager.Account;
-using Welririx.CDR.CaseManager.CaseEvent;
-using Welririx.CDR.ProjectManager.Project;
-using Welririx.CDR.Environment.RegionGroup;
-using Welririx.CDR.ProjectManager.Detail;
-using Welririx.CDR.TaskManager.Report;
-using Welririx.CDR.Environment.ApplicationSetting;
-using Welririx.CDR.Content;
-using Welririx.Application;
 
 namespace Welririx.CDR.Project
 {

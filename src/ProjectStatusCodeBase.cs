@@ -7,12 +7,12 @@ namespace Welririx.CDR.Project
 
     /// <include file="XMLdocumentation.xml" path="//Class[@name='ProjectStatusCodeBase']/ClassSummary/*"/> 
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class ProjectStatusCodeBase : Welririx.Core.ComponentCode, IProjectStatusCodeBase
+    public abstract class ProjectStatusCodeBase : Welririx.Core.Business.ComponentCode, IProjectStatusCodeBase
     {
       // Only unvisible straight table column data members will be declared here
       [Serializable]
       [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-      public class ProjectStatusCodeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<ProjectStatusCodeBase.ProjectStatusCodeBaseData>, Welririx.Core.ComponentCode.IComponentCodeData 
+      public class ProjectStatusCodeBaseData : Welririx.Core.Business.ComponentCodeData<ProjectStatusCodeBase.ProjectStatusCodeBaseData>, Welririx.Core.Business.IComponentCodeData 
       {
          /// <include file="XMLdocumentation.xml" path="//Class[@name='ProjectStatusCode']/DataMember[@name='ACCESSID']/SummaryText/*"/> 
          public int ACCESSID;
@@ -88,49 +88,49 @@ namespace Welririx.CDR.Project
  
          #region IComponentCodeData Members
 
-         DateTime Welririx.Core.ComponentCode.IComponentCodeData.ADDDTTM 
+         DateTime Welririx.Core.Business.IComponentCodeData.ADDDTTM 
          {
             get { return this.ADDDTTM; }
             set { this.ADDDTTM = value; }
          }
 
-         string Welririx.Core.ComponentCode.IComponentCodeData.ADDBY 
+         string Welririx.Core.Business.IComponentCodeData.ADDBY 
          {
             get { return this.ADDBY; }
             set { this.ADDBY = value; }
          }
 
-         string Welririx.Core.ComponentCode.IComponentCodeData.MODBY 
+         string Welririx.Core.Business.IComponentCodeData.MODBY 
          {
             get { return this.MODBY; }
             set { this.MODBY = value; }
          }
 
-         DateTime Welririx.Core.ComponentCode.IComponentCodeData.MODDTTM 
+         DateTime Welririx.Core.Business.IComponentCodeData.MODDTTM 
          {
             get { return this.MODDTTM; }
             set { this.MODDTTM = value; }
          }
 
-         DateTime Welririx.Core.ComponentCode.IComponentCodeData.EFFDATE 
+         DateTime Welririx.Core.Business.IComponentCodeData.EFFDATE 
          {
             get { return this.EFFDATE; }
             set { this.EFFDATE = value; }
          }
 
-         DateTime Welririx.Core.ComponentCode.IComponentCodeData.EXPDATE 
+         DateTime Welririx.Core.Business.IComponentCodeData.EXPDATE 
          {
             get { return this.EXPDATE; }
             set { this.EXPDATE = value; }
          }
 
-         string Welririx.Core.ComponentCode.IComponentCodeData.CODE 
+         string Welririx.Core.Business.IComponentCodeData.CODE 
          {
             get { return this.CODE; }
             set { this.CODE = value; }
          }
 
-         string Welririx.Core.ComponentCode.IComponentCodeData.DESCRIPT 
+         string Welririx.Core.Business.IComponentCodeData.DESCRIPT 
          {
             get { return this.DESCRIPT; }
             set { this.DESCRIPT = value; }

@@ -7,7 +7,6 @@ using Welririx.Core.Attributes;
 using Welririx.CDR;
 using Welririx.CDR.Use;
 using System.Runtime.Serialization;
-using Welririx.CDR.Attachments;
 using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project

@@ -7,7 +7,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Resources;
-    using Welririx.Security;
     
     
     /// <summary>

@@ -2,22 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.UI;
-using Welririx.Core.Data.Entity;
-using Welririx.Core.UI.State;
-using Welririx.Core.Logging;
-using Welririx.Core.Caching;
-using Welririx.Core.Metrics;
 using Welririx.Core.Business;
-using Welririx.Core.Printing;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Providers;
-using Welririx.Core.Data.Schema;
-using Welririx.Core.Data.SchemaExtension;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.RuleProvider;
 using System.Data.SqlClient;
 namespace Welririx.CDR.Project
 {

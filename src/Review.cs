@@ -1074,7 +1074,7 @@ namespace Welririx.CDR.Project
                             IPlanCopyCollection allPlanCopies = ServerApplication.NewComponent<IPlanCopyCollection>();
                             if (allPlanCopies != null)
                             {
-                                allPlanCopies.Application = this.ProjectApplication.Application.ApplicationKey;
+                                allPlanCopies.ProjectApplication = this.ProjectApplication.ProjectApplicationKey;
                                 result += allPlanCopies.Load();
 
                                 //Does review type have a plan copy link
@@ -1083,11 +1083,11 @@ namespace Welririx.CDR.Project
                                     //Is plan copy specified in PlanReviewType valid for this app type and plan review
                                     foreach (IPlanCopy pCopy in allPlanCopies)
                                     {
-                                        if (pCopy.CommonPlanCopy.CopyNumber == this.ReviewType.PlanCopyNumber)
+                                        if (pCopy.CopyNumber == this.ReviewType.PlanCopyNumber)
                                         {
                                             IPlanCopyReview planCopyReview = ServerApplication.NewComponent<IPlanCopyReview>();
                                             planCopyReview.PlanCopy = pCopy;
-                                            planCopyReview.ProjectReview = this;
+                                            planCopyReview.Review = this;
                                             result += planCopyReview.Add();
                                             //Found it - so exit the loop
                                             break;
@@ -1223,7 +1223,7 @@ namespace Welririx.CDR.Project
                         IPlanCopyReviewCollection planCopyReviews = ServerApplication.NewComponent<IPlanCopyReviewCollection>();
                         if (planCopyReviews != null)
                         {
-                            planCopyReviews.ProjectReview = this.ReviewKey;
+                            planCopyReviews.Review = this.ReviewKey;
                             planCopyReviews.Load();
                             foreach (IPlanCopyReview planCopyReview in planCopyReviews)
                             {

@@ -9,10 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Performance;
-using Welririx.Internal.Core;
-using Welririx.Internal.Core.Data;
 using Welririx.Core.Attachments;
 
 #endregion

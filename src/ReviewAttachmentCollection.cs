@@ -1,10 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Foundation;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Processor;
 using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Project

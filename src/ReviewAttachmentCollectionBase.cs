@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Processor;
 using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Project

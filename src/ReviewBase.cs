@@ -2,10 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.AspHelp;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Project
 {
@@ -124,6 +121,30 @@ namespace Welririx.CDR.Project
 				if(bChanged)
 					InternalOnPropertyChanged("ASSIGNTO", _reviewBaseData.ASSIGNTO);
 			}
+		}
+
+		public virtual string AddedBy
+		{
+			get { return (string)GetDataValue("ADDBY"); }
+			set { SetDataValue("ADDBY", value ?? NullDefault.StringDefault); }
+		}
+
+		public virtual System.DateTime AddedDateTime
+		{
+			get { return (System.DateTime)GetDataValue("ADDDTTM"); }
+			set { SetDataValue("ADDDTTM", value); }
+		}
+
+		public virtual string LastModifiedBy
+		{
+			get { return (string)GetDataValue("MODBY"); }
+			set { SetDataValue("MODBY", value ?? NullDefault.StringDefault); }
+		}
+
+		public virtual System.DateTime LastModifiedDateTime
+		{
+			get { return (System.DateTime)GetDataValue("MODDTTM"); }
+			set { SetDataValue("MODDTTM", value); }
 		}
 
 		public virtual string Comments

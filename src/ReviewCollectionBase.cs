@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
@@ -7,17 +6,9 @@ using System.Security.Cryptography;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
-using Welririx.Core.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Objects;
-using Welririx.Core.Errors;
-using Welririx.Core.Utilities;
-using Welririx.Core.Localization;
 
-using Welririx.CDR.Project.Properties;
 
 namespace Welririx.CDR.Project {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

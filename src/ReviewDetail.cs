@@ -5,25 +5,14 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Configuration;
-using Welririx.Core.Agency;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.i18n;
-using Welririx.Core.QueryBuilder;
-using Welririx.Core.SoftMath;
 using Welririx.Core.Attributes;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Data.DBaccess;
 using Welririx.Core.Business;
-using Welririx.Core.Business.DynamicComponent;
-using Welririx.Core.AdministrativeBase.AuditLog;
-using Welririx.Core.Xml;
 using Welririx.CDR.Project;
-using Welririx.Core.Printing;
 using Welririx.Core.Attachments;
 
 

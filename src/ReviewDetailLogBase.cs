@@ -1,11 +1,7 @@
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Common.Utility;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Foundation.ContractInterface;
-using Welririx.Services;
 using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;

@@ -8,11 +8,8 @@ namespace Welririx.CDR.Project {
 
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.BusinessDomain;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
-    using Welririx.Case.Business;
-    using Welririx.Core.Utils;
 
     /// <Description>
     /// This class represents the properties and methods needed to manage a(n) ReviewProblem record.

@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Resources;
 using System;
 using System.Data;
@@ -70,7 +69,7 @@ namespace Welririx.CDR.Project
           m_ReviewProblemBaseData.PROBLEM = " ";
           m_ReviewProblemBaseData.SetNotNull("PROBLEM");
         }
-        oResult = GetChild("Welririx.CDR.Project.CodeViolation", "CodeViolation", out oComponent, true);
+        oResult = GetChild("Welririx.CDR.Project.CodeViolation", "CodeViolation", ref oComponent, true);
         if (oResult[0].Code == 30) // component not found
         {
           ((Welririx.Core.Business.IComponentCode)oComponent).Code = m_ReviewProblemBaseData.PROBLEM;
@@ -171,7 +170,7 @@ namespace Welririx.CDR.Project
           m_ReviewProblemBaseData.RECBY = " ";
           m_ReviewProblemBaseData.SetNotNull("RECBY");
         }
-        oResult = GetChild("Welririx.Resources.Employee", "RecordedBy", out oComponent, true);
+        oResult = GetChild("Welririx.Resources.Employee", "RecordedBy", ref oComponent, true);
         if (oResult[0].Code == 30) // component not found
         {
           ((Welririx.Resources.IEmployeeBase)oComponent).EmployeeID = m_ReviewProblemBaseData.RECBY;
@@ -316,7 +315,7 @@ namespace Welririx.CDR.Project
           m_ReviewProblemBaseData.RESOLVECODE = " ";
           m_ReviewProblemBaseData.SetNotNull("RESOLVECODE");
         }
-        oResult = GetChild("Welririx.CDR.Project.ProblemResolution", "Resolution", out oComponent, true);
+        oResult = GetChild("Welririx.CDR.Project.ProblemResolution", "Resolution", ref oComponent, true);
         if (oResult[0].Code == 30) // component not found
         {
           ((Welririx.Core.Business.IComponentCode)oComponent).Code = m_ReviewProblemBaseData.RESOLVECODE;
@@ -461,7 +460,7 @@ namespace Welririx.CDR.Project
           m_ReviewProblemBaseData.RESBY = " ";
           m_ReviewProblemBaseData.SetNotNull("RESBY");
         }
-        oResult = GetChild("Welririx.Resources.Employee", "ResolvedBy", out oComponent, true);
+        oResult = GetChild("Welririx.Resources.Employee", "ResolvedBy", ref oComponent, true);
         if (oResult[0].Code == 30) // component not found
         {
           ((Welririx.Resources.IEmployeeBase)oComponent).EmployeeID = m_ReviewProblemBaseData.RESBY;
@@ -524,7 +523,7 @@ namespace Welririx.CDR.Project
           m_ReviewProblemBaseData.APPROJREVIEWKEY = 1;
           m_ReviewProblemBaseData.SetNotNull("APPROJREVIEWKEY");
         }
-        oResult = GetChild("Welririx.CDR.Project.Review", "Review", out oComponent, true);
+        oResult = GetChild("Welririx.CDR.Project.Review", "Review", ref oComponent, true);
         if (oResult[0].Code == 30) // component not found
         {
           ((IReviewBase)oComponent).ReviewKey = m_ReviewProblemBaseData.APPROJREVIEWKEY;

@@ -3,13 +3,11 @@ namespace Welririx.CDR.Project {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.ComponentModel;
 
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Utils;
 
     /// <Description>
     /// This class represents the properties and methods needed to manage a

@@ -4,19 +4,13 @@ namespace Welririx.CDR.Project {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.ComponentModel;
     using System.Data.Common;
     using System.Data.SqlClient;
 
-    using Welririx.Case.Business;
-    using Welririx.User.Business;
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.BusinessDomain;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Utils.Strings;
-    using Welririx.Core.Utils;
 
     /// <Description>
     /// This class represents the properties and methods needed to manage a

@@ -4,19 +4,11 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Welririx.Common;
-using Welririx.Common.BusinessComponent;
-using Welririx.Common.BusinessComponent.PS;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Core = Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Data = Welririx.Core.Data;
-using Welririx.Core.Data.Filters;
-using Filters = Welririx.Core.Data.Filters;
-using Welririx.Core.Validation;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.Project
 {

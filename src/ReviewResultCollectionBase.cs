@@ -4,20 +4,12 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Welririx.Common;
-using Welririx.Common.BusinessComponent;
-using Welririx.Common.BusinessComponent.PS;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Core = Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Data = Welririx.Core.Data;
-using Welririx.Core.Data.Filters;
-using Filters = Welririx.Core.Data.Filters;
-using Welririx.Core.Validation;
-using Welririx.Core.Security;
 using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project

@@ -5,13 +5,9 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Configuration;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Formatting;
-using Welririx.Core.DataDictionary;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System.Data;
-using Welririx.Core.Exceptions;
 
 
 namespace Welririx.CDR.Project

@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
-  using Welririx.Core.Security;
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
   public abstract class ReviewTypeCodeViolationGroupBase : Welririx.Core.Business.LinkComponent, IReviewTypeCodeViolationGroupBase

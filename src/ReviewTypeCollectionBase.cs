@@ -7,12 +7,11 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.Project
 {
 	[System.CodeDom.Compiler.GeneratedCode("Northwind Systems - Northwind Civic Suite Rev 8.4.0.0", "8.4.0.0")]
-	public class ReviewTypeCollectionBase : ComponentCollection, IReviewTypeCollectionBase, IComponentCollection
+	public class ReviewTypeCollectionBase : Welririx.Core.Business.ComponentCollection, IReviewTypeCollectionBase, IComponentCollection
 	{
 
 		#region ReviewTypeCollectionBase
@@ -85,7 +84,7 @@ namespace Welririx.CDR.Project
                     _reviewTypeBaseData.SetDirty("ADDCONDFRMLA");
                     internalOnPropertyChangedFired = true;
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _reviewTypeBaseData.SetNull("ADDCONDFRMLA");
 				    _reviewTypeBaseData.ADDCONDFRMLA = NullDefault.IntDefault;
@@ -129,7 +128,7 @@ namespace Welririx.CDR.Project
                     _reviewTypeBaseData.SetDirty("APPROJPROCESSSTATEKEY");
                     internalOnPropertyChangedFired = true;
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _reviewTypeBaseData.SetNull("APPROJPROCESSSTATEKEY");
 				    _reviewTypeBaseData.APPROJPROCESSSTATEKEY = NullDefault.IntDefault;
@@ -174,12 +173,12 @@ namespace Welririx.CDR.Project
                     internalOnPropertyChangedFired = true;
                     // If the parent key is changed, we we may wind up with an invalid component
                     IsValid = false;
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         ReviewTypeKey = NullDefault.IntDefault;
                     }
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _reviewTypeBaseData.SetNull("APPROJDEFNKEY");
 				    _reviewTypeBaseData.APPROJDEFNKEY = NullDefault.IntDefault;
@@ -223,7 +222,7 @@ namespace Welririx.CDR.Project
                     _reviewTypeBaseData.SetDirty("ASSGNGRPFRMLA");
                     internalOnPropertyChangedFired = true;
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _reviewTypeBaseData.SetNull("ASSGNGRPFRMLA");
 				    _reviewTypeBaseData.ASSGNGRPFRMLA = NullDefault.IntDefault;
@@ -267,7 +266,7 @@ namespace Welririx.CDR.Project
                     _reviewTypeBaseData.SetDirty("DEPT");
                     internalOnPropertyChangedFired = true;
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _reviewTypeBaseData.SetNull("DEPT");
 				    _reviewTypeBaseData.DEPT = NullDefault.StringDefault;
@@ -302,7 +301,7 @@ namespace Welririx.CDR.Project
                     IsLoaded = false;
                     notifyParent = true;
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _reviewTypeBaseData.SetNull("APPROJREVIEWTYPEKEY");
 				    _reviewTypeBaseData.APPROJREVIEWTYPEKEY = NullDefault.IntDefault;
@@ -453,7 +452,7 @@ namespace Welririx.CDR.Project
                    _reviewTypeBaseData.ADDCONDFRMLA = (int)value;
                    InternalOnPropertyChanged("ADDCONDFRMLA", _reviewTypeBaseData.ADDCONDFRMLA);
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                   _reviewTypeBaseData.SetNull("ADDCONDFRMLA");
                 }
@@ -484,13 +483,13 @@ namespace Welririx.CDR.Project
                   _reviewTypeBaseData.SetDirty("APPROJDEFNKEY");
                   IsValid = false;                   _reviewTypeBaseData.APPROJDEFNKEY = (int)value;
                    InternalOnPropertyChanged("APPROJDEFNKEY", _reviewTypeBaseData.APPROJDEFNKEY);
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         // If the parent key is changed, we we may wind up with an invalid component
                         SetDataValue("APPROJREVIEWTYPEKEY", NullDefault.IntDefault);
                     }
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                   _reviewTypeBaseData.SetNull("APPROJDEFNKEY");
                 }
@@ -522,7 +521,7 @@ namespace Welririx.CDR.Project
                    _reviewTypeBaseData.APPROJPROCESSSTATEKEY = (int)value;
                    InternalOnPropertyChanged("APPROJPROCESSSTATEKEY", _reviewTypeBaseData.APPROJPROCESSSTATEKEY);
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                   _reviewTypeBaseData.SetNull("APPROJPROCESSSTATEKEY");
                 }
@@ -549,7 +548,7 @@ namespace Welririx.CDR.Project
                  NotifyParent();
                    InternalOnPropertyChanged("APPROJREVIEWTYPEKEY", _reviewTypeBaseData.APPROJREVIEWTYPEKEY);
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                   _reviewTypeBaseData.SetNull("APPROJREVIEWTYPEKEY");
                 }
@@ -581,7 +580,7 @@ namespace Welririx.CDR.Project
                    _reviewTypeBaseData.ASSGNGRPFRMLA = (int)value;
                    InternalOnPropertyChanged("ASSGNGRPFRMLA", _reviewTypeBaseData.ASSGNGRPFRMLA);
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                   _reviewTypeBaseData.SetNull("ASSGNGRPFRMLA");
                 }
@@ -613,7 +612,7 @@ namespace Welririx.CDR.Project
                    _reviewTypeBaseData.DEPT = (string)value;
                    InternalOnPropertyChanged("DEPT", _reviewTypeBaseData.DEPT);
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                   _reviewTypeBaseData.SetNull("DEPT");
                 }

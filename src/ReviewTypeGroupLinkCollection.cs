@@ -6,11 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Formatting;
-using Welririx.Core.Globalization;
-using Welririx.Core.SqlStatements;
-using Welririx.Welririx_CDR_Common;
 
 namespace Welririx.CDR.Project
 {

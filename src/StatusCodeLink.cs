@@ -6,11 +6,8 @@ using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.SecurityManagement;
 using Welririx.Core.Business;
 
-using Welririx.Foundation;
 
 #endregion
 

@@ -6,13 +6,10 @@ using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.SecurityManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Foundation;
 
 #endregion
 

@@ -11,13 +11,9 @@ using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Collections;
-using Welririx.Core.SecurityManagement;
 
-using Welririx.Foundation;
 
 #endregion
 

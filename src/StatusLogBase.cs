@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.CDR.Common;
     using Welririx.CDR.Project;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
@@ -71,7 +70,7 @@ namespace Welririx.CDR.Project
                 string stringValue = _statusLogBaseData.STAT;
                 if (stringValue.Length == 0)
                 {
-                    return ApplicationStatus.None;
+                    return ApplicationStatus.IN_PROGRESS;
                 }
                 itemChar = stringValue[0];
                 return ((ApplicationStatus)(itemChar));
@@ -88,7 +87,7 @@ namespace Welririx.CDR.Project
                     _statusLogBaseData.SetDirty("STAT");
                     propChanged = true;
                 }
-                if ((value == ApplicationStatus.None))
+                if ((value == ApplicationStatus.IN_PROGRESS))
                 {
                     _statusLogBaseData.SetNull("STAT");
                     _statusLogBaseData.STAT = NullDefault.StringDefault;

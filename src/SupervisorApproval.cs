@@ -11,7 +11,7 @@ namespace Welririx.CDR.Project
     /// Supervisor Approval
     /// </summary>
     [Serializable()]
-    public class SupervisorApproval : SupervisorApprovalBase
+    public class SupervisorApproval : SupervisorApprovalBase, ISupervisorApproval
     {
         /// <summary>
         /// Deserialization constructor; the base class restores the state.

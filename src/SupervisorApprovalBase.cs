@@ -4,12 +4,9 @@ using Welririx.Core.Data;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core.Business.Validation;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Utilities.Logger;
-using Welririx.Core.Utilities.Scheduler;
 
 namespace Welririx.CDR.Project
 {

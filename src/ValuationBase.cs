@@ -4,19 +4,13 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.D2K;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.XmlSerialization;
-using Welririx.Core.Transactions;
 using Welririx.Core.Attributes;
-using Welririx.Core.UserCodeManagement;
-using Welririx.CDR.Helpers;
 
 
 
 
-using Welririx.Core.Business.Security;
 using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project

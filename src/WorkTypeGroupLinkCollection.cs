@@ -1,17 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Indexing;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Business;
 
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project {

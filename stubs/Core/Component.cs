@@ -13,6 +13,8 @@ namespace Welririx.Core.Business
 	public interface IReadOnlyComponent
 	{
 		bool IsLoaded { get; set; }
+		Result Load();
+		Result Clear();
 	}
 
 	/// <summary>A business component as callers see it.</summary>
@@ -20,6 +22,16 @@ namespace Welririx.Core.Business
 	{
 		UserInfo UserInfo { get; set; }
 		IComponent Owner { get; set; }
+		bool ProcessCollectionsRecursively { get; set; }
+		bool AutoLoad { get; set; }
+		bool HasValidProperties();
+		Result LoadByID();
+		Result Load(DBOperativeCollection where);
+		Result Clone(CloningRule rule, ref IComponent root);
+		ComponentBatchFlags BatchFlags { get; set; }
+		Result BeginTransaction(string name);
+		Result CommitTransaction(string name);
+		Result RollBackTransaction(string name);
 		bool IsEffective { get; }
 		bool IsNullRec { get; }
 		bool IsDeleted { get; }
@@ -35,17 +47,6 @@ namespace Welririx.Core.Business
 
 	/// <summary>Marks a component that keeps its own state.</summary>
 	public interface IStateManager { }
-
-	/// <summary>A component's link from a child column to its parent's key.</summary>
-	[Serializable]
-	public class DBParentLinkage
-	{
-		public DBParentLinkage(string childColumn, string parentColumn, string parentTable)
-		{ ChildColumn = childColumn; ParentColumn = parentColumn; ParentTable = parentTable; }
-		public string ChildColumn { get; set; }
-		public string ParentColumn { get; set; }
-		public string ParentTable { get; set; }
-	}
 
 	/// <summary>Base of every business component.</summary>
 	[Serializable]
@@ -156,10 +157,14 @@ namespace Welririx.Core.Business
 		protected void InternalOnPropertyChanged(string name, object value) { }
 
 		/// <summary>The resource name with its arguments; no message text is made up.</summary>
-		public string LoadLocalString(string name, params object[] args)
+		public string LoadLocalString(string name, params object[] args) { return Welririx.Core.Resources.LOGMESSAGE.LoadLocalString(name, args); }
+		public string LoadLocalString(ResourceFileKey file, string name, params object[] args) { return LoadLocalString(name, args); }
+
+		/// <summary>Puts the resource text in TEXT.</summary>
+		public Result LoadLocalString(ref string text, string name, params object[] args)
 		{
-			if (args != null && args.Length == 1 && args[0] is string[] arr) args = arr;
-			return args == null || args.Length == 0 ? name : name + "(" + string.Join(", ", args) + ")";
+			text = LoadLocalString(name, args);
+			return Result.Success;
 		}
 
 		private List<DBParameter> KeyParameters(SchemaTable t, out string where)
@@ -186,28 +191,16 @@ namespace Welririx.Core.Business
 					if (!row.ContainsKey(c.Name) || (keepDirty && IsDirty(c.Name))) continue;
 					object current = GetDataValue(c.Name);
 					Type type = current is IComponent || current == null ? null : current.GetType();
-					if (type == null) type = ClrType(c);
+					if (type == null) type = c.ClrType;
 					SetDataValue(c.Name, Provider.FromDb(row[c.Name], type));
 				}
 				UnderlyingDataStore?.ClearDirty();
+				_stored = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
 				if (!keepDirty) _children.Clear();
 				_isLoaded = true;
 				IsValid = true;
 			}
 			finally { _loading = false; }
-		}
-
-		private static Type ClrType(SchemaColumn c)
-		{
-			switch ((c.DataType ?? "V").ToUpperInvariant())
-			{
-				case "I": return typeof(int);
-				case "S": return typeof(short);
-				case "F": return typeof(double);
-				case "N": case "C": return typeof(decimal);
-				case "T": return typeof(DateTime);
-				default: return typeof(string);
-			}
 		}
 
 		/// <summary>Loads the stored record of this component's key.</summary>
@@ -339,9 +332,11 @@ namespace Welririx.Core.Business
 			{
 				AssignNewKey(t);
 				Stamp(t, true);
-				Result r = CheckAllRequired();
+				Result r = CheckBeforeAdd();
 				if (!r.IsSuccess) return r;
-				r = r.Add(CheckChildrenInDatabase());
+				r = r.Add(CheckAllRequired());
+				if (!r.IsSuccess) return r;
+				if ((BatchFlags & ComponentBatchFlags.SkipCheckingChildren) == 0) r = r.Add(CheckChildrenInDatabase());
 				if (!r.IsSuccess) return r;
 				if (CheckInDatabase().IsSuccess)
 					return new Result(2030, ResultSeverity.Error, LoadLocalString("Component_ErrorDuplicate", t.Name));
@@ -353,6 +348,7 @@ namespace Welririx.Core.Business
 				_isLoaded = true;
 				IsDeleted = false;
 				IsValid = true;
+				if (ProcessCollectionsRecursively) r = r.Add(SaveChildCollections());
 				return r;
 			}
 			finally { ComponentStatus = ComponentProcessStatus.NONE; }
@@ -369,9 +365,11 @@ namespace Welririx.Core.Business
 				Result r = CheckInDatabase();
 				if (!r.IsSuccess) return r;
 				Stamp(t, false);
-				r = CheckAllRequired();
+				r = CheckBeforeUpdate();
 				if (!r.IsSuccess) return r;
-				r = r.Add(CheckChildrenInDatabase());
+				r = r.Add(CheckAllRequired());
+				if (!r.IsSuccess) return r;
+				if ((BatchFlags & ComponentBatchFlags.SkipCheckingChildren) == 0) r = r.Add(CheckChildrenInDatabase());
 				if (!r.IsSuccess) return r;
 				List<string> keys = KeyColumnNames(t);
 				var cols = t.Columns.Where(c => IsDirty(c.Name) && !keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase)).ToList();
@@ -383,6 +381,7 @@ namespace Welririx.Core.Business
 					Provider.Execute("UPDATE " + t.QualifiedName + " SET " + string.Join(", ", cols.Select((c, i) => "[" + c.Name + "] = @v" + i)) + " WHERE " + where, ps);
 				}
 				UnderlyingDataStore?.ClearDirty();
+				if (ProcessCollectionsRecursively) r = r.Add(SaveChildCollections());
 				return r;
 			}
 			finally { ComponentStatus = ComponentProcessStatus.NONE; }
@@ -397,6 +396,11 @@ namespace Welririx.Core.Business
 			List<DBParameter> ps = KeyParameters(t, out where);
 			if (ps.Count == 0 || ps.Any(p => IsEmptyValue(p.Value)))
 				return new Result(2033, ResultSeverity.Error, LoadLocalString("Component_ErrorNoKey", t.Name));
+			if (ProcessCollectionsRecursively)
+			{
+				Result rc = DeleteChildCollections();
+				if (!rc.IsSuccess) return rc;
+			}
 			int n = Provider.Execute("DELETE FROM " + t.QualifiedName + " WHERE " + where, ps);
 			if (n == 0) return Result.NotFound(LoadLocalString("Component_ErrorNotFound", t.Name));
 			IsDeleted = true;
@@ -419,9 +423,35 @@ namespace Welririx.Core.Business
 			return new Result(30, ResultSeverity.Information);
 		}
 
-		protected Result GetChild(string moniker, string property, ref IComponent child)
+		/// <summary>GetChild for a child kept as a more specific type.</summary>
+		protected Result GetChild<T>(string moniker, string property, ref T child, bool create) where T : class
 		{
+			IComponent c = child as IComponent;
+			Result r = GetChild(moniker, property, ref c, create);
+			child = c as T;
+			return r;
+		}
+
+		protected Result GetChild(string moniker, string property, out IComponent child)
+		{
+			child = null;
 			return GetChild(moniker, property, ref child, true);
+		}
+
+		/// <summary>Gets the child kept under PROPERTY; NoResultsFound (code 30) when none was kept, a new one made only with CREATE.</summary>
+		protected Result GetChild(bool create, string moniker, string property, out IComponent child)
+		{
+			child = null;
+			IComponent existing;
+			if (_children.TryGetValue(property, out existing) && existing != null) { child = existing; return Result.Success; }
+			return create ? GetChild(moniker, property, ref child, true) : new Result((long)DataAccessErrors.NoResultsFound, ResultSeverity.Information);
+		}
+
+		/// <summary>The value of the single key column.</summary>
+		public object PrimaryKey
+		{
+			get { SchemaTable t; GetTheSchemaTable(out t); List<string> k = KeyColumnNames(t); return k.Count == 1 ? GetDataValue(k[0]) : null; }
+			set { SchemaTable t; GetTheSchemaTable(out t); List<string> k = KeyColumnNames(t); if (k.Count == 1) SetDataValue(k[0], value); }
 		}
 
 		protected Result SetChild(string moniker, string property, IComponent child)

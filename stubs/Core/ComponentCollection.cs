@@ -10,12 +10,14 @@ using Welririx.Core.Data;
 namespace Welririx.Core.Business
 {
 	/// <summary>A collection of components as callers see it.</summary>
-	public interface IComponentCollection : IComponent, IEnumerable
+	public interface IComponentCollection : IComponent, IEnumerable, Welririx.Core.Data.Paging.IPager
 	{
 		int Count { get; }
+		Result Load(DBOperativeCollection select, DBOperativeCollection where);
+		Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy, bool distinct, bool autoPage, int page, int pageSize);
+		bool IsDirty();
+		Result RemoveByKey(int key);
 		IComponent this[int index] { get; }
-		Result Load();
-		void Clear();
 		Result Add(IComponent component);
 		Result Remove(IComponent component);
 	}
@@ -33,9 +35,19 @@ namespace Welririx.Core.Business
 
 		public int Count { get { return _items.Count; } }
 		public IComponent this[int index] { get { return _items[index]; } }
-		public void Clear() { _items.Clear(); }
-		public Result Add(IComponent component) { _items.Add(component); return Result.Success; }
-		public Result Remove(IComponent component) { _items.Remove(component); return Result.Success; }
+		private bool _listChanged;
+		public Result Add(IComponent component) { _items.Add(component); _listChanged = true; return Result.Success; }
+		public Result Remove(IComponent component) { _listChanged |= _items.Remove(component); return Result.Success; }
+
+		/// <summary>Whether items were added or removed, or an item holds unsaved changes, since the last load.</summary>
+		public bool IsDirty() { return _listChanged || _items.OfType<Component>().Any(c => c.UnderlyingDataStore != null && c.UnderlyingDataStore.HasDirty); }
+
+		/// <summary>Removes from the list the items whose single key column holds KEY.</summary>
+		public Result RemoveByKey(int key)
+		{
+			_listChanged |= _items.RemoveAll(c => c is Component x && Equals(x.PrimaryKey, key)) > 0;
+			return Result.Success;
+		}
 		public bool Contains(IComponent component) { return _items.Contains(component); }
 		public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
 
@@ -52,7 +64,7 @@ namespace Welririx.Core.Business
 				ps.Add(new DBParameter("@c" + ps.Count, v));
 			}
 			Component owner = Owner as Component;
-			if (owner != null)
+			if (owner != null && UseParentLineage)
 				foreach (DBParentLinkage l in ParentLinkages)
 				{
 					if (!string.Equals(owner.TableName, l.ParentTable, StringComparison.OrdinalIgnoreCase)) continue;
@@ -64,9 +76,11 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Loads the matching rows; no rows is a success that found no data.</summary>
-		public virtual Result Load()
+		public override Result Load()
 		{
 			_items.Clear();
+			_listChanged = false;
+			_totalCount = -1;
 			SchemaTable t = Schema;
 			if (t == null || ChildMoniker == null) return new Result(2060, ResultSeverity.Error, LoadLocalString("Component_ErrorNoSchema", GetType().Name));
 			var ps = new List<DBParameter>();

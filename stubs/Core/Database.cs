@@ -29,7 +29,7 @@ namespace Welririx.Core
 	}
 
 	/// <summary>The database of the signed-in user: one SQLite connection with its attached schemas.</summary>
-	public partial class Provider : IDisposable
+	public partial class Provider : CDBProvider, IDisposable
 	{
 		public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
 		private readonly SqliteConnection _connection;

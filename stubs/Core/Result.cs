@@ -43,15 +43,35 @@ namespace Welririx.Core
 		public Result(long code, ResultSeverity severity, Exception e) { _items.Add(new ResultItem { Code = code, Severity = severity, Message = e?.Message, Exception = e }); }
 		public Result(long code, ResultSeverity severity, string message, Exception e) { _items.Add(new ResultItem { Code = code, Severity = severity, Message = message, Exception = e }); }
 
+		public Result(long code, string message, ResultSeverity severity) : this(code, severity, message) { }
+		/// <summary>An entry with a numeric level (0 success, 1 information, 2 warning, 3 or more error) and where it arose.</summary>
+		public Result(long code, short level, int subsystem, int module, int line, string message, Exception e)
+			: this(code, level <= 0 ? ResultSeverity.Success : level == 1 ? ResultSeverity.Information : level == 2 ? ResultSeverity.Warning : ResultSeverity.Error, message, e) { }
+		/// <summary>An error with that message.</summary>
+		public Result(long code, string message) : this(code, ResultSeverity.Error, message) { }
+		/// <summary>An entry whose message is the resource NAME with its arguments.</summary>
+		public Result(long code, string name, ResultSeverity severity, string[] args) : this(code, severity, Welririx.Core.Resources.LOGMESSAGE.LoadLocalString(name, args)) { }
+		public Result(long code, ResultSeverity severity, string message, string name, string[] args) : this(code, severity, message ?? Welririx.Core.Resources.LOGMESSAGE.LoadLocalString(name, args)) { }
+
+		public static explicit operator Result(ResultItem item) { return new Result(item.Code, item.Severity, item.Message, item.Exception); }
+
+		/// <summary>Codes: a child that had to be created (no record found), a child not effective, an invalid value.</summary>
+		public const long DB_NO_RECORDS = 30, COMPONENT_CHILD_NOT_EFFECTIVE = 2029, COMPONENT_ERROR_INVALIDVALUE = 28011;
+
 		public static Result Success { get { return new Result(); } }
 		public static Result SUCCESS { get { return new Result(); } }
 		/// <summary>A success that found nothing to load.</summary>
-		public static Result NoDataFound { get { return new Result { _noDataFound = true }; } }
+		public static Result NoDataFound { get { Result r = new Result(NoDataFoundCode, ResultSeverity.Information); r._noDataFound = true; return r; } }
+		/// <summary>The code of a success that found nothing.</summary>
+		public const long NoDataFoundCode = 100;
 		/// <summary>A failure that found nothing to load (LoadByKey of a key that is not stored).</summary>
 		public static Result NotFound(string message) { return new Result(30001, ResultSeverity.Error, message) { _noDataFound = true }; }
 
 		public bool IsSuccess { get { return _items.All(i => i.IsSuccess); } }
 		public bool HasFailed { get { return !IsSuccess; } }
+		public bool IsNotSuccess { get { return !IsSuccess; } }
+		/// <summary>The messages of the entries, one a line.</summary>
+		public string Description { get { return string.Join(Environment.NewLine, _items.Where(i => !string.IsNullOrEmpty(i.Message)).Select(i => i.Message)); } }
 		public bool IsNoDataFound { get { return _noDataFound; } }
 		public int Count { get { return _items.Count; } }
 		public ResultItem this[int index] { get { return _items[index]; } }
@@ -59,6 +79,9 @@ namespace Welririx.Core
 		public long Code { get { return Main.Code; } }
 		public ResultSeverity Severity { get { return _items.Max(i => i.Severity); } }
 		public string Message { get { return Main.Message; } }
+
+		/// <summary>Appends an entry.</summary>
+		public Result Add(long code, ResultSeverity severity, string message) { return Add(new Result(code, severity, message)); }
 
 		/// <summary>Appends another result's entries; a plain success is not kept beside real entries.</summary>
 		public Result Add(Result other)
@@ -72,6 +95,10 @@ namespace Welririx.Core
 			return this;
 		}
 
+		/// <summary>Whether the result's code is that data-access code.</summary>
+		public static bool operator ==(Result result, Welririx.Core.Data.DataAccessErrors code) { return !ReferenceEquals(result, null) && result.Code == (long)code; }
+		public static bool operator !=(Result result, Welririx.Core.Data.DataAccessErrors code) { return !(result == code); }
+
 		public static Result operator +(Result left, Result right)
 		{
 			Result sum = new Result();
@@ -81,6 +108,15 @@ namespace Welririx.Core
 		public IEnumerator<ResultItem> GetEnumerator() { return _items.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return _items.GetEnumerator(); }
 		public override string ToString() { return string.Join("; ", _items.Select(i => i.ToString())); }
+	}
+}
+
+namespace Welririx.Core.Data
+{
+	/// <summary>Result codes of the data access layer.</summary>
+	public enum DataAccessErrors : long
+	{
+		NoResultsFound = 30, DA_ADD_FAILED = 2031, DA_UPDATE_FAILED = 2032, DA_DELETE_FAILED = 2033,
 	}
 }
 
@@ -96,7 +132,7 @@ namespace Welririx.Core
 namespace Welririx.Core
 {
 	/// <summary>Framework result codes that the generated collections name.</summary>
-	public static class ErrorCodes
+	public static partial class ErrorCodes
 	{
 		public const long ERR_HCM_INVALIDVALUE = 28011;
 	}
@@ -105,5 +141,16 @@ namespace Welririx.Core
 	public static class ResourceMessage
 	{
 		public const string COMPONENT_ERRORINVALIDVALUE = "Component_ErrorInvalidValue";
+	}
+}
+
+namespace Welririx.Core
+{
+	/// <summary>An exception that carries a failed result.</summary>
+	public class ResultException : Exception
+	{
+		public ResultException(Result result) : this(result?.Description, result) { }
+		public ResultException(string message, Result result) : base(message) { Result = result; }
+		public Result Result { get; }
 	}
 }

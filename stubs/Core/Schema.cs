@@ -2,6 +2,7 @@
 // declare of their tables, columns and relations; the database stand-in creates tables from it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Welririx.Core.Data
 {
@@ -19,7 +20,16 @@ namespace Welririx.Core.Data
 	}
 
 	/// <summary>How a component is being processed.</summary>
-	public enum ComponentProcessStatus { NONE = 0, ADD = 1, UPDATE = 2, DELETE = 3, LOAD = 4 }
+	public enum ComponentProcessStatus
+	{
+		NONE = 0,
+		ADD = 1, Add = 1, Insert = 1, Added = 1, Adding = 1, Create = 1, Creating = 1, CreateInProgress = 1, New = 1, IsNew = 1,
+		CreatingFromDS = 1, CreatingBatchTableData = 1, AddOrUpdateProcess = 1,
+		UPDATE = 2,
+		DELETE = 3, Delete = 3, Deleted = 3, Removed = 3,
+		LOAD = 4,
+		Prototyping = 5, WIP = 6, Locked = 7, Resurrected = 8, ConcurrencyFailed = 9, Invalid = 10,
+	}
 
 	/// <summary>One column of a table.</summary>
 	public class SchemaColumn
@@ -39,6 +49,23 @@ namespace Welririx.Core.Data
 		public string FKey { get; set; }
 		public string FKeyColName { get; set; }
 		public string FKeyAsCommonID { get; set; }
+
+		/// <summary>The type a component keeps this column's value in.</summary>
+		public Type ClrType
+		{
+			get
+			{
+				switch ((DataType ?? "V").ToUpperInvariant())
+				{
+					case "I": return typeof(int);
+					case "S": return typeof(short);
+					case "F": return typeof(double);
+					case "N": case "C": return typeof(decimal);
+					case "T": return typeof(DateTime);
+					default: return typeof(string);
+				}
+			}
+		}
 
 		/// <summary>The SQLite column type of this column.</summary>
 		public string SqlType
@@ -101,6 +128,17 @@ namespace Welririx.Core.Data
 		public string Column { get; set; }
 	}
 
+	/// <summary>A component's link from a child column to its parent's key.</summary>
+	[Serializable]
+	public class DBParentLinkage
+	{
+		public DBParentLinkage(string childColumn, string parentColumn, string parentTable)
+		{ ChildColumn = childColumn; ParentColumn = parentColumn; ParentTable = parentTable; }
+		public string ChildColumn { get; set; }
+		public string ParentColumn { get; set; }
+		public string ParentTable { get; set; }
+	}
+
 	/// <summary>A foreign-key relation between two tables.</summary>
 	[Serializable]
 	public class CRelation
@@ -117,5 +155,66 @@ namespace Welririx.Core.Data
 	[Serializable]
 	public class RelationPool : Dictionary<string, CRelation>
 	{
+		public void Add(string key, object relation) { base.Add(key, (CRelation)relation); }
+	}
+
+	/// <summary>Every table and relation the loaded assemblies declare (filled by ServerApplication.Start).</summary>
+	public static class SchemaRegistry
+	{
+		private static readonly List<SchemaTable> _tables = new List<SchemaTable>();
+		private static readonly List<CRelation> _relations = new List<CRelation>();
+
+		public static IEnumerable<SchemaTable> Tables { get { return _tables; } }
+		public static IEnumerable<CRelation> Relations { get { return _relations; } }
+
+		public static void Clear() { _tables.Clear(); _relations.Clear(); }
+
+		public static void Register(SchemaTable t)
+		{
+			if (t != null && !string.IsNullOrEmpty(t.Name) && Find(t.ProductFamily, t.Name, false) == null) _tables.Add(t);
+		}
+
+		public static void Register(RelationPool pool)
+		{
+			if (pool != null) _relations.AddRange(pool.Values);
+		}
+
+		/// <summary>The table of that family with that CommonID (byName: with that table name); another family's only table of that id if the family has none.</summary>
+		public static SchemaTable Find(string family, string id, bool byCommonID)
+		{
+			Func<SchemaTable, bool> match = t => string.Equals(byCommonID ? t.CommonID : t.Name, id, StringComparison.OrdinalIgnoreCase);
+			SchemaTable found = _tables.FirstOrDefault(t => match(t) && string.Equals(t.ProductFamily, family, StringComparison.OrdinalIgnoreCase));
+			if (found != null) return found;
+			var others = _tables.Where(match).ToList();
+			return others.Count == 1 ? others[0] : null;
+		}
+
+		/// <summary>The table a qualified name such as "CDR.Project.PROJAPPL" or "Property.Address" names.</summary>
+		public static SchemaTable FindQualified(string qualified, bool byCommonID)
+		{
+			if (string.IsNullOrEmpty(qualified)) return null;
+			int dot = qualified.LastIndexOf('.');
+			return dot < 0 ? Find("", qualified, byCommonID) : Find(qualified.Substring(0, dot), qualified.Substring(dot + 1), byCommonID);
+		}
+
+		/// <summary>The table an FK column leads to.</summary>
+		public static SchemaTable Target(SchemaColumn c)
+		{
+			return FindQualified(c.FKeyAsCommonID, true) ?? FindQualified(c.FKey, false);
+		}
+
+		/// <summary>A data dictionary element name (CDR_PROJECT_APPLICATION): the family's first part and the CommonID, underscores aside.</summary>
+		public static bool IsElement(string element, string familyRoot, string commonID)
+		{
+			return string.Equals((element ?? "").Replace("_", ""), (familyRoot ?? "") + (commonID ?? ""), StringComparison.OrdinalIgnoreCase);
+		}
+
+		public static SchemaTable FindElement(string element)
+		{
+			return _tables.FirstOrDefault(t => IsElement(element, (t.ProductFamily ?? "").Split('.')[0], t.CommonID))
+				?? _tables.FirstOrDefault(t => string.Equals(t.Name, element, StringComparison.OrdinalIgnoreCase));
+		}
+
+		public static string Qualified(SchemaTable t) { return t.ProductFamily + "." + t.Name; }
 	}
 }

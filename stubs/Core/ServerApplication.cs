@@ -37,12 +37,22 @@ namespace Welririx.Core
 			DefaultProvider?.Dispose();
 			_grantedLicenses.Clear();
 			DefaultProvider = new Provider(databasePath);
+			SchemaRegistry.Clear();
 			foreach (Type t in Types)
 			{
+				if (t.IsGenericTypeDefinition) continue;
 				MethodInfo m = t.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(SchemaTable).MakeByRefType() }, null);
-				if (m == null || t.IsGenericTypeDefinition) continue;
+				MethodInfo r = t.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly, null, new[] { typeof(RelationPool).MakeByRefType() }, null);
 				object[] args = new object[1];
+				if (r != null)
+				{
+					args[0] = new RelationPool();
+					try { r.Invoke(null, args); SchemaRegistry.Register(args[0] as RelationPool); } catch (TargetInvocationException) { }
+				}
+				if (m == null) continue;
+				args[0] = null;
 				try { m.Invoke(null, args); } catch (TargetInvocationException) { continue; }
+				SchemaRegistry.Register(args[0] as SchemaTable);
 				DefaultProvider.EnsureTable(args[0] as SchemaTable);
 			}
 			CurrentUser = new UserInfo(userName, DefaultProvider);
@@ -75,6 +85,7 @@ namespace Welririx.Core
 			IComponent c = (IComponent)Activator.CreateInstance(t);
 			c.UserInfo = userInfo ?? CurrentUser;
 			c.Owner = parent;
+			(c as Component)?.Initialize();
 			return c;
 		}
 
@@ -89,6 +100,9 @@ namespace Welririx.Core
 			if (t == null) throw new TypeLoadException("No class implements " + typeof(T).FullName);
 			return (T)NewComponent(t.FullName, null, CurrentUser);
 		}
+
+		/// <summary>A schema loader for the provider's database.</summary>
+		public static SchemaLoader GetSchemaLoader(CDBProvider provider) { return new SchemaLoader(provider ?? DefaultProvider); }
 
 		public static DateTime GetDateNow() { return DateTime.Now; }
 		public static DateTime GetDateToday() { return DateTime.Today; }

@@ -1,0 +1,15 @@
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The Applicant records as a collection.
+	/// </summary>
+	public interface IApplicantCollection : IApplicantCollectionBase
+	{
+		Result GetDuplicateApplicant(IApplicant oApplicant, out IApplicant oDuplicate);
+		Result GetPrimaryApplicant(out IApplicant oPrimary);
+		Result GetRespAccountHolder(out IApplicant oHolder);
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// A group of code violations as callers see it.
+	/// </summary>
+	public interface ICodeViolationGroup : ICodeViolationGroupBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// A Priority as callers see it.
+	/// </summary>
+	public interface IPriority : IPriorityBase
+	{
+	}
+}

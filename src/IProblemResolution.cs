@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// A ProblemResolution as callers see it.
+	/// </summary>
+	public interface IProblemResolution : IProblemResolutionBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The review result links of a filter group as a collection (FilterGroupBase.ReviewResultLinks).
+	/// </summary>
+	public interface IReviewResultGroupLinkCollection : IReviewResultGroupLinkCollectionBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// A WorkType as callers see it.
+	/// </summary>
+	public interface IWorkType : IWorkTypeBase
+	{
+	}
+}

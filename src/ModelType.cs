@@ -1,0 +1,13 @@
+namespace Welririx.CDR.Project
+{
+	/// <summary>
+	/// The kind of a project model (column MODELTYPE, one character).
+	/// </summary>
+	public enum ModelType
+	{
+		/// <summary>The column is empty or null.</summary>
+		Unassigned = ' ',
+		/// <summary>A base model ("B").</summary>
+		Base = 'B'
+	}
+}

@@ -1,0 +1,241 @@
+// Stand-in for further framework services of a business component (Welririx.Core.Business.Component):
+// initialisation, the before-save hooks, inquiry by the values set, saving and deleting child
+// collections with the parent (ProcessCollectionsRecursively), XML serialisation of the columns and
+// disposal.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>How a component is persisted.</summary>
+	public interface IDatabasePersistent
+	{
+		/// <summary>Whether the component lives only in memory (the stand-in stores every component: false unless set).</summary>
+		bool IsTransientPersist { get; set; }
+	}
+
+	public abstract partial class Component : IDisposable, IXmlSerializable, IDatabasePersistent
+	{
+		public bool IsTransientPersist { get; set; }
+
+		/// <summary>An ID column changed: the child kept for the table it points at is dropped, to be read anew.</summary>
+		protected void SetChildIDField(string column, object value)
+		{
+			SchemaColumn c = Schema?.Columns[column];
+			SchemaTable target = c == null ? null : SchemaRegistry.Target(c);
+			if (target == null) return;
+			foreach (var kept in _children.Where(k => (k.Value as Component)?.Schema == target).ToList()) _children.Remove(kept.Key);
+		}
+
+		/// <summary>Switches of the save steps.</summary>
+		public ComponentBatchFlags BatchFlags { get; set; }
+
+		/// <summary>Whether Add/Update also save, and Delete also deletes, the items of the child collections.</summary>
+		public bool ProcessCollectionsRecursively { get; set; }
+
+		/// <summary>Runs once when the server creates the component.</summary>
+		protected virtual Result InitComponent() { return Result.Success; }
+		internal Result Initialize() { return InitComponent(); }
+
+		/// <summary>Checks run before an Add / an Update stores anything.</summary>
+		protected virtual Result CheckBeforeAdd() { return Result.Success; }
+		protected virtual Result CheckBeforeUpdate() { return Result.Success; }
+
+		/// <summary>By key: LoadByKey. Otherwise loads the first record matching the columns set (a single space: no filter).</summary>
+		public virtual Result Inquire(bool byKey)
+		{
+			if (byKey) return LoadByKey();
+			SchemaTable t = Schema;
+			var where = new DBOperativeCollection();
+			foreach (SchemaColumn c in t.Columns)
+			{
+				object v = GetDataValue(c.Name);
+				if (!IsDirty(c.Name) || v is IComponent || IsEmptyValue(v) || " ".Equals(v)) continue;
+				where.Add(new IDOperativeByCommonID(t.ProductFamily, t.CommonID + "." + c.CommonID, ComparisonOperator.Equal, v));
+			}
+			return Load(where);
+		}
+
+		/// <summary>The child collections kept by this component.</summary>
+		private List<ComponentCollection> KeptCollections { get { return _children.Values.OfType<ComponentCollection>().ToList(); } }
+
+		/// <summary>Stores each item of the kept child collections, linked to this component's key.</summary>
+		protected Result SaveChildCollections()
+		{
+			Result r = Result.Success;
+			foreach (ComponentCollection coll in KeptCollections)
+				foreach (Component item in coll.OfType<Component>().ToList())
+				{
+					foreach (DBParentLinkage l in coll.ParentLinkages.Concat(item.ParentLinkages))
+						if (string.Equals(l.ParentTable, TableName, StringComparison.OrdinalIgnoreCase)) item.SetDataValue(l.ChildColumn, GetDataValue(l.ParentColumn));
+					if (item.IsDeleted) continue;
+					r = r.Add(item.CheckInDatabase().IsSuccess ? item.Update() : item.Add());
+					if (!r.IsSuccess) return r;
+				}
+			return r;
+		}
+
+		/// <summary>Deletes the stored items of every child collection property.</summary>
+		protected Result DeleteChildCollections()
+		{
+			Result r = Result.Success;
+			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (!typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) || p.GetIndexParameters().Length > 0) continue;
+				var coll = p.GetValue(this) as ComponentCollection;
+				if (coll == null || coll.Owner != this) continue;
+				if (!coll.IsLoaded) coll.Load();
+				foreach (Component item in coll.OfType<Component>().ToList())
+				{
+					if (item.IsDeleted) continue;
+					r = r.Add(item.Delete());
+					if (!r.IsSuccess) return r;
+				}
+			}
+			return r;
+		}
+
+		/// <summary>Loads the first stored record whose columns equal the values set here; none is NoDataFound.</summary>
+		public virtual Result Load()
+		{
+			SchemaTable t = Schema;
+			var where = new DBOperativeCollection();
+			foreach (SchemaColumn c in t.Columns)
+			{
+				object v = GetDataValue(c.Name);
+				if (IsNull(c.Name) || v is IComponent || IsEmptyValue(v)) continue;
+				where.Add(new IDOperativeByCommonID(t.ProductFamily, t.CommonID + "." + c.CommonID, ComparisonOperator.Equal, v));
+			}
+			return Load(where);
+		}
+
+		/// <summary>Whether the ID columns (else the key columns) hold values.</summary>
+		public bool HasValidProperties()
+		{
+			SchemaTable t;
+			GetTheSchemaTable(out t);
+			List<string> cols = IDColumns.Count > 0 ? IDColumns.Select(r => r.Column).ToList() : KeyColumnNames(t);
+			return cols.Count > 0 && cols.All(c => !IsEmptyValue(GetDataValue(c)));
+		}
+
+		/// <summary>An error for each ID column that holds no value.</summary>
+		protected Result CheckRequiredDataValues()
+		{
+			Result r = Result.Success;
+			foreach (DBRef c in IDColumns)
+				if (IsEmptyValue(GetDataValue(c.Column))) r = r.Add(new Result(2027, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", c.Column, GetType().Name)));
+			return r;
+		}
+
+		/// <summary>True while Add or Update checks the component.</summary>
+		public bool IsValidating { get { return ComponentStatus == ComponentProcessStatus.ADD || ComponentStatus == ComponentProcessStatus.UPDATE; } }
+
+		/// <summary>Sets the public property NAME, converting the value to its type.</summary>
+		protected Result SetProperty(string name, object value)
+		{
+			PropertyInfo p = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+			if (p == null || !p.CanWrite) return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidProperty", name));
+			Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+			if (value != null && !type.IsInstanceOfType(value))
+				value = !type.IsEnum ? Convert.ChangeType(value, type, CultureInfo.InvariantCulture) : value is string s ? Enum.Parse(type, s) : Enum.ToObject(type, value);
+			p.SetValue(this, value);
+			return Result.Success;
+		}
+
+		/// <summary>Stores a copy of this record under a new key, with the rule's replacements; ROOT is the copy.</summary>
+		public virtual Result Clone(CloningRule rule, ref IComponent root)
+		{
+			SchemaTable t = Schema;
+			var copy = (Component)ServerApplication.NewComponent(GetType().FullName, null, UserInfo);
+			List<string> keys = KeyColumnNames(t);
+			foreach (SchemaColumn c in t.Columns)
+			{
+				object v = GetDataValue(c.Name);
+				if (keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase) || v is IComponent || IsNull(c.Name)) continue;
+				copy.SetDataValue(c.Name, v);
+			}
+			foreach (ReplacementRule r in rule.m_oReplacementRules)
+			{
+				string first = r.Path.Split('.')[0];
+				SchemaColumn c = t.Columns.FirstOrDefault(x => string.Equals(x.CommonID, first, StringComparison.OrdinalIgnoreCase)) ?? t.Columns[first];
+				if (c == null) return new Result(2110, ResultSeverity.Error, LoadLocalString("Clone_UnknownPath", r.Path, t.Name));
+				copy.SetDataValue(c.Name, Provider.FromDb(r.Value, c.ClrType));
+			}
+			Result result = copy.Add();
+			if (result.IsSuccess) root = copy;
+			return result;
+		}
+
+		public virtual void Dispose() { _children.Clear(); }
+
+		public XmlSchema GetSchema() { return null; }
+
+		/// <summary>Writes each column as an element holding its stored text.</summary>
+		public void WriteXml(XmlWriter writer)
+		{
+			SchemaTable t = Schema;
+			foreach (SchemaColumn c in t.Columns)
+			{
+				object v = Provider.ToDb(GetDataValue(c.Name));
+				if (v is DBNull || v is IComponent) continue;
+				writer.WriteElementString(c.Name, Convert.ToString(v, CultureInfo.InvariantCulture));
+			}
+		}
+
+		/// <summary>Reads the column elements WriteXml wrote.</summary>
+		public void ReadXml(XmlReader reader)
+		{
+			SchemaTable t = Schema;
+			var row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			bool empty = reader.IsEmptyElement;
+			reader.ReadStartElement();
+			if (empty) return;
+			while (reader.NodeType != XmlNodeType.EndElement)
+			{
+				if (reader.NodeType == XmlNodeType.Element) row[reader.LocalName] = reader.ReadElementContentAsString();
+				else reader.Read();
+			}
+			reader.ReadEndElement();
+			_loading = true;
+			try { foreach (SchemaColumn c in t.Columns) if (row.ContainsKey(c.Name)) SetDataValue(c.Name, Provider.FromDb(row[c.Name], c.ClrType)); }
+			finally { _loading = false; }
+		}
+	}
+}
+
+namespace Welririx.Core.Business
+{
+	/// <summary>Save steps a component may skip.</summary>
+	[Flags]
+	public enum ComponentBatchFlags { None = 0, SkipCheckingChildren = 1, SkipCheckChildren = 1 }
+
+	/// <summary>One replacement of a clone: the column at PATH (its CommonID, then the key it points at) takes VALUE.</summary>
+	public class ReplacementRule
+	{
+		public string Path { get; set; }
+		public object Value { get; set; }
+		/// <summary>Whether the replacement also applies to cloned children (a clone copies one record, so it has none).</summary>
+		public bool Cascade { get; set; }
+	}
+
+	/// <summary>The replacements of a clone.</summary>
+	public class ReplacementRules : List<ReplacementRule>
+	{
+		public void Add(string path, object value, bool cascade) { Add(new ReplacementRule { Path = path, Value = value, Cascade = cascade }); }
+	}
+
+	/// <summary>How to clone: the object the rules start from ("this") and the replacements.</summary>
+	public class CloningRule
+	{
+		public CloningRule(string root) { Root = root; }
+		public string Root { get; }
+		public ReplacementRules m_oReplacementRules = new ReplacementRules();
+	}
+}

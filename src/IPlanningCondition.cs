@@ -10,7 +10,6 @@ namespace Welririx.CDR.Project
 	public interface IPlanningCondition : IPlanningConditionBase
 	{
 		Welririx.Core.Result UpdateStatus(int oldStatusKey, int newStatusKey);
-		Welririx.Core.Result CopyFrom(Welririx.Core.Business.IComponent source);
 		Result AddPlanningCondition();
 		Welririx.Core.IEventHandler BuildingAutoStatusFormula { get; set; }
 		bool CheckInheritance(CDRProductFamily prodFam, int key);

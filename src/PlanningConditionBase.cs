@@ -44,6 +44,17 @@ namespace Welririx.CDR.Project{
 	#endregion
 	
 	#region properties
+		public virtual string AddedBy
+		{
+			get
+			{
+				if (CanAutoLoad("ADDBY"))
+				{
+					LoadByKey();
+				}
+				return _planningConditionBaseData.ADDBY;
+			}
+		}
 		public virtual Welririx.Core.IEventHandler AutoStatusFormula
 		{
 			get

@@ -694,7 +694,7 @@ namespace Welririx.CDR.Project
                                         }
                                         else
                                         {
-                                            if (((IBusinessComponent)lstCheck).IsEffective)
+                                            if (((IComponent)lstCheck).IsEffective)
                                             {
                                                 string sName = sName = ((IProcessStateStatusCheckBase)lstCheck).CheckTitle.ToString();
                                                 string sStatus = "Passed";

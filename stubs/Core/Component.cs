@@ -28,6 +28,8 @@ namespace Welririx.Core.Business
 		Result LoadByID();
 		Result Load(DBOperativeCollection where);
 		Result Clone(CloningRule rule, ref IComponent root);
+		Result CopyFrom(IComponent source);
+		object PrimaryKey { get; set; }
 		ComponentBatchFlags BatchFlags { get; set; }
 		Result BeginTransaction(string name);
 		Result CommitTransaction(string name);
@@ -290,12 +292,13 @@ namespace Welririx.Core.Business
 			return IsNull(c.Name) && IsEmptyValue(v) ? null : v;
 		}
 
-		/// <summary>Gives a new integer key to a component whose single integer key is not set.</summary>
+		/// <summary>Gives a new integer key to a component whose single integer key is not set (or is the null record's 1).</summary>
 		protected void AssignNewKey(SchemaTable t)
 		{
 			List<string> keys = KeyColumnNames(t);
 			if (keys.Count != 1 || !t.Columns.Contains(keys[0]) || t.Columns[keys[0]].SqlType != "INTEGER") return;
-			if (!IsEmptyValue(GetDataValue(keys[0]))) return;
+			object key = GetDataValue(keys[0]);
+			if (!IsEmptyValue(key) && !(t.HasNullRec && Convert.ToInt64(key) == 1)) return;
 			object max = Provider.Scalar("SELECT MAX([" + keys[0] + "]) FROM " + t.QualifiedName, null);
 			int next = (max == null || max is DBNull ? 0 : Convert.ToInt32(max)) + 1;
 			if (t.HasNullRec && next < 2) next = 2;
@@ -466,6 +469,10 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>An unnamed transaction (nests like the named ones).</summary>
+		public Result BeginTransaction() { return BeginTransaction(""); }
+		public Result CommitTransaction() { return CommitTransaction(""); }
+		public Result RollBackTransaction() { return RollBackTransaction(""); }
 		public Result BeginTransaction(string name) { return Provider.Begin(name); }
 		public Result CommitTransaction(string name) { return Provider.Commit(name); }
 		public Result RollBackTransaction(string name) { return Provider.RollBack(name); }

@@ -31,7 +31,7 @@ namespace Welririx.Core.Business
 			SchemaColumn c = Schema?.Columns[column];
 			SchemaTable target = c == null ? null : SchemaRegistry.Target(c);
 			if (target == null) return;
-			foreach (var kept in _children.Where(k => (k.Value as Component)?.Schema == target).ToList()) _children.Remove(kept.Key);
+			foreach (var kept in _children.Where(k => SchemaRegistry.Same((k.Value as Component)?.Schema, target)).ToList()) _children.Remove(kept.Key);
 		}
 
 		/// <summary>Switches of the save steps.</summary>
@@ -58,7 +58,7 @@ namespace Welririx.Core.Business
 			{
 				object v = GetDataValue(c.Name);
 				if (!IsDirty(c.Name) || v is IComponent || IsEmptyValue(v) || " ".Equals(v)) continue;
-				where.Add(new IDOperativeByCommonID(t.ProductFamily, t.CommonID + "." + c.CommonID, ComparisonOperator.Equal, v));
+				where.Add(new ColumnOperative(t, c, v));
 			}
 			return Load(where);
 		}
@@ -102,7 +102,8 @@ namespace Welririx.Core.Business
 			return r;
 		}
 
-		/// <summary>Loads the first stored record whose columns equal the values set here; none is NoDataFound.</summary>
+		/// <summary>Loads the first stored record whose columns equal the values set here (a single space: no filter);
+		/// none, or nothing set, is NoDataFound.</summary>
 		public virtual Result Load()
 		{
 			SchemaTable t = Schema;
@@ -110,10 +111,10 @@ namespace Welririx.Core.Business
 			foreach (SchemaColumn c in t.Columns)
 			{
 				object v = GetDataValue(c.Name);
-				if (IsNull(c.Name) || v is IComponent || IsEmptyValue(v)) continue;
-				where.Add(new IDOperativeByCommonID(t.ProductFamily, t.CommonID + "." + c.CommonID, ComparisonOperator.Equal, v));
+				if (IsNull(c.Name) || v is IComponent || IsEmptyValue(v) || " ".Equals(v)) continue;
+				where.Add(new ColumnOperative(t, c, v));
 			}
-			return Load(where);
+			return where.Count == 0 ? Result.NoDataFound : Load(where);
 		}
 
 		/// <summary>Whether the ID columns (else the key columns) hold values.</summary>
@@ -171,6 +172,23 @@ namespace Welririx.Core.Business
 			Result result = copy.Add();
 			if (result.IsSuccess) root = copy;
 			return result;
+		}
+
+		/// <summary>Takes the column values (keys aside) of SOURCE, a record of the same table.</summary>
+		public virtual Result CopyFrom(IComponent source)
+		{
+			var from = source as Component;
+			SchemaTable t = Schema;
+			if (from == null || !SchemaRegistry.Same(from.Schema, t)) return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "source", t?.Name, Convert.ToString(source)));
+			List<string> keys = KeyColumnNames(t);
+			foreach (SchemaColumn c in t.Columns)
+			{
+				object v = from.GetDataValue(c.Name);
+				if (keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase) || v is IComponent) continue;
+				SetDataValue(c.Name, v);
+				if (from.IsNull(c.Name)) UnderlyingDataStore?.SetNull(c.Name);
+			}
+			return Result.Success;
 		}
 
 		public virtual void Dispose() { _children.Clear(); }

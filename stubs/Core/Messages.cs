@@ -27,6 +27,7 @@ namespace Welririx.Core
 	public enum ErrorCode : long { ComponentNotEffective = 2029, DataAccessFieldObjectTypeMismatch = 28011 }
 
 	public enum ComponentErrors : long { CO_INVALID_VALUE = 28011 }
+	public enum CoreError : long { DATABASE_ADD_ERROR = 2031, DATABASE_UPDATE_ERROR = 2032, DATABASE_DELETE_ERROR = 2033 }
 	public enum ResultValueEx : long { CDR_NoResourcesForConstraintName = 3593998 }
 	public enum MessageId : long { Component_InstanceCreated = 30, Component_ErrorRequired = 2027, Component_ErrorInvalidValue = 28011 }
 	public enum ComponentMessages : long { AddException = 2031, UpdateException = 2032, DeleteException = 2033, Component_ErrorNotEffective = 2029, Component_ErrorInvalidValue = 28011 }
@@ -63,6 +64,19 @@ namespace Welririx.Core
 
 	/// <summary>The message resource files.</summary>
 	public enum ResourceFileKey { MessageFileModel }
+
+	/// <summary>List helpers.</summary>
+	public static class SortingUtils
+	{
+		/// <summary>The list without repeated values, first occurrences kept in order.</summary>
+		public static System.Collections.ArrayList RemoveDuplicates<T>(System.Collections.ArrayList list)
+		{
+			var seen = new System.Collections.Generic.HashSet<T>();
+			var result = new System.Collections.ArrayList();
+			foreach (T item in list) if (seen.Add(item)) result.Add(item);
+			return result;
+		}
+	}
 
 	/// <summary>Value conversions of stored and entered values.</summary>
 	public static class Converter

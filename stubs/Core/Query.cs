@@ -87,6 +87,19 @@ namespace Welririx.Core.Data
 		}
 	}
 
+	/// <summary>A comparison on a column of a known table (the framework's own criteria).</summary>
+	internal class ColumnOperative : IDFieldOperative
+	{
+		private readonly SchemaTable _table;
+		private readonly SchemaColumn _column;
+		public ColumnOperative(SchemaTable table, SchemaColumn column, object value) { _table = table; _column = column; Operator = ComparisonOperator.Equal; Value = value; }
+		internal override string Resolve(QueryBuilder q, out string alias, out SchemaTable table, out SchemaColumn column)
+		{
+			table = _table; column = _column;
+			return q.Reach(_table, out alias);
+		}
+	}
+
 	/// <summary>A nested group of criteria: Outer joins it to the one before, Inner joins its items.</summary>
 	[Serializable]
 	public class IDOpNestCollection : IDOperative
@@ -281,11 +294,11 @@ namespace Welririx.Core.Data
 		public string Reach(SchemaTable table, out string alias)
 		{
 			alias = _root.Name;
-			if (table == _root) return null;
+			if (SchemaRegistry.Same(table, _root)) return null;
 			string rq = SchemaRegistry.Qualified(_root), tq = SchemaRegistry.Qualified(table);
-			SchemaColumn c = _root.Columns.FirstOrDefault(x => SchemaRegistry.Target(x) == table);
+			SchemaColumn c = _root.Columns.FirstOrDefault(x => SchemaRegistry.Same(SchemaRegistry.Target(x), table));
 			if (c != null) { alias = Join(_root.Name + "." + c.Name, table, "{0}.[" + c.FKeyColName + "] = [" + _root.Name + "].[" + c.Name + "]"); return null; }
-			c = table.Columns.FirstOrDefault(x => SchemaRegistry.Target(x) == _root);
+			c = table.Columns.FirstOrDefault(x => SchemaRegistry.Same(SchemaRegistry.Target(x), _root));
 			if (c != null) { alias = Join(tq + "<" + c.Name, table, "{0}.[" + c.Name + "] = [" + _root.Name + "].[" + c.FKeyColName + "]"); return null; }
 			return "Schema_NoJoin(" + rq + ", " + tq + ")";
 		}

@@ -216,5 +216,11 @@ namespace Welririx.Core.Data
 		}
 
 		public static string Qualified(SchemaTable t) { return t.ProductFamily + "." + t.Name; }
+
+		/// <summary>Whether two schemas describe the same stored table.</summary>
+		public static bool Same(SchemaTable a, SchemaTable b)
+		{
+			return a != null && b != null && string.Equals(a.QualifiedName, b.QualifiedName, StringComparison.OrdinalIgnoreCase);
+		}
 	}
 }

@@ -93,12 +93,14 @@ namespace Welririx.Core
 		public static IComponent NewComponent(string moniker) { return NewComponent(moniker, null, CurrentUser); }
 
 		/// <summary>Creates the one class that implements the interface.</summary>
-		public static T NewComponent<T>() where T : class
+		public static T NewComponent<T>() where T : class { return NewComponent<T>(CurrentUser); }
+
+		public static T NewComponent<T>(UserInfo userInfo) where T : class
 		{
 			Type t = Types.Where(x => typeof(T).IsAssignableFrom(x) && !x.IsAbstract && !x.IsInterface)
 				.OrderBy(x => x.BaseType != null && typeof(T).IsAssignableFrom(x.BaseType) ? 1 : 0).FirstOrDefault();
 			if (t == null) throw new TypeLoadException("No class implements " + typeof(T).FullName);
-			return (T)NewComponent(t.FullName, null, CurrentUser);
+			return (T)NewComponent(t.FullName, null, userInfo);
 		}
 
 		/// <summary>A schema loader for the provider's database.</summary>

@@ -1,8 +1,4 @@
 using System;
-using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

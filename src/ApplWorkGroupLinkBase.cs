@@ -1,13 +1,7 @@
 namespace Welririx.CDR.Project
 {
-    using System;
-    using System.Runtime.Serialization;
-    using System.Xml.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Attachments;
-    using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Attributes;
     
     
     [System.CodeDom.Compiler.GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]

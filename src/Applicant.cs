@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
-using Resources = Welririx.Resources;
-using Welririx.CDR;
 
 namespace Welririx.CDR.Project
 {

@@ -1,6 +1,4 @@
 using System;
-using System.Xml.Serialization;
-using System.Security.Cryptography;
 using System.Runtime.Serialization;
 
 using Welririx.Core;

@@ -1,8 +1,5 @@
 using System;
-using System.Resources;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;

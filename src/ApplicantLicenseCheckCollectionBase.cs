@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Linq.Expressions;
 using System.Runtime.Serialization;
 
 

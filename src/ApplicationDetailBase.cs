@@ -1,12 +1,10 @@
 using System;
-using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Project;
 namespace Welririx.CDR.Project
 {
 	#region Base classes

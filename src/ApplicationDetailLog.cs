@@ -1,12 +1,5 @@
 using System;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Principal;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 namespace Welririx.CDR.Project
 {
 	/// <summary>

@@ -1,13 +1,9 @@
 using System;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CDR;
-using Welririx.CDR.Project;
 
 
 namespace Welririx.CDR.Project {

@@ -1,16 +1,11 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Xml.Serialization;
-	using System.Data.OleDb;
-	using System.Data.SqlClient;
-	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;  
 	using Welririx.Core.Attributes;  
 	using Welririx.Core.Data;  
-	using Welririx.Core.Data.Paging;  
 	using Welririx.Core.Business;  
 	
 #region ApplicationDetailLogCollectionBase Class

@@ -7,7 +7,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Business;
 	using Welririx.Core.AccessControl;
 	using Welririx.Core.Attributes;
-	using Attach = Welririx.Core.Attachments;
 
 	/// <summary>
 	/// Provides root class for Welririx.CDR.Project.ApplicationDetailType component.

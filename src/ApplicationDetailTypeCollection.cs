@@ -1,10 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
 namespace Welririx.CDR.Project
 {
 	/// <summary>

@@ -1,15 +1,10 @@
 using System;
 using System.Threading;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Attachments;
-using Welririx.CDR.Project;
-using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
 
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;

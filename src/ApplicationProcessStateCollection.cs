@@ -1,13 +1,5 @@
 using System;
-using System.Data.Common;
-using System.Xml.Serialization;
-using System.Runtime.ConstrainedExecution;
-using System.Security;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project
 {

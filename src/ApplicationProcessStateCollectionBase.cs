@@ -1,13 +1,8 @@
 using System;
-using System.ComponentModel;
-using System.Runtime.ConstrainedExecution;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using System.Security;
-using System.Xml.Serialization;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 
 

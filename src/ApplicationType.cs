@@ -1,5 +1,4 @@
 using System;
-using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

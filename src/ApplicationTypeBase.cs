@@ -2,11 +2,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.CDR;
 using System;
-using System.Data;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Project
 {

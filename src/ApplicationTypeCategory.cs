@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Diagnostics.CodeAnalysis;
 
 
-using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;

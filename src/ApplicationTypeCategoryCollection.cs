@@ -1,8 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using System.Xml.Serialization;
 
 namespace Welririx.CDR.Project
 {

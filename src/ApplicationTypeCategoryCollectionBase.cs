@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using System.Xml.Serialization;
 
 namespace Welririx.CDR.Project
 {

@@ -1,11 +1,5 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.CDR.Project;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project
 {

@@ -7,10 +7,7 @@ namespace Welririx.CDR.Project
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.GISLib;
     using Welririx.Property;
-    using Welririx.AssetManagement;
-    using Welririx.AssetManagement.Building;
 
 	[Serializable()]
 	public class AssociatedProperty : AssociatedPropertyBase, IAssociatedProperty

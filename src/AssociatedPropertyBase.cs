@@ -1,17 +1,8 @@
-using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using System.CodeDom.Compiler;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.CDR.Project;
-using Welririx.Property;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.Building;
-using Welririx.CDR;
 using Welririx.Core;
 
 

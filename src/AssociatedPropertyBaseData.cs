@@ -1,10 +1,4 @@
-using System;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -3,14 +3,11 @@ namespace Welririx.CDR.Project
 	#region Using directives
 
     using System;
-    using System.Collections;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using CDR;
 
 	#endregion
 

@@ -1,10 +1,8 @@
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {

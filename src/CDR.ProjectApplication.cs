@@ -1,15 +1,9 @@
 using System;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 
 #region Using Directives
 using Welririx.AssetManagement.Building;
-using Welririx.CDR;
-using Welririx.CDR.Project;
-using Welririx.Core;
 using Welririx.Property;
 using Welririx.Resources;
 #endregion

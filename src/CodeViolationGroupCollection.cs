@@ -1,12 +1,7 @@
 #region Namespace Imports
 
 using System;
-using System.Security.Permissions;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 #endregion
 

@@ -2,14 +2,11 @@
 
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Security.Permissions;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 #endregion
 

@@ -1,11 +1,4 @@
 using System;
-using System.Runtime.Serialization;
-using System.Data.SqlTypes;
-using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 
 namespace Welririx.CDR.Project

@@ -1,13 +1,7 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Permissions;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

@@ -1,12 +1,5 @@
 using System;
-using System.Security;
-using System.Xml.Schema;
-using System.Xml.Serialization;
-using System.Data.SqlTypes;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Permissions;
 
 using Welririx.Core;
 using Welririx.Core.Data;

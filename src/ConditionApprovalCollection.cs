@@ -1,13 +1,6 @@
 namespace Welririx.CDR.Project {
 	using System;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using System.Runtime.Serialization.Formatters.Binary;
-	using System.CodeDom.Compiler;
-	using Welririx.Core;
-	using Welririx.Core.Configuration;
-	using Welririx.Core.Data;
 
 	///<summary>
 	/// The generated class represents the data stored in a table or view.

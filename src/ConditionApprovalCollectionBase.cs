@@ -1,13 +1,7 @@
 namespace Welririx.CDR.Project {
 	using System;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
-	using System.Runtime.Serialization.Formatters.Binary;
 	using System.CodeDom.Compiler;
-	using Welririx.Core;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Data;
 
 	///<summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.Project;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Collections.Generic;
 using System.Globalization;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;

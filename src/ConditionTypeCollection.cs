@@ -1,12 +1,6 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

@@ -1,15 +1,8 @@
 namespace Welririx.CDR.Project
 {
   using System;
-  using System.ComponentModel;
-  using System.Resources;
-  using System.Data;
   using System.Runtime.Serialization;
-  using System.Xml.Serialization;
   using Welririx.Core;
-  using Welririx.Core.Attributes;
-  using Welririx.Core.Data;
-  using Welririx.Core.Business;
 
   [Serializable()]
   public class Constraint : Welririx.CDR.Project.ConstraintBase, IConstraint

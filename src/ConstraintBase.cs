@@ -1,10 +1,7 @@
 namespace Welririx.CDR.Project
 {
     using System;
-    using System.Data;
-    using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.Runtime.Serialization.Formatters.Binary;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;

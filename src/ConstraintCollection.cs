@@ -1,16 +1,11 @@
 namespace Welririx.CDR.Project
 {
   using System;
-  using System.ComponentModel;
-  using System.Resources;
-  using System.Data;
   using System.Runtime.Serialization;
-  using System.Xml.Serialization;
   using Welririx.Core;
   using Welririx.Core.Attributes;
   using Welririx.Core.Data;
   using Welririx.Core.Business;
-  using Welririx.Core.Data.Paging;
 
   [System.CodeDom.Compiler.GeneratedCode("Sample Vendor Generator Rev 8.4.0.0", "8.4.0.0")]
   public class ConstraintCollectionBase : Welririx.Core.Business.ComponentCollection, IConstraintCollectionBase

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core.Business;
-using Welririx.Core;
 
 
 namespace Welririx.CDR.Project

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 

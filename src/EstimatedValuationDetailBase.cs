@@ -2,8 +2,6 @@ namespace Welririx.CDR.Project
 {
 	using System;
 	using System.CodeDom.Compiler;
-    using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;

@@ -2,13 +2,7 @@ namespace Welririx.CDR.Project
 {
 	using System;
 	using System.Runtime.Serialization;
-	using System.Security.Permissions;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
 
-    using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
 
 	/// <summary>
 	/// The EstimatedValuationDetailCollection class represents a collection of EstimatedValuationDetailBase objects.

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.CDR.Project
 {

@@ -1,7 +1,4 @@
 using System;
-using System.Xml.Serialization;
-using System.Xml.Xsl;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

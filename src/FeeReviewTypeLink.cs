@@ -2,10 +2,7 @@ namespace Welririx.CDR.Project
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.CDR;
 	
 	
 	/// <summary>

@@ -3,7 +3,6 @@ namespace Welririx.CDR.Project
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;
-	using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;

@@ -2,10 +2,6 @@ namespace Welririx.CDR.Project
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Business;
-	using Welririx.Core.Attributes;
-	using Welririx.CDR;
 
 
 	/// <summary>

@@ -1,9 +1,7 @@
 namespace Welririx.CDR.Project
 {
-	using System;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.CDR;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	

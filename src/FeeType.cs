@@ -1,12 +1,9 @@
 using System;
-using System.Xml.Serialization;
-using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
-using Welririx.Resources;
 using Welririx.Billing;
 
 namespace Welririx.CDR.Project

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -3,11 +3,8 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
 
 	#region Component FilterGroup
 

@@ -3,11 +3,7 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Welririx.Core;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
 	
 	#region ComponentCollection FilterGroupCollection
 	/// <summary>

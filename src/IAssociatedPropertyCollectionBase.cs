@@ -1,4 +1,3 @@
-using System;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project

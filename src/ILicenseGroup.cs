@@ -1,4 +1,3 @@
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Resources;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

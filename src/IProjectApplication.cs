@@ -1,8 +1,6 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Project

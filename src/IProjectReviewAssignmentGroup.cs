@@ -1,5 +1,3 @@
-using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Project

@@ -1,4 +1,3 @@
-using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Project

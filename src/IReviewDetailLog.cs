@@ -1,5 +1,4 @@
 using System;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

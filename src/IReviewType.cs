@@ -1,6 +1,5 @@
 using Welririx.Core;
 using System;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

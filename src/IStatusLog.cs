@@ -1,5 +1,3 @@
-using System;
-using Welririx.Core.Business;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Project

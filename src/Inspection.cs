@@ -1,15 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Text;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 using Welririx.Resources;
 using Welririx.GISLib;
-using Welririx.CDR;
 
 namespace Welririx.CDR.Project
 {

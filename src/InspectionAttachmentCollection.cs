@@ -2,7 +2,6 @@ namespace Welririx.CDR.Project
 {
     using System;
     using System.Runtime.Serialization;
-    using Welririx.Core;
 
     /// <summary>
     /// Collection of InspectionAttachment Objects

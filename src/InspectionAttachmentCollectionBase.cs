@@ -9,7 +9,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
 
     /// <summary>
     /// Collection of InspectionAttachment Objects

@@ -8,8 +8,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Data;
 	using Welririx.Resources;
 	using System.Runtime.Serialization;
-	using System.Runtime.Serialization.Formatters;
-	using System.Xml.Serialization;
 	/// <summary>
 	/// This class represents the properties and methods of a Inspection.
 	/// </summary>

@@ -2,10 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using System.Data.SqlClient;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Project	
 {

@@ -1,11 +1,9 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using System.Data.SqlClient;
 
 namespace Welririx.CDR.Project
 {

@@ -6,10 +6,8 @@ namespace Welririx.CDR.Project
 	using System;
 	using System.Runtime.Serialization;
 	using System.Collections;
-	using Welririx.CDR;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Data;
 	#endregion using
 	#region Class
 	

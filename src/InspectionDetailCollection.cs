@@ -5,10 +5,6 @@ namespace Welririx.CDR.Project
 	#region using
 	using System;
 	using System.Runtime.Serialization;
-	using Welririx.CDR;
-	using Welririx.Core;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
 	#endregion using
 	#region Class
 

@@ -1,15 +1,10 @@
 #region Using Directives
 
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.CDR.Project;
 
 
-using Welririx.CDR.Project;
 
 #endregion
 

@@ -1,12 +1,7 @@
 #pragma warning disable 1591
 
 using System;
-using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Xml.Serialization;
-using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.CDR.Project;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

@@ -1,14 +1,7 @@
 #region Using Directives
 
-using System; 
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
-using Welririx.Core; 
-using Welririx.Core.Business;
-using Welririx.Core.Data; 
-using Welririx.Core.Data.Paging;
-using Welririx.CDR.Project; 
 
 
 #endregion

@@ -2,15 +2,12 @@
 
 using System; 
  
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core; 
 using Welririx.Core.Data; 
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
-using Welririx.CDR.Project; 
 
 
 #endregion

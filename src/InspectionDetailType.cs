@@ -1,7 +1,6 @@
 namespace Welririx.CDR.Project
 {
     using Welririx.Core;
-    using Welririx.Core.Business;
     using System.Runtime.Serialization;
     
     /// <summary>

@@ -1,6 +1,5 @@
 namespace Welririx.CDR.Project
 {
-    using System;
     using System.Runtime.Serialization;
     
     /// <summary>

@@ -3,12 +3,10 @@ namespace Welririx.CDR.Project
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
     
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using Welririx.Core.Attributes;
     
     /// <summary>

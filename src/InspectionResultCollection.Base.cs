@@ -1,13 +1,9 @@
 using System;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project

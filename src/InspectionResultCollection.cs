@@ -1,10 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Configuration;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project
 {

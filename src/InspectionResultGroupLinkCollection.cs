@@ -2,12 +2,8 @@ namespace Welririx.CDR.Project
 {
     using System;
     using System.Runtime.Serialization;
-    using Welririx.Core;
-    using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Data;
 
-    using Welririx.CDR.Project;
 
     /// <summary>
     /// Collection for InspectionResultGroupLink objects.

@@ -1,14 +1,10 @@
 namespace Welririx.CDR.Project
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.CDR.Project;
 
     /// <summary>
     /// Base class for InspectionResultGroupLinkCollection.

@@ -1,6 +1,4 @@
 using System;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

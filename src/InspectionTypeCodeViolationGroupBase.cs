@@ -4,10 +4,7 @@ namespace Welririx.CDR.Project
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using System.Xml.Serialization;
-    using System.Security.Permissions;
     using System.Runtime.Serialization;
-    using System.Resources;
     using Welririx.Core.Attributes;
 
 

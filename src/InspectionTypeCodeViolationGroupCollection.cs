@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;

@@ -1,14 +1,11 @@
 namespace Welririx.CDR.Project
 {
   using System;
-  using System.Xml.Schema;
   using System.Runtime.Serialization;
-  using Welririx;
   using Welririx.Core;
   using Welririx.Core.Data;
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
-  using Welririx.Core.Data.Paging;
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
   public class InspectionTypeCodeViolationGroupCollectionBase : LinkComponentCollection, IInspectionTypeCodeViolationGroupCollectionBase

@@ -2,7 +2,6 @@ namespace Welririx.CDR.Project
 {
     using System;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using Welririx.Core;
     using Welririx.Core.Attributes;

@@ -1,11 +1,7 @@
 #region Using Directives
 
 using System;
-using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 
 #endregion

@@ -1,10 +1,6 @@
 #region Using Directives
 
 using System;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 
 #endregion

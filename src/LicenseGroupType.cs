@@ -1,19 +1,12 @@
 #region Using directives
 
 using System;
-using System.Xml;
 using System.Runtime.Serialization;
-using Serialize = System.Xml.Serialization;
 
 using Welririx.Core;
 
-using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 
-using Welririx.CDR.Project;
-using Welririx.Core.Attributes;
 
-using Welririx.Core.Data;
 #endregion
 
 

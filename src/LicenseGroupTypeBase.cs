@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 using System;
-using System.Data.Common;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;

@@ -2,14 +2,7 @@
 
 using System;
 using System.Runtime.Serialization;
-using System.Xml;
-using Serialize = System.Xml.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Data;
-using Welririx.CDR.Project;
 
 #endregion
 

@@ -2,15 +2,10 @@
 
 using System;
 using System.Runtime.Serialization;
-using System.Xml;
-using Serialize = System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.CDR.Project;
 
 #endregion
 

@@ -9,9 +9,7 @@ using Welririx.Core.Business;
 
 
 
-using Welririx.CDR.Project;
 using Welririx.Resources;
-using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Project
 {

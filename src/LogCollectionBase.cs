@@ -1,12 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Resources;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 

@@ -1,7 +1,5 @@
 using System;
-using System.Xml.Schema;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

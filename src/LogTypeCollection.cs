@@ -1,10 +1,5 @@
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 namespace Welririx.CDR.Project
 {

@@ -2,9 +2,6 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using Welririx.Core;
-	using Welririx.Core.Business;
-	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	
 	/// <summary>

@@ -1,12 +1,10 @@
 #pragma warning disable 1591
 using System;
-using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 using System.Runtime.Serialization;
 

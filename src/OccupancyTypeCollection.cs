@@ -1,10 +1,5 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Project
 {

@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Attributes;
-  using System.Xml.Serialization;
 
   [GeneratedCode("Example Code Generator 8.4.0.0","8.4.0.0")]
   public abstract class OccupancyTypeGroupLinkBase : LinkComponent, IOccupancyTypeGroupLinkBase

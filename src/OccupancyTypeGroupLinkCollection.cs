@@ -1,5 +1,4 @@
 using System;
-using Welririx.Core;
 
 namespace Welririx.CDR.Project
 {

@@ -1,18 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Resources;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Configuration;
 
-using Welririx.CDR;
-using Welririx.CDR.Building;
-using Welririx.CDR.Planning;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -1,11 +1,8 @@
 #region Using directives
 
 using System;
-using System.Data.OleDb; 
 using System.Runtime.Serialization; 
-using System.Runtime.InteropServices;
 
-using System.Xml.Serialization; 
 
 using Welririx.Core;  
 using Welririx.Core.Attributes;

@@ -1,11 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Resources;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Resources;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project

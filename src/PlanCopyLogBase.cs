@@ -10,7 +10,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	
-	using Welririx.CDR;
 	using Welririx.Resources; 
 	
 	[Serializable]

@@ -1,13 +1,6 @@
 #region Using directives
 
 using System;
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
 
 
 #endregion

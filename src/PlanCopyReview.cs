@@ -1,14 +1,9 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 
 	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Business;
-	using Welririx.Core.Attributes;
 	
 
 	/// <summary>

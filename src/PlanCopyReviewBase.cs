@@ -1,18 +1,12 @@
 namespace Welririx.CDR.Project
 {
   using System;
-  using System.Xml.Serialization;
-  using System.Security;
   using System.Runtime.Serialization;
   using Welririx.Core;
   using Welririx.Core.Data;
   using Welririx.Core.Business;
-  using Welririx;
-  using Welririx.CDR;
 
-  using Welririx.CDR.Project;
 
-  using Welririx.Core.Business;
 
   /// <summary>
   /// Base business object for records that link a plan copy to a project review.

@@ -1,11 +1,9 @@
 namespace Welririx.CDR.Project
 {
     using System;
-    using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using Welririx.Core.Business;
     using System.CodeDom.Compiler;
     using Welririx.Core.Attributes;

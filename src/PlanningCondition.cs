@@ -3,11 +3,7 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.AccessControl;
-using Welririx.CDR;
-using Welririx.CDR.Building;
 using Welririx.CDR.Planning;
 
 

@@ -8,7 +8,6 @@ namespace Welririx.CDR.Project{
 
 
 	using Welririx.CDR;
-	using Welririx.CDR.Planning;
 	[System.CodeDom.Compiler.GeneratedCode("Business Component Generator Rev 8.4.0.0", "8.4.0.0")]
 	#region ClassPlanningConditionBase
 	public abstract class PlanningConditionBase :

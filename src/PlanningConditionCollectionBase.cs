@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Business;
 
 	/// <summary>

@@ -6,11 +6,8 @@
 
 #region Using Directives
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 #endregion Using Directives
 
 

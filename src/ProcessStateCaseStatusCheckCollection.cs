@@ -6,12 +6,7 @@
 
 #region Using Directives
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 #endregion Using Directives
 
 

@@ -11,8 +11,6 @@
 namespace Welririx.CDR.Project
 {
   #region Using Directives
-  using System;
-  using System.Runtime.Serialization;
   using Welririx.Core;
   using Welririx.Core.Business;
   using Welririx.Core.Data;

@@ -1,16 +1,7 @@
 using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.ComponentModel;
-using System.Data.SqlClient;
-using System.Runtime.CompilerServices;
 
 
-using Welririx.CDR;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 
 

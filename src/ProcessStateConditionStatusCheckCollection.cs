@@ -1,17 +1,5 @@
 using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.ComponentModel;
-using System.Data.SqlClient;
-using System.Runtime.CompilerServices;
-using System.CodeDom.Compiler;
 
-using Welririx.CDR;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Project
 {

@@ -1,12 +1,8 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Runtime.Serialization;
 
 	using Welririx.Core;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 
 
 	/// <summary>

@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 
 
 

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using System.Xml.Serialization;
 
 namespace Welririx.CDR.Project
 {

@@ -3,7 +3,6 @@ namespace @Welririx.CDR.Project
     using System;
     using System.Runtime.Serialization;
     using System.Threading;
-    using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;

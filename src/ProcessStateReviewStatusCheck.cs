@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

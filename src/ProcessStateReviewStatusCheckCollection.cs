@@ -1,13 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -1,9 +1,7 @@
 using System;
-using System.Data.SqlClient;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 
 namespace Welririx.CDR.Project

@@ -1,15 +1,9 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Collections.Generic;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.BatchProcessing;
 using Welririx.Core.EventInvocation;
-using Welririx.Billing;
-using Welririx.CDR;
-using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {

@@ -1,13 +1,8 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.BatchProcessing;
 using Welririx.Core.Configuration;
-using Welririx.GISLib;
 
 namespace Welririx.CDR.Project
 {

@@ -2,16 +2,12 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Xml;
 using Welririx.Core;
-using Welririx.CDR;
 using Welririx.CDR.CodeEnforcement;
 using Welririx.GISLib;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
-using Welririx.CDR.Planning;
 using Welririx.Property;
-using Welririx.Resources;
 #endregion
 
 namespace Welririx.CDR.Project

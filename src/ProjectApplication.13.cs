@@ -7,9 +7,7 @@ namespace Welririx.CDR.Project
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Configuration;
-	using Welririx.Core.BatchProcessing;
 
-using Welririx.GISLib;
 
 	using Welririx.CDR;
 	using Welririx.CDR.Planning;

@@ -1,12 +1,9 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Xml.Serialization;
 	using System.Collections;
-	using Welririx.GISLib;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.CDR.Planning;
 	using Welririx.Resources;
 	using System.Data;
     using System.Data.SqlTypes;

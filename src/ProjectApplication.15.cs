@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
-using Welririx.CDR;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.CDR.Planning;
-using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Project
 {

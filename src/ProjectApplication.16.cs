@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Welririx.CDR;
 using Welririx.CDR.Building;
 using Welririx.Core;
 using Welririx.Core.Business;

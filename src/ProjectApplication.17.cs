@@ -3,11 +3,8 @@ namespace Welririx.CDR.Project
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using System.Data;
 
 	/// <summary>

@@ -3,14 +3,9 @@ using System.Collections;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.BatchProcessing;
-using Welririx.CDR;
 using Welririx.Resources;
-using Welririx.GISLib;
 
 using Welririx.Core.ConfigurationNew.Derived.CDR;
-using System.Security;
-using System.Security.Permissions;
 
 namespace Welririx.CDR.Project
 {

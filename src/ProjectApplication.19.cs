@@ -1,17 +1,10 @@
 using System;
 using System.IO;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 using System.Collections;
-using Welririx.Property;
-using Welririx.AssetManagement;
-using Welririx.GISLib;
-using Welririx.CDR;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -1,11 +1,8 @@
 using System;
-using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.BatchProcessing;
 
-using Welririx.GISLib;
 
 namespace Welririx.CDR.Project
 {

@@ -5,13 +5,8 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
-using Welririx.GISLib;
-using Welririx.CDR;
 using Welririx.CDR.Building;
-using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement;
-using Welririx.Property;
 
 
 

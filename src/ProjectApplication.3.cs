@@ -3,12 +3,9 @@ using System;
 using Welririx.Core;
 using Welririx.Property;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
 
-using Welririx.CDR;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
-using Welririx.Core.BatchProcessing;
 
 namespace Welririx.CDR.Project
 {

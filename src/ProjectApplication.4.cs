@@ -1,18 +1,11 @@
-using System;
-using System.Xml.Serialization;
 
 using System.Collections;
 using System.Data;
 
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
-using Welririx.GISLib;
 
-using Welririx.CDR;
 using Welririx.Resources;
 using Welririx.Property;
 

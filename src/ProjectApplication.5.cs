@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {

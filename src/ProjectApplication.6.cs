@@ -1,16 +1,9 @@
 using System;
 using System.Data;
 using System.Collections;
-using System.Reflection;
-using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
-using Welririx.Core.BatchProcessing;
-using Welririx.GISLib;
 
-using Welririx.CDR;
 
 using Welririx.Resources;
 

@@ -2,14 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
-using Welririx.Core.BatchProcessing;
-using Welririx.CDR;
-using Welririx.GISLib;
-using Welririx.Resources;
-using Welririx.AssetManagement;
-using Welririx.Property;
 using Welririx.CDR.Building;
 using Welririx.CDR.Planning;
 

@@ -3,12 +3,8 @@ using System.Data;
 using System.Collections;
 
 using Welririx.Resources;
-using Welririx.CDR;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.BatchProcessing;
-using Welririx.GISLib;
 
 namespace Welririx.CDR.Project
 {

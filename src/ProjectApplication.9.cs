@@ -1,18 +1,11 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.SqlClient;
-using System.Data.OleDb;
-using System.Resources;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
-using Welririx.Resources;
 
-using Welririx.CDR;
 
 
 namespace Welririx.CDR.Project

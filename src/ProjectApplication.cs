@@ -1,15 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.BatchProcessing;
-using Welririx.GISLib;
-using System.Data.SqlClient;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.Data;
-using Welririx.AssetManagement;
 namespace Welririx.CDR.Project
 {
     #region  Project Application

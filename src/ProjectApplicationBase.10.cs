@@ -1,9 +1,5 @@
 using System;
-using System.Xml.Serialization;
-using System.Xml.Schema;
-using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Data;
 using C = Welririx.Core.Business;
 
 namespace Welririx.CDR.Project

@@ -1,9 +1,6 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-    using System.Xml.Serialization;
-	using System.Data.SqlClient;
-    using System.Data.OleDb;
     using System.CodeDom.Compiler;
     
     using Welririx.Core.Business;

@@ -1,13 +1,8 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 
-using Welririx.CDR.Project;
 using Welririx.Property;
 
 

@@ -1,6 +1,4 @@
 #region Using Directives
-using System;
-using System.Xml.Serialization;
 
 using Welririx.Core.Business;
 using Welririx.Core;

@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.CDR;
 
 namespace Welririx.CDR.Project
 {

@@ -1,9 +1,3 @@
-using Welririx.CDR;
-using Welririx.Property;
-using Welririx.Core;
-using Welririx.Core.Business;
-using System.Diagnostics.CodeAnalysis;
-using System.Xml.Serialization;
 namespace Welririx.CDR.Project
 {
 	public abstract partial class ProjectApplicationBase : Welririx.Core.Business.Component, Welririx.CDR.Project.IProjectApplicationBase

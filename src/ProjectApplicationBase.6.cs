@@ -1,7 +1,3 @@
-using System;
-using Welririx.Core.Business;
-using Welririx.CDR;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

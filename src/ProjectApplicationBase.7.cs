@@ -1,8 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 
 namespace Welririx.CDR.Project
 {

@@ -3,11 +3,7 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Data.SqlTypes;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
 

@@ -2,28 +2,20 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 //-----WelririxInserted-----
 //-----WelririxInserted-----
 #endregion
 #region Welririx
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using System.Data.Common;
 
-using Welririx;
 using Welririx.Core.Attributes;
 //-----WelririxInserted-----
 //-----WelririxInserted-----
 #endregion
 
 #region Used Namespaces
-using Welririx.CDR.Project;
 #endregion
 namespace Welririx.CDR.Project {
 	/// <summary>

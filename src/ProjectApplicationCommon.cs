@@ -1,23 +1,13 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Serialization;
-using System.Security.Permissions;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
-using Welririx.CDR;
-using Welririx.GISLib;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Attributes;
-using Welririx.Core.BatchProcessing;
 using Welririx.Resources;
 using Welririx.AssetManagement;
 using Welririx.Property;
-using System.Data.SqlClient;
-using Welririx.CDR.Project;
-using Welririx.Core.Data;
 
 
 namespace Welririx.CDR.Project

@@ -1,21 +1,15 @@
 using System;
 using System.Text;
 using System.Data;
-using System.Data.SqlTypes;
 using System.Collections;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.AccessControl;
-using Welririx.CDR;
-using Welririx.GISLib;
 using Welririx.Resources;
 
 
-using Welririx.Property;
-using Welririx.AssetManagement;
 using Welririx.Cashiering;
 
 namespace Welririx.CDR.Project

@@ -4,12 +4,7 @@ using System.Collections;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
 
-using Welririx.CDR;
-using Welririx.CDR.Building;
-using Welririx.CDR.Project;
-using Welririx.CDR.Planning;
 
 
 namespace Welririx.CDR.Project

@@ -3,13 +3,7 @@ namespace Welririx.CDR.Project {
 
 	using System;
 	using System.Runtime.Serialization;
-	using System.Security.Permissions;
-	using Welririx.Core;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 	
-	using Welririx.CDR.Project;
 	
 
 	#endregion

@@ -2,14 +2,10 @@ namespace Welririx.CDR.Project {
     #region Using Directives
 
     using System;
-    using System.Runtime.Serialization;
-    using System.Security.Permissions;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     
-    using Welririx.CDR.Project;
     
 
     #endregion

@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Resources;
 
 
 namespace Welririx.CDR.Project

@@ -1,6 +1,3 @@
-using System;
-using System.Collections;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
@@ -8,9 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.Resources;
 
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -1,12 +1,6 @@
 namespace Welririx.CDR.Project {
-	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Business;
-	using Welririx.Core.Attributes;
-	using Welririx.CDR.Project;
 	using System;
 	using System.Runtime.Serialization;
-	using System.CodeDom.Compiler;
 
 
 	/// <summary>

@@ -1,15 +1,12 @@
 #region Using Directives
 
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 
-using Project = Welririx.CDR.Project;
 #endregion
 
 namespace Welririx.CDR.Project

@@ -1,12 +1,9 @@
 #region Using Directives
 
 using System;
-using System.Security.Cryptography;
-using System.ComponentModel;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core;
 #endregion
 

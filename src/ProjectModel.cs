@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Project
 {

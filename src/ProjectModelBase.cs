@@ -1,7 +1,6 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;

@@ -2,7 +2,6 @@ namespace Welririx.CDR.Project {
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 
     using Welririx.Core.Data;
     using Welririx.Core.Business;

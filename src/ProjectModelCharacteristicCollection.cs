@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.CDR;
-using Welririx.Core;
 
 namespace Welririx.CDR.Project
 {

@@ -1,15 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
-using CDR = Welririx.CDR;
 
 namespace Welririx.CDR.Project
 {

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
-using Welririx.Resources;
 
 namespace Welririx.CDR.Project
 {

@@ -3,13 +3,10 @@ namespace Welririx.CDR.Project
     #region Using directives
 
     using System;
-    using System.Data.SqlTypes;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;                                  
 
     #endregion

@@ -3,8 +3,6 @@ namespace Welririx.CDR.Project
     #region Using directives
 
     using System;
-    using System.Data.SqlTypes;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
 
     using Welririx.Core;

@@ -1,14 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.Data.SqlClient;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attachments;
-using Welririx.Core.Configuration;
-using Welririx.Core.AccessControl;
 
 namespace Welririx.CDR.Project
 {

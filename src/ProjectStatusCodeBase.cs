@@ -2,8 +2,6 @@ namespace Welririx.CDR.Project
 {
    using System;
    using Welririx.Core;
-   using Welririx.Core.Data;
-   using Welririx.Core.AccessControl;
 
     /// <include file="XMLdocumentation.xml" path="//Class[@name='ProjectStatusCodeBase']/ClassSummary/*"/> 
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -1,12 +1,9 @@
 using System;
-using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.CDR;
 using Welririx.CDR.Use;
 
 namespace Welririx.CDR.Project

@@ -1,8 +1,5 @@
 using System;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

@@ -6,7 +6,6 @@ namespace Welririx.CDR.Project
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Resources;
     
     
     /// <summary>

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using System.Data.SqlClient;
 namespace Welririx.CDR.Project
 {
 	/// <summary>

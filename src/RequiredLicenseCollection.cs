@@ -1,10 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 namespace Welririx.CDR.Project
 {
 	/// <summary>

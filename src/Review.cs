@@ -3,11 +3,8 @@ using System.Text;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.Core.Extensions;
-using Welririx.Core.AccessControl;
 
-using Welririx.CDR;
 using Welririx.GISLib;
 using Welririx.Resources;
 

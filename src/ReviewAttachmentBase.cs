@@ -3,7 +3,6 @@
 #region Using directives
 
 using System;
-using System.ComponentModel.Design;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -1,9 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Project
 {

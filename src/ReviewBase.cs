@@ -1,4 +1,3 @@
-using System;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;

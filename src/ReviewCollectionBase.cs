@@ -1,13 +1,10 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.Security.Cryptography;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 
 namespace Welririx.CDR.Project {

@@ -1,19 +1,8 @@
 using System;
-using System.Collections.Generic;
-using System.Security.Cryptography;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using System.Collections;
 using Welririx.Core;
-using Welririx.Core.Configuration;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.CDR.Project;
-using Welririx.Core.Attachments;
 
 
 namespace Welririx.CDR.Project

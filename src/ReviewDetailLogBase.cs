@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace Welririx.CDR.Project

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;

@@ -1,15 +1,8 @@
 namespace Welririx.CDR.Project {
     using System;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.Data.Common;
-    using System.Data.SqlClient;
 
     using Welririx.Core;
-    using Welririx.Core.Data;
-    using Welririx.Core.Business;
-    using Welririx.Core.Attributes;
 
     /// <Description>
     /// This class represents the properties and methods needed to manage a(n) ReviewProblem record.

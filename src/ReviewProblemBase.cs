@@ -2,10 +2,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Resources;
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 
 

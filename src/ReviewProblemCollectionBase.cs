@@ -1,11 +1,7 @@
 namespace Welririx.CDR.Project {
     using System;
     using System.CodeDom.Compiler;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.Data.Common;
-    using System.Data.SqlClient;
 
     using Welririx.Core;
     using Welririx.Core.Data;

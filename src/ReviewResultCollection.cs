@@ -1,14 +1,5 @@
 using System;
-using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
-using System.Xml.Serialization;
-using Welririx.Core.Business;
-using Welririx.Core;
-using Core = Welririx.Core;
-using Welririx.Core.Data;
-using Data = Welririx.Core.Data;
 
 namespace Welririx.CDR.Project
 {

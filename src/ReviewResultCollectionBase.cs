@@ -1,16 +1,9 @@
-using System;
 using System.CodeDom.Compiler;
-using System.Diagnostics;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Core = Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Data = Welririx.Core.Data;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Configuration;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System.Data;

@@ -1,7 +1,5 @@
 namespace Welririx.CDR.Project
 {
-  using System;
-  using System.Runtime.Serialization;
   using Welririx.Core;
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;

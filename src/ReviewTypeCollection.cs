@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
 
 
 namespace Welririx.CDR.Project

@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Resources;
-using System.Runtime.CompilerServices;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;

@@ -4,9 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 
 #endregion

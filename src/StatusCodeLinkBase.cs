@@ -1,9 +1,7 @@
 #pragma warning disable CS1591
 namespace Welririx.CDR.Project {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;

@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
 
 
 #endregion

@@ -12,7 +12,6 @@ using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 
 #endregion

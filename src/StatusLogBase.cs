@@ -2,11 +2,8 @@ namespace Welririx.CDR.Project
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.CDR.Project;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;

@@ -3,10 +3,8 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
-using Welririx.Core.AccessControl;
 
 namespace Welririx.CDR.Project
 {

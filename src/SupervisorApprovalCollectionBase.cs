@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Resources;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

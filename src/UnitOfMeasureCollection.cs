@@ -1,9 +1,6 @@
 namespace Welririx.CDR.Project
 {
 	using System;
-	using System.ComponentModel;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
 
     /// <summary>
     /// Generic Component for use by Core Product Classes.

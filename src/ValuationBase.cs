@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
@@ -11,7 +10,6 @@ using Welririx.Core.Attributes;
 
 
 
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project
 {

@@ -1,10 +1,5 @@
-using System;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Project

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Project

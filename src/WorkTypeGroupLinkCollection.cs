@@ -1,14 +1,11 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.CDR;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Project {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Business Object Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -2,7 +2,6 @@
 // (Core.ATTCHMT) and the base of the link records that tie them to other records.
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Siblings;

@@ -2,7 +2,6 @@
 // (CORE_ACCESSCONTROL.ACCESSITEMS, one per secured path), users (ZACCUSR) and the rights that grant
 // a user an item (ACCESSRIGHTS). UserInfo.HaveAccRight answers from these tables.
 using System;
-using System.Linq;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Siblings;

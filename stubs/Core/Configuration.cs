@@ -4,11 +4,9 @@
 // enumeration display texts and named configurations whose settings are stored in CORE.CONFIGSETTING.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
-using Welririx.Core.Business;
 using Welririx.Core.Configuration;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Core.Data;

@@ -8,7 +8,6 @@
 // none configured succeeds, and one whose value is false declines the event (an error result).
 using System;
 using System.Globalization;
-using System.Linq;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Siblings;

@@ -3,7 +3,6 @@
 // provider's value readers.
 using System;
 using System.Globalization;
-using Welririx.Core.Data;
 
 namespace Welririx.Core
 {

@@ -40,9 +40,14 @@ static class Program
 		switch (words[0])
 		{
 			case "new":
-				Objects[words[1]] = ServerApplication.NewComponent(rest, null, userInfo);
+			{
+				// NAME CLASS ARG...: a class that is no component (such as a cloning rule) made with its text arguments
+				string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+				Type plain = parts.Length > 1 ? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(parts[0])).FirstOrDefault(t => t != null) : null;
+				Objects[words[1]] = plain != null ? Activator.CreateInstance(plain, parts.Skip(1).ToArray<object>()) : ServerApplication.NewComponent(rest, null, userInfo);
 				Console.WriteLine(Show(Objects[words[1]]));
 				break;
+			}
 			case "set":
 			{
 				object target = Target(words[1], out string member);

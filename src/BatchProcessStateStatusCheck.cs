@@ -310,7 +310,7 @@ namespace Welririx.CDR.Project
                                 IProcessStateCaseStatusCheck oCaseStatus = (IProcessStateCaseStatusCheck)oArrayListCase[nI];
                                 int nKey = oCaseStatus.ProcessStateCaseStatusCheckKey;
                                 result += oCaseStatus.Delete();
-                                if ( !result.IsSuccess )
+                                if ( result.IsSuccess )
                                 {
                                     result += ProcessStateCaseStatusCheck.RemoveByKey(nKey);
                                 }
@@ -323,7 +323,8 @@ namespace Welririx.CDR.Project
                         }
                     }
 
-                    result = this.DeleteInternal( );
+                    if ( result.IsSuccess )
+                        result = this.DeleteInternal( );
                     if ( result.IsSuccess )
                     {
                         result = this.CommitTransaction("DeleteProcStateSC");

@@ -34,13 +34,15 @@ namespace Welririx.CDR.Project
 			sSQL += " AND (FG.EXPDATE > GETDATE()";
 			sSQL += " OR FG.EXPDATE IS NULL)";
 			sSQL += " AND FG.CODE = T.FEEGROUP";
-			sSQL += " AND T.APPROJDEFNKEY = sApplicationTypeKey";
+			sSQL += " AND T.APPROJDEFNKEY = @ApplicationTypeKey";
 			sSQL += " ORDER BY FG.CODE";
 			DataSet dsTmp = null;
 
 			// dsRet stays null unless the query succeeds, so callers should check the result
 			// before reading the data set.
-			result = DataServices.ExecSQL (UserInfo.UsersDefaultProvider, sSQL, null,  ref dsTmp);
+			DBParameterCollection parameters = new DBParameterCollection();
+			parameters.Add(new DBParameter("@ApplicationTypeKey", sApplicationTypeKey));
+			result = DataServices.ExecSQL (UserInfo.UsersDefaultProvider, sSQL, parameters,  ref dsTmp);
 			if (result.IsSuccess)
 			{
 				dsRet = dsTmp;

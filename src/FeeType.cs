@@ -9,7 +9,7 @@ using Welririx.Billing;
 namespace Welririx.CDR.Project
 {
 	[Serializable()]
-	public class FeeType : Welririx.CDR.Project.FeeTypeBase , Welririx.CDR.IFeeType
+	public class FeeType : Welririx.CDR.Project.FeeTypeBase , Welririx.CDR.IFeeType, IFeeType
 	{
 		#region Serialization Constructor
 
@@ -129,8 +129,8 @@ namespace Welririx.CDR.Project
 
         public bool IsEscrowMethod
         {
-            get { return FeeLibraryType.IsDebitMethodAllowed; }
-            set { FeeLibraryType.IsDebitMethodAllowed = value; }
+            get { return FeeLibraryType.IsEscrowMethodAllowed; }
+            set { FeeLibraryType.IsEscrowMethodAllowed = value; }
         }
 
         public bool IsWaivable
@@ -414,6 +414,7 @@ namespace Welririx.CDR.Project
         bool Welririx.CDR.IFeeType.IsCheckMethodAllowed { get { return IsCheckMethod; } set { IsCheckMethod = value; } }
         bool Welririx.CDR.IFeeType.IsCreditMethodAllowed { get { return IsCreditMethod; } set { IsCreditMethod = value; } }
         bool Welririx.CDR.IFeeType.IsDebitMethodAllowed { get { return IsDebitMethod; } set { IsDebitMethod = value; } }
+        bool Welririx.CDR.IFeeType.IsEscrowMethodAllowed { get { return IsEscrowMethod; } set { IsEscrowMethod = value; } }
         FeeTypeUsedFor Welririx.CDR.IFeeType.AtCostUsedFor { get { return UsedFor; } }
         Welririx.CDR.IFeeType Welririx.CDR.IFeeType.InitialDepositFee { get { return InitialDepositFeeLibraryType; } }
         IFeeTypeVersion Welririx.CDR.IFeeType.CurrentFeeTypeVersion { get { return FeeLibraryType.CurrentFeeTypeVersion; } }

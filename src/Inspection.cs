@@ -1059,9 +1059,9 @@ namespace Welririx.CDR.Project
 				this.ProjectApplication.ApplicationType.ApplicationTypeKey != 1
 			)
 			{
-				// itp now refers to this inspection's own InspectionType, so setting
-				// ApplicationType alters that object in place rather than the fresh component.
-				itp = this.InspectionType;
+				// The fresh component takes this inspection's type key, so setting ApplicationType
+				// leaves the inspection's own InspectionType as it is.
+				itp.InspectionTypeKey = this.InspectionType.InspectionTypeKey;
 				itp.ApplicationType = this.ProjectApplication.ApplicationType;
 
 				rs = itp.CheckInDatabase();

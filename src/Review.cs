@@ -822,7 +822,7 @@ namespace Welririx.CDR.Project
             }
             if (this.ResultBy.EmployeeID.CompareTo("") == 0)
             {
-                this.ResultBy.EmployeeID = base.UserInfo.UserName;
+                this.ResultBy.EmployeeID = base.UserInfo.Employee.EmployeeID;
             }
 
             //Update the last modified by

@@ -37,6 +37,7 @@ namespace Welririx.CDR
 		bool IsCheckMethodAllowed { get; set; }
 		bool IsCreditMethodAllowed { get; set; }
 		bool IsDebitMethodAllowed { get; set; }
+		bool IsEscrowMethodAllowed { get; set; }
 		string DynamicPORTALDescription { get; }
 		string Comments { get; }
 		string AccountPrefix { get; }
@@ -102,7 +103,7 @@ namespace Welririx.CDR
 			"DESTBDGTKEY I DestinationBudgetNumber CDR.BudgetNumber:BUDGETNUMBERKEY, SRCBDGTKEY I SourceBudgetNumber CDR.BudgetNumber:BUDGETNUMBERKEY, " +
 			"EFFDATE T EffectiveDate, EXPDATE T ExpireDate, ADDBY V, ADDDTTM T, MODBY V, MODDTTM T");
 		/// <summary>Payment method flags of PAYMETHODFLAG.</summary>
-		private const int Cash = 1, Check = 2, Credit = 4, Debit = 8;
+		private const int Cash = 1, Check = 2, Credit = 4, Debit = 8, Escrow = 16;
 
 		public FeeType()
 		{
@@ -112,6 +113,21 @@ namespace Welririx.CDR
 
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }
 		protected override SchemaTable Table { get { return s_table; } }
+
+		/// <summary>The database keeps in CDR_Project.PROJFEETYPE.FEEGROUP the group code of each project fee type's
+		/// library type (the project's given SQL reads it there); triggers keep it current.</summary>
+		public static void CreateDatabaseObjects(Provider p)
+		{
+			var cols = p.Query("PRAGMA [CDR_Project].table_info(PROJFEETYPE)", null);
+			if (cols.Count == 0) return;
+			if (!cols.Exists(c => "FEEGROUP".Equals(c["name"]))) p.Execute("ALTER TABLE [CDR_Project].[PROJFEETYPE] ADD COLUMN [FEEGROUP] VARCHAR", null);
+			p.Execute("CREATE TEMP TRIGGER IF NOT EXISTS PROJFEETYPE_FEEGROUP AFTER INSERT ON [CDR_Project].[PROJFEETYPE] BEGIN " +
+				"UPDATE PROJFEETYPE SET FEEGROUP = (SELECT FEEGROUP FROM [CDR].[FEETYPE] WHERE FEETYPEKEY = NEW.FEETYPEKEY) WHERE APPROJFEETYPEKEY = NEW.APPROJFEETYPEKEY; END", null);
+			p.Execute("CREATE TEMP TRIGGER IF NOT EXISTS PROJFEETYPE_FEETYPEKEY AFTER UPDATE OF FEETYPEKEY ON [CDR_Project].[PROJFEETYPE] BEGIN " +
+				"UPDATE PROJFEETYPE SET FEEGROUP = (SELECT FEEGROUP FROM [CDR].[FEETYPE] WHERE FEETYPEKEY = NEW.FEETYPEKEY) WHERE APPROJFEETYPEKEY = NEW.APPROJFEETYPEKEY; END", null);
+			p.Execute("CREATE TEMP TRIGGER IF NOT EXISTS FEETYPE_FEEGROUP AFTER UPDATE OF FEEGROUP ON [CDR].[FEETYPE] BEGIN " +
+				"UPDATE PROJFEETYPE SET FEEGROUP = NEW.FEEGROUP WHERE FEETYPEKEY = NEW.FEETYPEKEY; END", null);
+		}
 
 		public int FeeTypeKey { get { return Get<int>("FEETYPEKEY"); } set { Set("FEETYPEKEY", value); } }
 		public string FeeCode { get { return Get<string>("FEECODE"); } set { Set("FEECODE", value); } }
@@ -132,6 +148,7 @@ namespace Welririx.CDR
 		public bool IsCheckMethodAllowed { get { return Method(Check); } set { Method(Check, value); } }
 		public bool IsCreditMethodAllowed { get { return Method(Credit); } set { Method(Credit, value); } }
 		public bool IsDebitMethodAllowed { get { return Method(Debit); } set { Method(Debit, value); } }
+		public bool IsEscrowMethodAllowed { get { return Method(Escrow); } set { Method(Escrow, value); } }
 		public string DynamicPORTALDescription { get { return Get<string>("DYNPORTALDESC"); } }
 		public string Comments { get { return Get<string>("COMMENTS"); } }
 		public string AccountPrefix { get { return Get<string>("ACCTPREFIX"); } }

@@ -170,7 +170,7 @@ namespace Welririx.CDR
 	[Serializable]
 	public class RelationCapacity : CodeRecord, IRelationCapacity
 	{
-		private static readonly SchemaTable s_table = Records.Table("CDR", "RELATIONCAPACITY", "Welririx.CDR.RelationCapacity", false,
+		private static readonly SchemaTable s_table = Records.Table("CDR", "RELATIONCAPACITY", "Welririx.CDR.RelationCapacity", true,
 			"*CODE V Code, DESCRIPT V Description, EFFDATE T EffectiveDate, EXPDATE T ExpireDate, ADDBY V, ADDDTTM T, MODBY V, MODDTTM T");
 
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }

@@ -155,7 +155,24 @@ namespace Welririx.Core.Business
 			return true;
 		}
 
-		protected void NotifyParent() { }
+		/// <summary>A key changed: the owner that keeps this component as a child takes the new key.</summary>
+		protected void NotifyParent() { (Owner as Component)?.ChildKeyChanged(this); }
+
+		/// <summary>Reads again each property that keeps CHILD (its getter copies the child's key) and marks the changed columns dirty.</summary>
+		private void ChildKeyChanged(Component child)
+		{
+			SchemaTable t;
+			GetTheSchemaTable(out t);
+			if (t == null) return;
+			var cols = t.Columns.Where(c => SchemaRegistry.Same(SchemaRegistry.Target(c), child.Schema)).ToList();
+			foreach (string property in _children.Where(k => ReferenceEquals(k.Value, child)).Select(k => k.Key).ToList())
+			{
+				var before = cols.Select(c => GetDataValue(c.Name)).ToList();
+				GetType().GetProperties().FirstOrDefault(p => p.Name == property && p.GetIndexParameters().Length == 0)?.GetValue(this);
+				for (int i = 0; i < cols.Count; i++)
+					if (!Equals(before[i], GetDataValue(cols[i].Name))) UnderlyingDataStore?.SetDirty(cols[i].Name);
+			}
+		}
 		protected void InternalOnPropertyChanged(string name, object value) { }
 
 		/// <summary>The resource name with its arguments; no message text is made up.</summary>
@@ -220,25 +237,26 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Loads the stored record whose ID columns hold this component's values.</summary>
+		/// <summary>Loads the stored record whose ID columns that were given a value hold this component's values; none found is a success (NoDataFound).</summary>
 		public virtual Result LoadByID()
 		{
 			SchemaTable t = Schema;
 			var ps = new List<DBParameter>();
 			var parts = new List<string>();
-			foreach (DBRef r in IDColumns)
+			foreach (DBRef r in IDColumns.Where(r => !IsNull(r.Column)))
 			{
 				parts.Add("[" + r.Column + "] = @i" + ps.Count);
 				ps.Add(new DBParameter("@i" + ps.Count, GetDataValue(r.Column)));
 			}
 			if (t == null || ps.Count == 0) return LoadByKey();
 			var rows = Provider.Query("SELECT * FROM " + t.QualifiedName + " WHERE " + string.Join(" AND ", parts), ps);
-			if (rows.Count == 0) return Result.NotFound(LoadLocalString("Component_ErrorNotFound", t.Name));
+			if (rows.Count == 0) return Result.NoDataFound;
 			Fill(t, rows[0], false);
 			return Result.Success;
 		}
 
-		/// <summary>Succeeds when a record with this key is stored.</summary>
+		/// <summary>Succeeds when a record with this key is stored; when an ID column of this stored component was
+		/// changed outside Add and Update (IsValid false), when a record with those ID values is stored.</summary>
 		public virtual Result CheckInDatabase()
 		{
 			SchemaTable t = Schema;
@@ -247,6 +265,15 @@ namespace Welririx.Core.Business
 			List<DBParameter> ps = KeyParameters(t, out where);
 			if (ps.Count == 0 || ps.Any(p => IsEmptyValue(p.Value)))
 				return new Result(2028, ResultSeverity.Error, LoadLocalString("Component_ErrorNoKey", t.Name));
+			if (ComponentStatus == ComponentProcessStatus.NONE && !IsValid && IDColumns.Any(r => IsDirty(r.Column)))
+			{
+				List<DBRef> ids = IDColumns.Where(r => !IsEmptyValue(GetDataValue(r.Column))).ToList();
+				if (ids.Count > 0)
+				{
+					where = string.Join(" AND ", ids.Select((r, i) => "[" + r.Column + "] = @d" + i));
+					ps = ids.Select((r, i) => new DBParameter("@d" + i, GetDataValue(r.Column))).ToList();
+				}
+			}
 			object n = Provider.Scalar("SELECT COUNT(*) FROM " + t.QualifiedName + " WHERE " + where, ps);
 			return Convert.ToInt64(n) > 0 ? Result.Success : Result.NotFound(LoadLocalString("Component_ErrorNotFound", t.Name));
 		}
@@ -268,7 +295,7 @@ namespace Welririx.Core.Business
 				GetTheSchemaTable(out t);
 				if (t == null || !KeyIsSet(t)) return true;
 				List<string> keys = KeyColumnNames(t);
-				return t.HasNullRec && keys.Count == 1 && Equals(GetDataValue(keys[0]), 1);
+				return t.HasNullRec && keys.Count == 1 && (Equals(GetDataValue(keys[0]), 1) || Equals(GetDataValue(keys[0]), " "));
 			}
 		}
 
@@ -422,6 +449,7 @@ namespace Welririx.Core.Business
 			}
 			if (!create) { child = null; return Result.NoDataFound; }
 			child = ServerApplication.NewComponent(moniker, this, UserInfo);
+			if (child is ComponentCollection kept) kept.LoadsWhenRead = true;
 			_children[property] = child;
 			return new Result(30, ResultSeverity.Information);
 		}

@@ -39,7 +39,8 @@ namespace Welririx.Core.Business
 		public virtual string Code
 		{
 			get { return (string)GetDataValue(_codeColumn); }
-			set { SetDataValue(_codeColumn, value ?? NullDefault.StringDefault); }
+			// The code is the key: the owner that keeps this code as a child takes it.
+			set { SetDataValue(_codeColumn, value ?? NullDefault.StringDefault); NotifyParent(); }
 		}
 
 		public virtual string Description

@@ -1,6 +1,7 @@
 // Stand-in for the framework's component collections (Welririx.Core.Business.ComponentCollection and
 // ComponentCodeCollection): Load selects the rows that match the collection's criteria properties
-// and its owner's parent linkages, and creates a ChildMoniker component for each.
+// and its owner's parent linkages, and creates a ChildMoniker component for each; a collection that a
+// stored parent keeps as its child loads itself when first read.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -33,11 +34,23 @@ namespace Welririx.Core.Business
 
 		protected virtual string ChildMoniker { get { return null; } }
 
-		public int Count { get { return _items.Count; } }
-		public IComponent this[int index] { get { return _items[index]; } }
+		public int Count { get { LoadIfUnread(); return _items.Count; } }
+		public IComponent this[int index] { get { LoadIfUnread(); return _items[index]; } }
+
+		/// <summary>Set on a collection that a parent keeps as its child: it loads itself when first read, once the parent is stored.</summary>
+		internal bool LoadsWhenRead { get; set; }
+
+		private void LoadIfUnread()
+		{
+			if (LoadsWhenRead && !IsLoaded && !_listChanged && _items.Count == 0 && Owner is Component owner && !owner.IsNullRec) Load();
+		}
 		private bool _listChanged;
 		public Result Add(IComponent component) { _items.Add(component); _listChanged = true; return Result.Success; }
-		public Result Remove(IComponent component) { _listChanged |= _items.Remove(component); return Result.Success; }
+		public Result Remove(IComponent component) { if (_items.Remove(component)) { _listChanged = true; _removed.Add(component); } return Result.Success; }
+
+		/// <summary>The items removed since the last load: the owner's save deletes those still stored (see SaveChildCollections).</summary>
+		private readonly List<IComponent> _removed = new List<IComponent>();
+		internal List<IComponent> TakeRemoved() { var r = _removed.ToList(); _removed.Clear(); return r; }
 
 		/// <summary>Whether items were added or removed, or an item holds unsaved changes, since the last load.</summary>
 		public bool IsDirty() { return _listChanged || _items.OfType<Component>().Any(c => c.UnderlyingDataStore != null && c.UnderlyingDataStore.HasDirty); }
@@ -45,11 +58,12 @@ namespace Welririx.Core.Business
 		/// <summary>Removes from the list the items whose single key column holds KEY.</summary>
 		public Result RemoveByKey(int key)
 		{
+			_removed.AddRange(_items.Where(c => c is Component x && Equals(x.PrimaryKey, key)));
 			_listChanged |= _items.RemoveAll(c => c is Component x && Equals(x.PrimaryKey, key)) > 0;
 			return Result.Success;
 		}
 		public bool Contains(IComponent component) { return _items.Contains(component); }
-		public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
+		public IEnumerator GetEnumerator() { LoadIfUnread(); return _items.GetEnumerator(); }
 
 		/// <summary>The WHERE clause of the criteria set on this collection and its owner's linkages.</summary>
 		protected virtual string Criteria(SchemaTable t, List<DBParameter> ps)
@@ -79,6 +93,7 @@ namespace Welririx.Core.Business
 		public override Result Load()
 		{
 			_items.Clear();
+			_removed.Clear();
 			_listChanged = false;
 			_totalCount = -1;
 			SchemaTable t = Schema;
@@ -88,7 +103,7 @@ namespace Welririx.Core.Business
 			List<string> keys = t.PrimaryKeyColl;
 			foreach (var row in Provider.Query(sql, ps))
 			{
-				if (t.HasNullRec && keys.Count == 1 && row.TryGetValue(keys[0], out object k) && k is long n && n == 1) continue;
+				if (t.HasNullRec && keys.Count == 1 && row.TryGetValue(keys[0], out object k) && (k is long n && n == 1 || k is string s && s == " ")) continue;
 				Component c = (Component)ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
 				c.Fill(c.Schema ?? t, row, false);
 				_items.Add(c);

@@ -154,7 +154,7 @@ namespace Welririx.Core.Business
 			{
 				var values = RowValues(row);
 				object k;
-				if (t.HasNullRec && keys.Count == 1 && values.TryGetValue(keys[0], out k) && k != null && Convert.ToInt64(k) == 1) continue;
+				if (t.HasNullRec && keys.Count == 1 && values.TryGetValue(keys[0], out k) && k != null && (k is string s ? s == " " : Convert.ToInt64(k) == 1)) continue;
 				Component c = (Component)ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
 				c.Fill(c.Schema ?? t, values, false);
 				_items.Add(c);
@@ -175,6 +175,7 @@ namespace Welririx.Core.Business
 		{
 			AutoPage = autoPage;
 			_items.Clear();
+			_removed.Clear();
 			_listChanged = false;
 			DataTable rows;
 			Result r = SelectRows(select, where, orderBy, distinct, pageSize > 0 ? (Math.Max(page, 1) - 1) * pageSize : 0, pageSize, out rows);

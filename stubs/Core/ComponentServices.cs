@@ -66,11 +66,18 @@ namespace Welririx.Core.Business
 		/// <summary>The child collections kept by this component.</summary>
 		private List<ComponentCollection> KeptCollections { get { return _children.Values.OfType<ComponentCollection>().ToList(); } }
 
-		/// <summary>Stores each item of the kept child collections, linked to this component's key.</summary>
+		/// <summary>Deletes the stored items removed from the kept child collections, then stores each item, linked to this component's key.</summary>
 		protected Result SaveChildCollections()
 		{
 			Result r = Result.Success;
 			foreach (ComponentCollection coll in KeptCollections)
+				foreach (Component gone in coll.TakeRemoved().OfType<Component>())
+				{
+					if (gone.IsDeleted || coll.OfType<Component>().Any(c => gone.PrimaryKey != null && Equals(c.PrimaryKey, gone.PrimaryKey)) || !gone.CheckInDatabase().IsSuccess) continue;
+					r = r.Add(gone.Delete());
+					if (!r.IsSuccess) return r;
+				}
+			foreach (ComponentCollection coll in KeptCollections.Where(c => c.IsLoaded || c.IsDirty()))
 				foreach (Component item in coll.OfType<Component>().ToList())
 				{
 					foreach (DBParentLinkage l in coll.ParentLinkages.Concat(item.ParentLinkages))

@@ -80,8 +80,8 @@ namespace Welririx.Core
 			List<string> pk = table.PrimaryKeyColl.Where(k => table.Columns.Contains(k)).ToList();
 			if (pk.Count > 0) cols += ", PRIMARY KEY (" + string.Join(", ", pk.Select(k => "[" + k + "]")) + ")";
 			Execute("CREATE TABLE IF NOT EXISTS " + table.QualifiedName + " (" + cols + ")", null);
-			if (table.HasNullRec && pk.Count == 1 && table.Columns[pk[0]].SqlType == "INTEGER")
-				Execute("INSERT OR IGNORE INTO " + table.QualifiedName + " ([" + pk[0] + "]) VALUES (1)", null);
+			if (table.HasNullRec && pk.Count == 1)
+				Execute("INSERT OR IGNORE INTO " + table.QualifiedName + " ([" + pk[0] + "]) VALUES (" + (table.Columns[pk[0]].SqlType == "INTEGER" ? "1" : "' '") + ")", null);
 			_tables.Add(id);
 		}
 

@@ -2,7 +2,8 @@
 // columns by CommonID paths ("Table.Column[.Column...]"); the first segment is a table's CommonID,
 // each next one a column's CommonID; a column with an FKey leads on into the table it points at
 // (joined), and a segment that names a relation's CommonID leads into the child table of that
-// relation. The SQL is built with parameters and runs on the SQLite stand-in.
+// relation, and one the table lacks is looked up in the record of another module that an ID column
+// of its component points at (its parent class). The SQL is built with parameters and runs on the SQLite stand-in.
 // Criteria join with AND at the top level; a nest joins its items with its inner Concatinator, and
 // None/Noop there means its items are alternatives (OR), as the callers' date pairs
 // ("IS NULL" / "on or before today") need. A value null, DBNull or the text "null" is SQL NULL.
@@ -197,7 +198,7 @@ namespace Welririx.Core.Data
 			return Select_AsSingleTable(select, where, null, ref pager);
 		}
 
-		/// <summary>Selects the columns of SELECT (all of the first table when empty) where WHERE holds, sorted by ORDERBY.</summary>
+		/// <summary>Selects the columns of SELECT (all of the first table when empty) where WHERE holds, sorted by ORDERBY; no row is NoDataFound.</summary>
 		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy, ref DataSetPager pager)
 		{
 			return Select(select, where, orderBy, false, 0, MaxRecords, ref pager);
@@ -219,7 +220,7 @@ namespace Welririx.Core.Data
 					sql += " LIMIT " + (take > 0 ? take : -1) + " OFFSET " + skip;
 				}
 				pager = q.Fill(Provider.Query(sql, q.Parameters), total);
-				return Result.Success;
+				return pager.Tables[0].Rows.Count == 0 ? Result.NoDataFound : Result.Success;
 			}
 			catch (Microsoft.Data.Sqlite.SqliteException e)
 			{
@@ -312,6 +313,7 @@ namespace Welririx.Core.Data
 			if (table == null) return "Schema_UnknownCommonID(" + family + ", " + path + ")";
 			string err = Reach(table, out alias);
 			if (err != null) return err;
+			int parentHop = -1;
 			for (int i = 1; i < segs.Length; i++)
 			{
 				string seg = segs[i];
@@ -329,11 +331,32 @@ namespace Welririx.Core.Data
 				string tq = SchemaRegistry.Qualified(t);
 				CRelation r = SchemaRegistry.Relations.FirstOrDefault(x => string.Equals(x.ToProdFamAndTable, tq, StringComparison.OrdinalIgnoreCase) && string.Equals(x.CommonID, seg, StringComparison.OrdinalIgnoreCase));
 				SchemaTable child = r == null ? null : SchemaRegistry.FindQualified(r.FromProdFamAndTable, false);
-				if (child == null) return "Schema_UnknownCommonID(" + SchemaRegistry.Qualified(t) + ", " + seg + ")";
+				if (child == null)
+				{
+					// A CommonID the table lacks may be one of its parent class: the record its single ID column points at.
+					SchemaColumn id = parentHop == i ? null : ParentClassColumn(t);
+					SchemaTable parent = id == null ? null : SchemaRegistry.Target(id);
+					if (parent == null || SchemaRegistry.Same(parent, t)) return "Schema_UnknownCommonID(" + SchemaRegistry.Qualified(t) + ", " + seg + ")";
+					alias = Join(alias + "." + id.Name, parent, "{0}.[" + id.FKeyColName + "] = [" + alias + "].[" + id.Name + "]");
+					table = parent;
+					parentHop = i--;
+					continue;
+				}
 				alias = Join(alias + "<" + r.Name, child, "{0}.[" + r.FromKey + "] = [" + alias + "].[" + r.ToKey + "]");
 				table = child;
 			}
 			return null;
+		}
+
+		/// <summary>The ID column of the table's component that points at a record of another module (the parent class it extends), else null.</summary>
+		private static SchemaColumn ParentClassColumn(SchemaTable t)
+		{
+			Component c;
+			try { c = ServerApplication.NewComponent(t.Moniker) as Component; }
+			catch (TypeLoadException) { return null; }
+			var ids = c == null ? new List<SchemaColumn>() : c.IDColumns.Select(r => t.Columns[r.Column])
+				.Where(x => x != null && SchemaRegistry.Target(x) is SchemaTable p && !string.Equals(p.ProductFamily, t.ProductFamily, StringComparison.OrdinalIgnoreCase)).ToList();
+			return ids.Count == 1 ? ids[0] : null;
 		}
 
 		private string Column(string alias, SchemaColumn c) { return "[" + alias + "].[" + c.Name + "]"; }

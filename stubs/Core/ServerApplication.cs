@@ -16,7 +16,9 @@ namespace Welririx.Core
 	{
 		public UserInfo(string userName, Provider provider) { UserName = userName; UsersDefaultProvider = provider; }
 		public string UserName { get; set; }
-		public Welririx.Resources.IEmployee Employee { get; set; }
+		private Welririx.Resources.IEmployee _employee;
+		/// <summary>The user's employee, read from the user's record (Load) when first asked for.</summary>
+		public Welririx.Resources.IEmployee Employee { get { if (_employee == null) Load(); return _employee; } set { _employee = value; } }
 		public Provider UsersDefaultProvider { get; }
 		public Provider GetProvider() { return UsersDefaultProvider; }
 		public bool HasPurchasedServerLicense(string license) { return ServerApplication.UserHasPurchasedServerLicense(license); }
@@ -55,6 +57,10 @@ namespace Welririx.Core
 				SchemaRegistry.Register(args[0] as SchemaTable);
 				DefaultProvider.EnsureTable(args[0] as SchemaTable);
 			}
+			// Database objects beyond the tables (triggers, extra columns) that a stand-in declares.
+			foreach (Type t in Types)
+				t.GetMethod("CreateDatabaseObjects", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(Provider) }, null)?.Invoke(null, new object[] { DefaultProvider });
+			DefaultProvider.AnswerOwnerTables();
 			CurrentUser = new UserInfo(userName, DefaultProvider);
 			return CurrentUser;
 		}

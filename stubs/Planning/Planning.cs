@@ -239,7 +239,7 @@ namespace Welririx.CDR.Planning
 	[Serializable]
 	public class PlanningConditionDepartment : CodeRecord, IPlanningConditionDepartment
 	{
-		private static readonly SchemaTable s_table = Records.Table("CDR", "PLANPLCONDDEPT", "Welririx.CDR.Planning.PlanningConditionDepartment", false,
+		private static readonly SchemaTable s_table = Records.Table("CDR", "PLANPLCONDDEPT", "Welririx.CDR.Planning.PlanningConditionDepartment", true,
 			"*CODE V Code, DESCRIPT V Description, EFFDATE T, EXPDATE T");
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }
 		protected override SchemaTable Table { get { return s_table; } }

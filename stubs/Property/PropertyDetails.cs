@@ -86,7 +86,7 @@ namespace Welririx.Property
 	[Serializable]
 	public class SubDivision : CodeRecord, ISubDivision
 	{
-		private static readonly SchemaTable s_table = Records.Table("Property", "SUBDIVISION", "Welririx.Property.SubDivision", false, "*CODE V Code, DESCRIPT V Description, EFFDATE T EffectiveDate, EXPDATE T ExpireDate");
+		private static readonly SchemaTable s_table = Records.Table("Property", "SUBDIVISION", "Welririx.Property.SubDivision", true, "*CODE V Code, DESCRIPT V Description, EFFDATE T EffectiveDate, EXPDATE T ExpireDate");
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }
 		protected override SchemaTable Table { get { return s_table; } }
 	}

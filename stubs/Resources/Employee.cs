@@ -24,7 +24,7 @@ namespace Welririx.Resources
 	[Serializable]
 	public class Employee : Record, IEmployee
 	{
-		private static readonly SchemaTable s_table = Records.Table("Resources", "EMPLOYEE", "Welririx.Resources.Employee", false,
+		private static readonly SchemaTable s_table = Records.Table("Resources", "EMPLOYEE", "Welririx.Resources.Employee", true,
 			"*EMPID V EmployeeID, CNTCTKEY I Contact Resources.Contact:CNTCTKEY, ADDBY V, ADDDTTM T, MODBY V, MODDTTM T");
 
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }

@@ -111,8 +111,11 @@ namespace Welririx.Siblings
 
 		public override Result SetDataValue(string name, object value)
 		{
-			if (Data.Set(name, value)) return Result.Success;
-			return base.SetDataValue(name, value);
+			object before = Data.Get(name);
+			if (!Data.Set(name, value)) return base.SetDataValue(name, value);
+			// A new key: the owner that keeps this record as a child takes it.
+			if (Table.PrimaryKeyColl.Contains(name, StringComparer.OrdinalIgnoreCase) && !Equals(before, Data.Get(name))) NotifyParent();
+			return Result.Success;
 		}
 
 		protected T Get<T>(string column) { return (T)GetDataValue(column); }

@@ -43,7 +43,8 @@ static class Program
 			{
 				// NAME CLASS ARG...: a class that is no component (such as a cloning rule) made with its text arguments
 				string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-				Type plain = parts.Length > 1 ? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(parts[0])).FirstOrDefault(t => t != null) : null;
+				Type plain = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(parts[0])).FirstOrDefault(t => t != null);
+				if (plain != null && parts.Length == 1 && typeof(IComponent).IsAssignableFrom(plain)) plain = null;
 				Objects[words[1]] = plain != null ? Activator.CreateInstance(plain, parts.Skip(1).ToArray<object>()) : ServerApplication.NewComponent(rest, null, userInfo);
 				Console.WriteLine(Show(Objects[words[1]]));
 				break;
@@ -119,9 +120,10 @@ static class Program
 		throw new MissingMethodException(target.GetType().Name, name);
 	}
 
-	/// <summary>A script word as a value of TYPE; $NAME is a kept object, "null" is null.</summary>
+	/// <summary>A script word as a value of TYPE; $NAME is a kept object, "null" is null; a list is words joined by commas.</summary>
 	static object Convert(string word, Type type)
 	{
+		if (type == typeof(ArrayList)) return new ArrayList(word.Split(',').Select(w => Convert(w, typeof(object))).ToArray());
 		if (word.StartsWith("$")) { object o = Objects[word.Substring(1)]; if (o != null && !type.IsInstanceOfType(o)) throw new InvalidCastException(); return o; }
 		if (word == "null" && !type.IsValueType) return null;
 		if (word == "\"\"") word = "";
@@ -141,6 +143,7 @@ static class Program
 			case IComponentCollection c:
 				return c.GetType().Name + " count " + c.Count + string.Concat(c.Cast<object>().Select(i => "\n  " + Show(i)));
 			case Component c: return c.GetType().Name + " " + Key(c);
+			case DataTable dt: return string.Join("\n", dt.Rows.Cast<DataRow>().Select(row => string.Join(" | ", row.ItemArray)));
 			case DataSet ds: return string.Join("\n", ds.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).Select(row => string.Join(" | ", row.ItemArray)));
 			case DateTime d: return d == DateTime.MinValue ? "(not set)" : d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 			case string s: return "\"" + s + "\"";

@@ -115,12 +115,12 @@ namespace Welririx.CDR.Project
 											// A match on license alone is not a duplicate; both
 											// licensees must also resolve to applicants with the
 											// same capacity before the add is refused.
-											if (foundApplicant.Capacity == checkApplicant.Capacity)
+											if (foundApplicant.Capacity.Code == checkApplicant.Capacity.Code)
 											{
-												// The refusal carries Information severity, yet it
-												// still makes the result fail the IsSuccess test
-												// below, so nothing is inserted and the transaction
-												// is rolled back.
+												// The refusal carries Information severity, so the
+												// caller still sees success, but its code keeps the
+												// insert from running and the transaction is rolled
+												// back.
 												oResult = new Welririx.Core.Result(3768999L, Welririx.Core.ResultSeverity.Information, "Duplicate Item Found");
 												break;
 											}
@@ -129,12 +129,12 @@ namespace Welririx.CDR.Project
 									}
 								}
 
-								if (oResult.IsSuccess)
+								if (oResult.IsSuccess && oResult.Code != 3768999L)
 								{
 									oResult = base.AddInternal();
 								}
 
-								if (oResult.IsSuccess)
+								if (oResult.IsSuccess && oResult.Code != 3768999L)
 								{
 									oResult = base.CommitTransaction("AddApplLicCheck");
 								}

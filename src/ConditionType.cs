@@ -278,7 +278,7 @@ namespace Welririx.CDR.Project
 					if (oResult.IsSuccess)
 					{
 						// Commit the transaction.
-						oResult = CommitTransaction("A_1092_3600");
+						oResult += CommitTransaction("A_1092_3600");
 					}
 					else
 					{
@@ -321,7 +321,7 @@ namespace Welririx.CDR.Project
 					if (oResult.IsSuccess)
 					{
 						// Commit the transaction.
-						oResult = CommitTransaction("U_1092_3600");
+						oResult += CommitTransaction("U_1092_3600");
 					}
 					else
 					{

@@ -816,12 +816,12 @@ namespace Welririx.CDR.Project
 					}
 
 					// A scheduled date is kept only if the schedule condition allows it. Code
-					// 3607992 strips the schedule instead of failing the add, and any other result
+					// 4748992 strips the schedule instead of failing the add, and any other result
 					// is kept and still merged at the end of the method.
 					if( this.ScheduledDateTime > DateTime.MinValue )
 					{
 						oSchedChk = this.CheckScheduleCondition();
-						if ( oSchedChk.Code == 3607992L )
+						if ( oSchedChk.Code == 4748992L )
 						{
 							// Remove Scheduled information from Inspection Object 
 							this.ScheduledBy		= null;
@@ -876,9 +876,9 @@ namespace Welririx.CDR.Project
 
 							foreach ( IInspectionCodeViolation oIcv in oSrcInsp.InspectionCodeViolations)
 							{
-								// A null status or a single-space code means open. This is the
-								// same test GetOpenCodeViolationCount uses.
-								if (oIcv.ViolationStatus == null || oIcv.ViolationStatus.Code.CompareTo(" ") == 0)
+								// A null status or a blank code means open. This is the same
+								// test GetOpenCodeViolationCount uses.
+								if (oIcv.ViolationStatus == null || oIcv.ViolationStatus.Code.Trim().Length == 0)
 								{
 									// Only the violation's code, date, location and comments are
 									// copied. Status and keys are left at their defaults, so the
@@ -1123,9 +1123,9 @@ namespace Welririx.CDR.Project
 
 			foreach ( IInspectionCodeViolation oIcv in this.InspectionCodeViolations)
 			{
-				// An open violation is one with a null status or a single-space status code. An
-				// empty string status counts as closed.
-				if (oIcv.ViolationStatus == null || oIcv.ViolationStatus.Code.CompareTo(" ") == 0)
+				// An open violation is one with a null status or a blank (empty or single-space)
+				// status code.
+				if (oIcv.ViolationStatus == null || oIcv.ViolationStatus.Code.Trim().Length == 0)
 				{
 					uiOpenCV ++;
 				}
@@ -1153,7 +1153,7 @@ namespace Welririx.CDR.Project
 			{
 				foreach ( IInspectionCodeViolation oIcv in this.InspectionCodeViolations)
 				{
-					if (oIcv.ViolationStatus == null || oIcv.ViolationStatus.Code.CompareTo(" ") == 0)
+					if (oIcv.ViolationStatus == null || oIcv.ViolationStatus.Code.Trim().Length == 0)
 					{
 						// This is reached when ViolationStatus is null, and at that point it
 						// dereferences null.
@@ -1742,10 +1742,10 @@ namespace Welririx.CDR.Project
 								{
 									reInspFlagResultCopy = oReInspection.AddReInspection(this.ProjectApplication, this, bEmptyStatus);
 
-									// Result code 3607992 from AddReInspection is not taken as the
+									// Result code 4748992 from AddReInspection is not taken as the
 									// outcome here. It is still appended to the returned result at
 									// the end of the method, through reInspFlagResultCopy.
-									if ( reInspFlagResultCopy.Code != 3607992L )
+									if ( reInspFlagResultCopy.Code != 4748992L )
 									{
 										oRes = reInspFlagResultCopy;
 									}
@@ -1817,7 +1817,7 @@ namespace Welririx.CDR.Project
 			}//result success and no data found
 			
 			// This runs even when no transaction started. It lets the caller see the reinspection
-			// outcome, including code 3607992, alongside the main result.
+			// outcome, including code 4748992, alongside the main result.
 			oRes += reInspFlagResultCopy;
 
 			return oRes;

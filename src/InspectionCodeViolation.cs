@@ -58,12 +58,13 @@ namespace Welririx.CDR.Project
 		{
 			Result result = Result.Success;
 			// A status and a status date must be given together; either one alone adds an Info
-			// message, and both or neither passes. The default date counts as no date.
-			if (this.ViolationStatus != null && this.StatusDateTime == NullDefault.DateTimeDefault ) //BEGIN QED 124684
+			// message, and both or neither passes. A blank code is no status and the default date
+			// is no date.
+			if (this.ViolationStatus.Code.Trim().Length > 0 && this.StatusDateTime == NullDefault.DateTimeDefault ) //BEGIN QED 124684
 			{
 				result = result.Add(3604995 , ResultSeverity.Info, "Status Date is required if Status is entered");//VID : 69260
 			}
-			else if (this.ViolationStatus == null && this.StatusDateTime != NullDefault.DateTimeDefault)
+			else if (this.ViolationStatus.Code.Trim().Length == 0 && this.StatusDateTime != NullDefault.DateTimeDefault)
 			{
 				result = result.Add(3604996 , ResultSeverity.Info, "Status is required if Status Date is entered");//VID : 69261
 			}	//END QED# 124684

@@ -57,19 +57,19 @@ namespace Welririx.CDR.Project
 				whereClause.Add(new IDOperativeByCommonID("CDR.Project", "ModelCharacteristicType"));
 				
                 removeClause = new DBOperativeCollection();
-				// The remove clause excludes rows, so NotEqualTo here keeps only the current
+				// The remove clause is the select's criteria, so EqualTo here keeps only the current
 				// group's rows.
-				removeClause.Add(new IDOperativeByCommonID("CDR.Project", "ModelCharacteristicType.ModelHomeCharacteristicGroup", ComparisonOperator.NotEqualTo, ModelHomeCharacteristicGroup));
+				removeClause.Add(new IDOperativeByCommonID("CDR.Project", "ModelCharacteristicType.ModelHomeCharacteristicGroup", ComparisonOperator.EqualTo, ModelHomeCharacteristicGroup));
         
                 if (showBaseModels)
                 {
                     // Rows not marked "Y" for base models are dropped; null or "N" are both
                     // excluded.
-                    removeClause.Add(new IDOperativeByCommonID("CDR.Project", "ModelCharacteristicType.IsShownForBaseModels", ComparisonOperator.NotEqualTo, "Y"));
+                    removeClause.Add(new IDOperativeByCommonID("CDR.Project", "ModelCharacteristicType.IsShownForBaseModels", ComparisonOperator.EqualTo, "Y"));
                 }
                 else
                 {
-                    removeClause.Add(new IDOperativeByCommonID("CDR.Project", "ModelCharacteristicType.IsShownForOptions", ComparisonOperator.NotEqualTo, "Y"));
+                    removeClause.Add(new IDOperativeByCommonID("CDR.Project", "ModelCharacteristicType.IsShownForOptions", ComparisonOperator.EqualTo, "Y"));
                 }
 
 				}

@@ -8,6 +8,8 @@ namespace Welririx.CDR.Project
 		/// <summary>The column is empty or null.</summary>
 		Unassigned = ' ',
 		/// <summary>A base model ("B").</summary>
-		Base = 'B'
+		Base = 'B',
+		/// <summary>An option of a base model ("O").</summary>
+		Option = 'O'
 	}
 }

@@ -806,8 +806,8 @@ namespace Welririx.CDR.Project
         /// <summary>
         /// Finds conditions that came from, or were passed down by, this condition's project
         /// application, and moves each one from oldStatusKey to newStatusKey. A row matches when
-        /// either branch holds: OriginCDRType is Planning and OriginApplicationKey equals the
-        /// project key, or ParentCDRType is Planning and ParentApplicationKey equals the project
+        /// either branch holds: OriginCDRType is Project and OriginApplicationKey equals the
+        /// project key, or ParentCDRType is Project and ParentApplicationKey equals the project
         /// key. In both cases ConditionTitle must equal this title and HasConditionTextChanged must
         /// be "N", so children whose text was edited keep their own status.
         /// </summary>
@@ -834,13 +834,13 @@ namespace Welririx.CDR.Project
             // The first pass searches the Building condition table; the second pass repeats the
             // same filter on the Project condition table.
             onIdColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition"));
-            plannAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.OriginCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Planning));
+            plannAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.OriginCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Project));
             plannAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.OriginApplicationKey", ComparisonOperator.Equal, this.ProjectApplication.ProjectApplicationKey));
             plannAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ConditionTitle", ComparisonOperator.Equal, this.ConditionTitle));
             plannAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.HasConditionTextChanged", ComparisonOperator.Equal, "N"));
 
             bldgAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ParentApplicationKey", ComparisonOperator.Equal, this.ProjectApplication.ProjectApplicationKey));
-            bldgAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ParentCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Planning));
+            bldgAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ParentCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Project));
             bldgAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ConditionTitle", ComparisonOperator.Equal, this.ConditionTitle));
             bldgAppColl.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.HasConditionTextChanged", ComparisonOperator.Equal, "N"));
 
@@ -876,7 +876,7 @@ namespace Welririx.CDR.Project
             // Project-side pass. It uses the same filter as the Building pass, plus a key
             // exclusion on each branch.
             onIdColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition"));
-            plannAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.OriginCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Planning));
+            plannAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.OriginCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Project));
             plannAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.OriginApplicationKey", ComparisonOperator.Equal, this.ProjectApplication.ProjectApplicationKey));
             plannAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.ConditionTitle", ComparisonOperator.Equal, this.ConditionTitle));
             plannAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.HasConditionTextChanged", ComparisonOperator.Equal, "N"));
@@ -885,7 +885,7 @@ namespace Welririx.CDR.Project
             plannAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.PlanningConditionKey", ComparisonOperator.NotEqual, this.PlanningConditionKey));
 
             bldgAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.ParentApplicationKey", ComparisonOperator.Equal, this.ProjectApplication.ProjectApplicationKey));
-            bldgAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.ParentCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Planning));
+            bldgAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.ParentCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Project));
             bldgAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.ConditionTitle", ComparisonOperator.Equal, this.ConditionTitle));
             bldgAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.HasConditionTextChanged", ComparisonOperator.Equal, "N"));
             bldgAppColl.Add(new IDOperativeByCommonID("CDR.Project", "PlanningCondition.PlanningConditionKey", ComparisonOperator.NotEqual, this.PlanningConditionKey));

@@ -347,7 +347,7 @@ namespace Welririx.CDR.Project
             }
             if (retCode.IsSuccess)
                 retCode = ServerApplication.InvokeAllAgencyEvents
-                        (this.GetType().ToString(), EventType.BeforeRecalculateFees.ToString(), UserInfo, ref agencyInvocation, new object[] { this });
+                        (this.GetType().ToString(), EventType.AfterRecalculateFees.ToString(), UserInfo, ref agencyInvocation, new object[] { this });
             return retCode;
         }
 #endregion

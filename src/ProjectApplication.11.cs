@@ -376,9 +376,16 @@ namespace Welririx.CDR.Project
 
           if (oStatusChecks != null)
           {
-            // The checks loaded are always those of the current ProcessState, whatever sNextState
-            // holds; sProcessState only decides whether any checks are loaded at all.
-            oStatusChecks.ProcessState = ProcessState.ProcessStateKey;
+            // The checks loaded are those of the state named by sProcessState.
+            IApplicationProcessState oCheckedState = ProcessState;
+            if (bUseNextState)
+            {
+              oCheckedState = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Project.ApplicationProcessState", null, UserInfo);
+              oCheckedState.Code = sProcessState;
+              oCheckedState.ApplicationType = ApplicationType;
+              oCheckedState.LoadByID();
+            }
+            oStatusChecks.ProcessState = oCheckedState.ProcessStateKey;
             oResult = oStatusChecks.Load();				
           					
             // NoDataFound is treated as no status checks being defined.

@@ -66,11 +66,11 @@ namespace Welririx.CDR.Project
 				{
 					foreach(DataRow row in oTblPager.Rows)
 					{
-						// Once a full commit group has been processed and the task is still in
+						// Once a full commit group has been processed and the task is no longer in
 						// process, the task is halted. The halt flag then stops the loop on the
 						// next check. Example: with nNumOfRecsToCommit = 50, the halt is requested
-						// when the 51st row comes up.
-						if(nCommit >= NSBC.nNumOfRecsToCommit && oTaskRun.Status == BatchTaskStatus.InProcess)
+						// from the 51st row on.
+						if(nCommit >= NSBC.nNumOfRecsToCommit && oTaskRun.Status != BatchTaskStatus.InProcess)
 						{
 							Halt(oTaskRun);
 						}

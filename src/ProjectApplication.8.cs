@@ -558,7 +558,7 @@ namespace Welririx.CDR.Project
 			// accepted without checking the expire date. Otherwise the effective date must be past
 			// and the expire date must be unset or in the future.
 			if ( res.IsSuccess && objRevType != null && (objRevType.EffectiveDate.Year < 1 || objRevType.EffectiveDate < ServerApplication.GetDateNow() && 
-						(objRevType.ExpireDate.Year < 1 || objRevType.ExpireDate > ServerApplication.GetDateNow())))
+						(objRevType.ExpireDate.Year <= 1 || objRevType.ExpireDate > ServerApplication.GetDateNow())))
 			{
                 IReview crtrev= (IReview) ServerApplication.NewComponent("Welririx.CDR.Project.Review", null, base.UserInfo);
 

@@ -441,7 +441,7 @@ namespace Welririx.CDR.Project {
 							// The identity in force before the update is kept. If the update
 							// changes the contact's identity, the licence checks tied to the old
 							// identity can be deleted.
-							oOldIdentity.IdentityKey = oAppl.Contact.Identity.IdentityKey;
+							oOldIdentity.IdentityKey = oTempApplicant.Contact.Identity.IdentityKey;
 							oOldIdentity.LoadByKey();
 						}
 

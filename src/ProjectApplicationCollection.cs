@@ -255,7 +255,7 @@ namespace Welririx.CDR.Project
                         if (oLoopResult.IsSuccess)
                         {
                             // Copy new applicant to new applicant for current project
-                            oApplicant = oAddApplicant;
+                            oApplicant.CopyFrom(oAddApplicant);
                             oApplicant.ProjectApplication = oProjectApplication;
                             oLoopResult += oProjectApplication.AddApplicant(oApplicant, true);
 

@@ -37,9 +37,18 @@ namespace Welririx.CDR.Project
                 DBOperativeCollection dbDataList = new DBOperativeCollection();
                 dbDataList.Add(new IDOperativeByCommonID("CDR.Project", "ProjectInspectionAssignmentGroup"));
 
-                // dtNow is not passed to the select, so no date filter is applied in this method.
+                // Only the groups in effect now: no effective date or one passed, no expire date or one to come.
                 DateTime dtNow = ServerApplication.GetDateNow();
-                this.DataSrc.Select_AsSingleTable(dbDataList, null, null, ref dsp);
+                DBOperativeCollection dbEffective = new DBOperativeCollection();
+                dbEffective.Add(new IDOperativeByCommonID("CDR.Project", "ProjectInspectionAssignmentGroup.EffectiveDate", ComparisonOperator.IsNull, "null"));
+                dbEffective.Add(new IDOperativeByCommonID("CDR.Project", "ProjectInspectionAssignmentGroup.EffectiveDate", ComparisonOperator.LessThanOrEqual, dtNow));
+                DBOperativeCollection dbExpire = new DBOperativeCollection();
+                dbExpire.Add(new IDOperativeByCommonID("CDR.Project", "ProjectInspectionAssignmentGroup.ExpireDate", ComparisonOperator.IsNull, "null"));
+                dbExpire.Add(new IDOperativeByCommonID("CDR.Project", "ProjectInspectionAssignmentGroup.ExpireDate", ComparisonOperator.GreaterThan, dtNow));
+                DBOperativeCollection dbWhere = new DBOperativeCollection();
+                dbWhere.Add(new IDOpNestCollection(dbEffective, Concatinator.AND, Concatinator.OR));
+                dbWhere.Add(new IDOpNestCollection(dbExpire, Concatinator.AND, Concatinator.OR));
+                this.DataSrc.Select_AsSingleTable(dbDataList, dbWhere, null, ref dsp);
              
                 return dsp;
             }

@@ -84,6 +84,10 @@ namespace Welririx.CDR.Project
                         myResult += RollBackTransaction("DeleteModel");
                     }
                 }
+                else
+                {
+                    myResult += RollBackTransaction("DeleteModel");
+                }
             }
 
             // A failed BeginTransaction is returned as is, and no rollback is tried because
@@ -112,8 +116,7 @@ namespace Welririx.CDR.Project
                 // Must delete any Option/Model Characteristics first
                 result = DeleteCharacteristics();
 
-                // If deleting characteristics fails, the result is returned without a rollback in
-                // this method.
+                // If deleting characteristics fails, the transaction is rolled back as well.
                 if (result.IsSuccess)
                 {
                     result = Delete();
@@ -125,6 +128,10 @@ namespace Welririx.CDR.Project
                     {
                         result += RollBackTransaction("DeleteOption");
                     }
+                }
+                else
+                {
+                    result += RollBackTransaction("DeleteOption");
                 }
             }
 

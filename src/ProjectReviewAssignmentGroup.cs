@@ -39,7 +39,16 @@ namespace Welririx.CDR.Project
 
                 selectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectReviewAssignmentGroup"));
                 DateTime dtEffDate = ServerApplication.GetDateNow();
-                DataSrc.Select_AsSingleTable(selectColumns, null, null, ref oProjectReviewAssignmentGroup); 
+                DBOperativeCollection effective = new DBOperativeCollection();
+                effective.Add(new IDOperativeByCommonID("CDR.Project", "ProjectReviewAssignmentGroup.EffectiveDate", ComparisonOperator.IsNull, "null"));
+                effective.Add(new IDOperativeByCommonID("CDR.Project", "ProjectReviewAssignmentGroup.EffectiveDate", ComparisonOperator.LessThanOrEqual, dtEffDate));
+                DBOperativeCollection expire = new DBOperativeCollection();
+                expire.Add(new IDOperativeByCommonID("CDR.Project", "ProjectReviewAssignmentGroup.ExpireDate", ComparisonOperator.IsNull, "null"));
+                expire.Add(new IDOperativeByCommonID("CDR.Project", "ProjectReviewAssignmentGroup.ExpireDate", ComparisonOperator.GreaterThan, dtEffDate));
+                DBOperativeCollection whereColumns = new DBOperativeCollection();
+                whereColumns.Add(new IDOpNestCollection(effective, Concatinator.AND, Concatinator.OR));
+                whereColumns.Add(new IDOpNestCollection(expire, Concatinator.AND, Concatinator.OR));
+                DataSrc.Select_AsSingleTable(selectColumns, whereColumns, null, ref oProjectReviewAssignmentGroup); 
 
                 return oProjectReviewAssignmentGroup;
             }

@@ -235,10 +235,7 @@ namespace Welririx.CDR.Project
                                 result = this.CloseAllOpenProblems(oProblem.Resolution.Code, oProblem.ResolutionDate);
                             }
 
-                            // This overwrites any failure from Update or from problem closing. As
-                            // a result, last activity, fees and next state can still run, and the
-                            // commit can still happen, after an earlier step failed.
-                            result = this.ProjectApplication.UpdateLastActivityForApplication();
+                            result += this.ProjectApplication.UpdateLastActivityForApplication();
                             if (result.IsSuccess)
                             {
                                 if (result.IsSuccess)
@@ -473,7 +470,7 @@ namespace Welririx.CDR.Project
 
             this.ReviewType = oSrcReview.ReviewType;
             this.ProjectApplication = oSrcReview.ProjectApplication;
-            if (this.IssuedDateTime.Year != 0)
+            if (this.IssuedDateTime.Year > 1)
             {
                 this.IssuedBy = base.UserInfo.Employee;
             }

@@ -126,12 +126,12 @@ namespace Welririx.CDR.Project
             // Each nested collection joins its own terms with Or and is joined to the outer search
             // with And. This yields (date IS NULL OR date <= now) AND ... rather than breaking the
             // other filters.
-            searchBy.Add(new IDOpNestCollection(effColl, Welririx.Core.Data.Concatinator.Or, Welririx.Core.Data.Concatinator.And));
+            searchBy.Add(new IDOpNestCollection(effColl, Welririx.Core.Data.Concatinator.And, Welririx.Core.Data.Concatinator.Or));
 
             Welririx.Core.Data.DBOperativeCollection expColl = new Welririx.Core.Data.DBOperativeCollection();
             expColl.Add(new IDOperativeByCommonID("CDR.Project", "ReviewType.ExpireDate", Welririx.Core.Data.ComparisonOperator.IsNull, "null"));
             expColl.Add(new IDOperativeByCommonID("CDR.Project", "ReviewType.ExpireDate", Welririx.Core.Data.ComparisonOperator.Greater, ServerApplication.GetDateNow()));
-            searchBy.Add(new IDOpNestCollection(expColl, Welririx.Core.Data.Concatinator.Or, Welririx.Core.Data.Concatinator.And));
+            searchBy.Add(new IDOpNestCollection(expColl, Welririx.Core.Data.Concatinator.And, Welririx.Core.Data.Concatinator.Or));
 
             Welririx.Core.Data.DBOperativeCollection sortBy = new Welririx.Core.Data.DBOperativeCollection();
             sortBy.Add(new IDOperativeByCommonID("CDR.Project", "ReviewType.ReviewTypeKey"));

@@ -161,14 +161,15 @@ namespace Welririx.CDR
 			}
 		}
 
-		/// <summary>Records a payment of AMOUNT on this fee (a negative amount takes one back) and sets its status.</summary>
+		/// <summary>Records a payment of AMOUNT on this fee (a negative amount takes one back) and sets its status; a queued
+		/// fee with nothing paid stays queued.</summary>
 		internal void ApplyPayment(decimal amount)
 		{
 			Set("PAIDAMT", TotalPaidAmount + amount);
 			if (FeeStatus == FeeStatus.Waived || FeeStatus == FeeStatus.Deleted) return;
 			if (TotalPaidAmount > 0m && TotalPaidAmount >= TotalAmount) FeeStatus = FeeStatus.Paid;
 			else if (TotalPaidAmount > 0m) FeeStatus = FeeStatus.PartiallyPaid;
-			else FeeStatus = FeeStatus.Unpaid;
+			else if (FeeStatus != FeeStatus.Queued) FeeStatus = FeeStatus.Unpaid;
 		}
 
 		public Result CopyFrom(IComponent source)

@@ -181,7 +181,7 @@ namespace Welririx.CDR
 	[Serializable]
 	public class SiteStatus : CodeRecord, ISiteStatus
 	{
-		private static readonly SchemaTable s_table = Records.Table("CDR", "SITESTATUS", "Welririx.CDR.SiteStatus", false,
+		private static readonly SchemaTable s_table = Records.Table("CDR", "SITESTATUS", "Welririx.CDR.SiteStatus", true,
 			"*CODE V Code, DESCRIPT V Description, EFFDATE T EffectiveDate, EXPDATE T ExpireDate, ADDBY V, ADDDTTM T, MODBY V, MODDTTM T");
 
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }
@@ -192,7 +192,7 @@ namespace Welririx.CDR
 	[Serializable]
 	public class SiteRelationship : CodeRecord, ISiteRelationship
 	{
-		private static readonly SchemaTable s_table = Records.Table("CDR", "SITERELATIONSHIP", "Welririx.CDR.SiteRelationship", false,
+		private static readonly SchemaTable s_table = Records.Table("CDR", "SITERELATIONSHIP", "Welririx.CDR.SiteRelationship", true,
 			"*CODE V Code, DESCRIPT V Description, EFFDATE T EffectiveDate, EXPDATE T ExpireDate, ADDBY V, ADDDTTM T, MODBY V, MODDTTM T");
 
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }

@@ -50,13 +50,17 @@ namespace Welririx.Core.BatchProcessing
 			User = user; ScheduleKey = scheduleKey; TaskType = taskType; Condition = condition;
 		}
 
+		/// <summary>A run in process of the signed-in user, as the host makes it; its settings are set on Condition.</summary>
+		public WelririxBatchTask(string scheduleKey, string taskType)
+			: this(ServerApplication.CurrentUser, int.Parse(scheduleKey), taskType, null) { Status = BatchTaskStatus.InProcess; }
+
 		public IBatchSchedule Schedule { get { return this; } }
 		public IBatchTaskDefinition Task { get { return this; } }
 		public BatchTaskStatus Status { get; set; }
 		public UserInfo User { get; }
 		public int ScheduleKey { get; }
 		public string TaskType { get; }
-		public object Condition { get; }
+		public object Condition { get; set; }
 	}
 
 	/// <summary>A task log entry as callers see it.</summary>

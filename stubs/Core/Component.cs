@@ -158,6 +158,9 @@ namespace Welririx.Core.Business
 		/// <summary>A key changed: the owner that keeps this component as a child takes the new key.</summary>
 		protected void NotifyParent() { (Owner as Component)?.ChildKeyChanged(this); }
 
+		/// <summary>The kept child whose key just changed: GetChild answers 28005 for it, so the getter copies its key.</summary>
+		[NonSerialized] private Component _changedChild;
+
 		/// <summary>Reads again each property that keeps CHILD (its getter copies the child's key) and marks the changed columns dirty.</summary>
 		private void ChildKeyChanged(Component child)
 		{
@@ -168,7 +171,9 @@ namespace Welririx.Core.Business
 			foreach (string property in _children.Where(k => ReferenceEquals(k.Value, child)).Select(k => k.Key).ToList())
 			{
 				var before = cols.Select(c => GetDataValue(c.Name)).ToList();
-				GetType().GetProperties().FirstOrDefault(p => p.Name == property && p.GetIndexParameters().Length == 0)?.GetValue(this);
+				_changedChild = child;
+				try { GetType().GetProperties().FirstOrDefault(p => p.Name == property && p.GetIndexParameters().Length == 0)?.GetValue(this); }
+				finally { _changedChild = null; }
 				for (int i = 0; i < cols.Count; i++)
 					if (!Equals(before[i], GetDataValue(cols[i].Name))) UnderlyingDataStore?.SetDirty(cols[i].Name);
 			}
@@ -256,16 +261,20 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Succeeds when a record with this key is stored; when an ID column of this stored component was
-		/// changed outside Add and Update (IsValid false), when a record with those ID values is stored.</summary>
+		/// changed outside Add and Update (IsValid false), or it has no key, when a record with those ID values is stored.</summary>
 		public virtual Result CheckInDatabase()
 		{
 			SchemaTable t = Schema;
 			if (t == null) return Result.Success;
 			string where;
 			List<DBParameter> ps = KeyParameters(t, out where);
-			if (ps.Count == 0 || ps.Any(p => IsEmptyValue(p.Value)))
+			// The database pads strings: an empty code key finds the null record ' '.
+			if (t.HasNullRec && ps.Count == 1 && "".Equals(ps[0].Value)) ps[0].Value = " ";
+			bool noKey = ps.Count == 0 || ps.Any(p => IsEmptyValue(p.Value));
+			// Without a key, a record with the ID values (all of them set) is looked for.
+			if (noKey && (IDColumns.Count == 0 || IDColumns.Any(r => IsEmptyValue(GetDataValue(r.Column)))))
 				return new Result(2028, ResultSeverity.Error, LoadLocalString("Component_ErrorNoKey", t.Name));
-			if (ComponentStatus == ComponentProcessStatus.NONE && !IsValid && IDColumns.Any(r => IsDirty(r.Column)))
+			if (noKey || ComponentStatus == ComponentProcessStatus.NONE && !IsValid && IDColumns.Any(r => IsDirty(r.Column)))
 			{
 				List<DBRef> ids = IDColumns.Where(r => !IsEmptyValue(GetDataValue(r.Column))).ToList();
 				if (ids.Count > 0)
@@ -319,16 +328,18 @@ namespace Welririx.Core.Business
 			return IsNull(c.Name) && IsEmptyValue(v) ? null : v;
 		}
 
-		/// <summary>Gives a new integer key to a component whose single integer key is not set (or is the null record's 1).</summary>
+		/// <summary>Gives a new integer key to a component whose single integer key is not set or is 1 (the null record's key, which
+		/// the project also sets on a copy to get a new key, in tables without a null record too), or that holds a record read
+		/// from the database (adding it again stores a copy); keys start at 2.</summary>
 		protected void AssignNewKey(SchemaTable t)
 		{
 			List<string> keys = KeyColumnNames(t);
 			if (keys.Count != 1 || !t.Columns.Contains(keys[0]) || t.Columns[keys[0]].SqlType != "INTEGER") return;
 			object key = GetDataValue(keys[0]);
-			if (!IsEmptyValue(key) && !(t.HasNullRec && Convert.ToInt64(key) == 1)) return;
+			if (!IsEmptyValue(key) && Convert.ToInt64(key) != 1 && !_isLoaded) return;
 			object max = Provider.Scalar("SELECT MAX([" + keys[0] + "]) FROM " + t.QualifiedName, null);
 			int next = (max == null || max is DBNull ? 0 : Convert.ToInt32(max)) + 1;
-			if (t.HasNullRec && next < 2) next = 2;
+			if (next < 2) next = 2;
 			_loading = true;
 			try { SetDataValue(keys[0], next); } finally { _loading = false; }
 		}
@@ -445,11 +456,16 @@ namespace Welririx.Core.Business
 			if (_children.TryGetValue(property, out existing) && existing != null)
 			{
 				child = existing;
-				return Result.Success;
+				return ReferenceEquals(existing, _changedChild) ? new Result(28005, ResultSeverity.Information) : Result.Success;
 			}
 			if (!create) { child = null; return Result.NoDataFound; }
 			child = ServerApplication.NewComponent(moniker, this, UserInfo);
 			if (child is ComponentCollection kept) kept.LoadsWhenRead = true;
+			// A new child of a foreign key takes the key this component holds for it.
+			SchemaTable t;
+			GetTheSchemaTable(out t);
+			SchemaColumn fk = t?.Columns.FirstOrDefault(c => c.CommonID == property && !string.IsNullOrEmpty(c.FKeyColName));
+			if (fk != null && child is Component created) created.SetDataValue(fk.FKeyColName, GetDataValue(fk.Name));
 			_children[property] = child;
 			return new Result(30, ResultSeverity.Information);
 		}

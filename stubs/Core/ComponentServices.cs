@@ -1,7 +1,7 @@
 // Stand-in for further framework services of a business component (Welririx.Core.Business.Component):
 // initialisation, the before-save hooks, inquiry by the values set, saving and deleting child
-// collections with the parent (ProcessCollectionsRecursively), XML serialisation of the columns and
-// disposal.
+// collections with the parent (ProcessCollectionsRecursively), cloning a record with its children, XML
+// serialisation of the columns and disposal.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -81,9 +81,15 @@ namespace Welririx.Core.Business
 				foreach (Component item in coll.OfType<Component>().ToList())
 				{
 					foreach (DBParentLinkage l in coll.ParentLinkages.Concat(item.ParentLinkages))
-						if (string.Equals(l.ParentTable, TableName, StringComparison.OrdinalIgnoreCase)) item.SetDataValue(l.ChildColumn, GetDataValue(l.ParentColumn));
+						if (string.Equals(l.ParentTable, TableName, StringComparison.OrdinalIgnoreCase) && !Equals(item.GetDataValue(l.ChildColumn), GetDataValue(l.ParentColumn)))
+						{
+							item.SetDataValue(l.ChildColumn, GetDataValue(l.ParentColumn));
+							item.SetChildIDField(l.ChildColumn, null);
+						}
 					if (item.IsDeleted) continue;
-					r = r.Add(item.CheckInDatabase().IsSuccess ? item.Update() : item.Add());
+					// A new owner's items that were never stored carry keys the project made up to stage them: they are added under a new key.
+					if (ComponentStatus == ComponentProcessStatus.ADD && !item.IsLoaded && item.PrimaryKey is int && item.CheckInDatabase().IsSuccess) item.PrimaryKey = 0;
+					r = r.Add(!item.IsNullRec && item.CheckInDatabase().IsSuccess ? item.Update() : item.Add());
 					if (!r.IsSuccess) return r;
 				}
 			return r;
@@ -101,7 +107,8 @@ namespace Welririx.Core.Business
 				if (!coll.IsLoaded) coll.Load();
 				foreach (Component item in coll.OfType<Component>().ToList())
 				{
-					if (item.IsDeleted) continue;
+					// An item deleted since the collection was read (by the owner's own code) is gone already.
+					if (item.IsDeleted || !item.CheckInDatabase().IsSuccess) continue;
 					r = r.Add(item.Delete());
 					if (!r.IsSuccess) return r;
 				}
@@ -157,27 +164,78 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Stores a copy of this record under a new key, with the rule's replacements; ROOT is the copy.</summary>
+		/// <summary>Stores a copy of this record under a new key, with the rule's replacements; ROOT is the copy. The records of
+		/// the child collections it keeps are copied along under the copy (link records aside: their callers copy them), and a
+		/// column of a copy that names a record copied along then names that record's copy.</summary>
 		public virtual Result Clone(CloningRule rule, ref IComponent root)
 		{
+			var copies = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			var made = new List<Component>();
+			Component copy;
+			Result result = CloneTree(rule.m_oReplacementRules, null, copies, made, out copy);
+			foreach (Component stored in made)
+			{
+				if (!result.IsSuccess) break;
+				var c = (Component)ServerApplication.NewComponent(stored.GetType().FullName, null, UserInfo);
+				foreach (string k in stored.KeyColumnNames(stored.Schema)) c.SetDataValue(k, stored.GetDataValue(k));
+				result = result.Add(c.LoadByKey());
+				bool changed = false;
+				foreach (SchemaColumn col in c.Schema.Columns)
+				{
+					SchemaTable target = SchemaRegistry.Target(col);
+					object to;
+					if (target != null && copies.TryGetValue(CopyKey(target, c.GetDataValue(col.Name)), out to)) { c.SetDataValue(col.Name, to); changed = true; }
+				}
+				if (changed) result = result.Add(c.Update());
+			}
+			if (result.IsSuccess) root = copy;
+			return result;
+		}
+
+		private static string CopyKey(SchemaTable t, object key) { return t.QualifiedName + ":" + Convert.ToString(key, CultureInfo.InvariantCulture); }
+
+		/// <summary>Copies this record (PARENT: the columns that link a child copy to its parent's copy) and its children.</summary>
+		private Result CloneTree(List<ReplacementRule> rules, Dictionary<string, object> parent, Dictionary<string, object> copies, List<Component> made, out Component copy)
+		{
 			SchemaTable t = Schema;
-			var copy = (Component)ServerApplication.NewComponent(GetType().FullName, null, UserInfo);
+			copy = (Component)ServerApplication.NewComponent(GetType().FullName, null, UserInfo);
 			List<string> keys = KeyColumnNames(t);
 			foreach (SchemaColumn c in t.Columns)
 			{
 				object v = GetDataValue(c.Name);
 				if (keys.Contains(c.Name, StringComparer.OrdinalIgnoreCase) || v is IComponent || IsNull(c.Name)) continue;
-				copy.SetDataValue(c.Name, v);
+				copy.SetDataValue(c.Name, parent != null && parent.ContainsKey(c.Name) ? parent[c.Name] : v);
 			}
-			foreach (ReplacementRule r in rule.m_oReplacementRules)
+			foreach (ReplacementRule r in rules.Where(x => parent == null || x.Cascade))
 			{
 				string first = r.Path.Split('.')[0];
 				SchemaColumn c = t.Columns.FirstOrDefault(x => string.Equals(x.CommonID, first, StringComparison.OrdinalIgnoreCase)) ?? t.Columns[first];
+				if (c == null && parent != null) continue;
 				if (c == null) return new Result(2110, ResultSeverity.Error, LoadLocalString("Clone_UnknownPath", r.Path, t.Name));
 				copy.SetDataValue(c.Name, Provider.FromDb(r.Value, c.ClrType));
 			}
 			Result result = copy.Add();
-			if (result.IsSuccess) root = copy;
+			if (!result.IsSuccess) return result;
+			Component stored = copy;
+			made.Add(stored);
+			if (keys.Count == 1) copies[CopyKey(t, GetDataValue(keys[0]))] = stored.GetDataValue(keys[0]);
+			foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+				if (typeof(IComponentCollection).IsAssignableFrom(p.PropertyType) && p.GetIndexParameters().Length == 0) p.GetValue(this);
+			foreach (ComponentCollection coll in KeptCollections)
+			{
+				var links = coll.ParentLinkages.Where(l => string.Equals(l.ParentTable, TableName, StringComparison.OrdinalIgnoreCase))
+					.ToDictionary(l => l.ChildColumn, l => stored.GetDataValue(l.ParentColumn), StringComparer.OrdinalIgnoreCase);
+				if (links.Count == 0) continue;
+				foreach (Component item in coll.OfType<Component>().Where(i => !(i is LinkComponent)).ToList())
+				{
+					List<string> ik = item.KeyColumnNames(item.Schema);
+					if (ik.Count == 1 && (copies.ContainsKey(CopyKey(item.Schema, item.GetDataValue(ik[0])))
+						|| made.Any(m => SchemaRegistry.Same(m.Schema, item.Schema) && Equals(m.GetDataValue(ik[0]), item.GetDataValue(ik[0]))))) continue;
+					Component child;
+					result = result.Add(item.CloneTree(rules, links, copies, made, out child));
+					if (!result.IsSuccess) return result;
+				}
+			}
 			return result;
 		}
 
@@ -246,7 +304,7 @@ namespace Welririx.Core.Business
 	{
 		public string Path { get; set; }
 		public object Value { get; set; }
-		/// <summary>Whether the replacement also applies to cloned children (a clone copies one record, so it has none).</summary>
+		/// <summary>Whether the replacement also applies to the children copied along (where their table has that column).</summary>
 		public bool Cascade { get; set; }
 	}
 

@@ -108,7 +108,7 @@ namespace Welririx.Core.EventInvocation
 	/// <summary>Names of the agency events the project raises.</summary>
 	public enum EventType
 	{
-		BeforePayFees, AfterPayFees, BeforeConfirmPayment, AfterConfirmPayment, BeforeRecalculateFees,
+		BeforePayFees, AfterPayFees, BeforeConfirmPayment, AfterConfirmPayment, BeforeRecalculateFees, AfterRecalculateFees,
 		BeforeRefundFee, AfterRefundFee, BeforeRefundOverpayments, AfterRefundOverpayments,
 		BeforeReversePayment, AfterReversePayment, BeforeTransferOverPayments, AfterTransferOverPayments,
 		BeforeVoidPayment, AfterVoidPayment,

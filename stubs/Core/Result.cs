@@ -98,6 +98,9 @@ namespace Welririx.Core
 		/// <summary>Whether the result's code is that data-access code.</summary>
 		public static bool operator ==(Result result, Welririx.Core.Data.DataAccessErrors code) { return !ReferenceEquals(result, null) && result.Code == (long)code; }
 		public static bool operator !=(Result result, Welririx.Core.Data.DataAccessErrors code) { return !(result == code); }
+		/// <summary>Two results compare by their code (e.g. a result and Result.NoDataFound).</summary>
+		public static bool operator ==(Result left, Result right) { return ReferenceEquals(left, right) || (!ReferenceEquals(left, null) && !ReferenceEquals(right, null) && left.Code == right.Code); }
+		public static bool operator !=(Result left, Result right) { return !(left == right); }
 
 		public static Result operator +(Result left, Result right)
 		{

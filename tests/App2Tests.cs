@@ -1,0 +1,363 @@
+using System.Linq;
+using Welririx.CDR;
+using Welririx.Core;
+using Xunit;
+
+namespace Welririx.CDR.Project.Tests
+{
+	public class App2Tests : Server
+	{
+		/// <summary>A stored valuation setup MULTIPLIER whose modifier is MODIFIER.</summary>
+		private IValuationSetup NewSetup(double multiplier, double modifier)
+		{
+			var mod = (ValuationModifierCode)ServerApplication.NewComponent("Welririx.CDR.ValuationModifierCode", User);
+			mod.SetDataValue("VLTNMODIFIER", modifier);
+			Assert.True(mod.Add().IsSuccess);
+			var setup = (ValuationSetup)ServerApplication.NewComponent("Welririx.CDR.ValuationSetup", User);
+			setup.SetDataValue("MULTIPLIER", multiplier);
+			setup.SetDataValue("VLTNMODKEY", mod.PrimaryKey);
+			Assert.True(setup.Add().IsSuccess);
+			return setup;
+		}
+
+		private T Load<T>(string className, int key) where T : Welririx.Core.Business.Component
+		{
+			T c = New<T>(className);
+			c.PrimaryKey = key;
+			Assert.True(c.LoadByKey().IsSuccess);
+			return c;
+		}
+
+		[Fact]
+		public void ValuationIsMultiplierTimesAreaTimesModifierOnAddAndUpdate()
+		{
+			IProjectApplication app = NewApplication(NewApplicationType("BLD"));
+			IValuationSetup setup = NewSetup(1.5, 12.4);
+			Valuation v = New<Valuation>("Valuation");
+			v.ProjectApplication = app;
+			v.ValuationSetup = setup;
+			v.Multiplier = 1.5;
+			v.BuildingArea = 200;
+			v.CalculatedValuation = 5;
+			Assert.True(v.Add().IsSuccess);
+			Assert.Equal(3720m, Load<Valuation>("Valuation", v.ValuationKey).CalculatedValuation);
+			v.BuildingArea = 100;
+			Assert.True(v.Update().IsSuccess);
+			Assert.Equal(1860m, Load<Valuation>("Valuation", v.ValuationKey).CalculatedValuation);
+
+			Valuation none = New<Valuation>("Valuation");
+			none.ProjectApplication = app;
+			none.BuildingArea = 10;
+			Assert.False(none.Add().IsSuccess);
+			Assert.Single(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).Valuations);
+		}
+
+		[Fact]
+		public void EstimatedValuationStagesDetailsSavesUpdatesDeletesAndCopiesThemToAProject()
+		{
+			IApplicationType type = NewApplicationType("BLD");
+			IValuationSetup house = NewSetup(150, 1.1), garage = NewSetup(40, 1.1);
+			EstimatedValuation est = New<EstimatedValuation>("EstimatedValuation");
+			est.ApplicationType = type;
+			est.Name = "Phase 1";
+			est.DeclaredValuation = 9000;
+			foreach (var (setup, area) in new[] { (house, 2000.0), (garage, 500.0) })
+			{
+				EstimatedValuationDetail d = New<EstimatedValuationDetail>("EstimatedValuationDetail");
+				d.ValuationSetup = setup;
+				d.BuildingArea = area;
+				Assert.True(est.AddEstimatedValuationDetail(true, d).IsSuccess);
+			}
+			Assert.Equal(new[] { 330000m, 22000m }, est.EstimatedValuationDetails.Cast<IEstimatedValuationDetail>().Select(d => d.CalculatedValuation));
+			Assert.True(est.AddEstimatedValuationDetail(false, null).IsSuccess);
+
+			EstimatedValuation back = Load<EstimatedValuation>("EstimatedValuation", est.EstimatedValuationKey);
+			int[] keys = back.EstimatedValuationDetails.Cast<IEstimatedValuationDetail>().Select(d => d.EstimatedValuationDetailKey).ToArray();
+			Assert.Equal(2, keys.Length);
+			EstimatedValuationDetail change = Load<EstimatedValuationDetail>("EstimatedValuationDetail", keys[1]);
+			change.BuildingArea = 1000;
+			Assert.True(back.UpdateEstimatedValuationDetail(true, keys[1], change).IsSuccess);
+			Assert.True(back.DeleteEstimatedValuationDetail(true, keys[0]).IsSuccess);
+			Assert.True(back.UpdateEstimatedValuationDetail(false, 0, null).IsSuccess);
+			EstimatedValuation again = Load<EstimatedValuation>("EstimatedValuation", est.EstimatedValuationKey);
+			Assert.Equal(44000m, ((IEstimatedValuationDetail)Assert.Single(again.EstimatedValuationDetails)).CalculatedValuation);
+
+			ProjectApplication app = (ProjectApplication)NewApplication(type);
+			Assert.True(again.CopyEstimatedValuationDetails(app).IsSuccess);
+			Assert.True(app.Update().IsSuccess);
+			ProjectApplication stored = Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey);
+			Assert.Equal(9000m, stored.DeclaredValuation);
+			Assert.Equal("Phase 1", stored.ProjectPhaseName);
+			IValuation copied = (IValuation)Assert.Single(stored.Valuations);
+			Assert.Equal((44000m, 40.0), (copied.CalculatedValuation, copied.Multiplier));
+
+			Assert.True(again.Delete(false, 0).IsSuccess);
+			EstimatedValuationDetailCollection left = New<EstimatedValuationDetailCollection>("EstimatedValuationDetailCollection");
+			left.Load();
+			Assert.Empty(left);
+		}
+
+		private ProjectModel NewModel(IProjectApplication app, string title, ModelType type, IProjectModel baseModel = null)
+		{
+			ProjectModel m = New<ProjectModel>("ProjectModel");
+			m.ProjectApplication = app;
+			m.ModelTitle = title;
+			m.ModelType = type;
+			if (baseModel != null) m.BaseModel = baseModel;
+			Assert.True(m.Add().IsSuccess);
+			return m;
+		}
+
+		private void NewCharacteristic(IProjectModel model, IModelCharacteristicType type)
+		{
+			ProjectModelCharacteristic c = New<ProjectModelCharacteristic>("ProjectModelCharacteristic");
+			c.Model = model;
+			c.ModelCharacteristicType = type;
+			c.Value = 3;
+			Assert.True(c.Add().IsSuccess);
+		}
+
+		[Fact]
+		public void ModelsValidateLoadByTypeCopyAndDeleteWithTheirOptionsAndCharacteristics()
+		{
+			IApplicationType type = NewApplicationType("BLD");
+			ProjectApplication app = (ProjectApplication)NewApplication(type), other = (ProjectApplication)NewApplication(type);
+			ModelCharacteristicType bedrooms = New<ModelCharacteristicType>("ModelCharacteristicType");
+			bedrooms.CharacteristicTitle = "Bedrooms";
+			Assert.True(bedrooms.Add().IsSuccess);
+			Assert.True(app.CanChangeCharacteristicsGroup());
+			ProjectModel aspen = NewModel(app, "Aspen", ModelType.Base);
+			ProjectModel garage = NewModel(app, "Aspen garage", ModelType.Option, aspen);
+			ProjectModel birch = NewModel(app, "Birch", ModelType.Base);
+			NewCharacteristic(aspen, bedrooms);
+			NewCharacteristic(garage, bedrooms);
+			Assert.False(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).CanChangeCharacteristicsGroup());
+
+			ProjectModel title = New<ProjectModel>("ProjectModel");
+			title.ModelTitle = "Aspen";
+			Assert.Equal(4274998L, title.ValidateProjectModelForAddOrUpdate(app.ProjectApplicationKey, 0, true)[0].Code);
+			Assert.True(title.ValidateProjectModelForAddOrUpdate(app.ProjectApplicationKey, aspen.ProjectModelKey, false).IsSuccess);
+			Assert.Equal(4274998L, title.ValidateProjectModelForAddOrUpdate(app.ProjectApplicationKey, birch.ProjectModelKey, false)[0].Code);
+			title.ModelTitle = " ";
+			Assert.Equal(4274999L, title.ValidateProjectModelForAddOrUpdate(app.ProjectApplicationKey, 0, true)[0].Code);
+
+			ProjectModelCollection byType = New<ProjectModelCollection>("ProjectModelCollection");
+			byType.ProjectApplication = app.ProjectApplicationKey;
+			byType.LoadByModelType(true);
+			Assert.Equal(new[] { "Aspen", "Birch" }, byType.Cast<IProjectModel>().Select(m => m.ModelTitle));
+			byType.LoadByModelType(false);
+			Assert.Equal("Aspen garage", ((IProjectModel)Assert.Single(byType)).ModelTitle);
+
+			Assert.True(other.GroupAddModelHomes(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey)).IsSuccess);
+			Assert.True(other.Update().IsSuccess);
+			Assert.Equal(3, Load<ProjectApplication>("ProjectApplication", other.ProjectApplicationKey).Models.Count);
+			Assert.Equal(3, Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).Models.Count);
+
+			Assert.True(Load<ProjectModel>("ProjectModel", aspen.ProjectModelKey).DeleteModel().IsSuccess);
+			Assert.Equal("Birch", ((IProjectModel)Assert.Single(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).Models)).ModelTitle);
+			ProjectModelCharacteristicCollection chars = New<ProjectModelCharacteristicCollection>("ProjectModelCharacteristicCollection");
+			chars.Load();
+			Assert.Empty(chars);
+		}
+
+		[Fact]
+		public void DeleteModelAndDeleteOptionRollBackWhenAPartFails()
+		{
+			ProjectApplication app = (ProjectApplication)NewApplication(NewApplicationType("BLD"));
+			ProjectModel aspen = NewModel(app, "Aspen", ModelType.Base);
+			ProjectModel first = NewModel(app, "First", ModelType.Option, aspen), second = NewModel(app, "Second", ModelType.Option, aspen);
+			ProjectModel held = Load<ProjectModel>("ProjectModel", aspen.ProjectModelKey);
+			Assert.Equal(2, held.Options.Count);
+			Assert.True(second.Delete().IsSuccess);
+			Assert.False(held.DeleteModel().IsSuccess);
+			Assert.False(User.UsersDefaultProvider.InTransaction);
+			Assert.True(first.CheckInDatabase().IsSuccess);
+
+			ModelCharacteristicType bedrooms = New<ModelCharacteristicType>("ModelCharacteristicType");
+			bedrooms.CharacteristicTitle = "Bedrooms";
+			Assert.True(bedrooms.Add().IsSuccess);
+			NewCharacteristic(first, bedrooms);
+			ProjectModel option = Load<ProjectModel>("ProjectModel", first.ProjectModelKey);
+			ProjectModelCharacteristic c = (ProjectModelCharacteristic)Assert.Single(option.ProjectModelCharacteristics);
+			Assert.True(Load<ProjectModelCharacteristic>("ProjectModelCharacteristic", c.ProjectModelCharacteristicKey).Delete().IsSuccess);
+			Assert.False(option.DeleteOption().IsSuccess);
+			Assert.False(User.UsersDefaultProvider.InTransaction);
+			Assert.True(first.CheckInDatabase().IsSuccess);
+		}
+
+		[Fact]
+		public void CharacteristicTypesLoadByModelTypeKeepTheGroupsTypesShownForThatKind()
+		{
+			foreach (string code in new[] { "HOMES", "TOWN" })
+			{
+				ModelCharacteristicGroup g = New<ModelCharacteristicGroup>("ModelCharacteristicGroup");
+				g.Code = code;
+				g.Description = code;
+				Assert.True(g.Add().IsSuccess);
+			}
+			foreach (var (title, group, forBase, forOption) in new[] { ("Bedrooms", "HOMES", true, false), ("Extra garage", "HOMES", false, true), ("Floors", "TOWN", true, true) })
+			{
+				ModelCharacteristicType t = New<ModelCharacteristicType>("ModelCharacteristicType");
+				t.CharacteristicTitle = title;
+				t.SetDataValue("MODELHOMECHARACTERGRP", group);
+				t.IsShownForBaseModels = forBase;
+				t.IsShownForOptions = forOption;
+				Assert.True(t.Add().IsSuccess);
+			}
+			ModelCharacteristicTypeCollection types = New<ModelCharacteristicTypeCollection>("ModelCharacteristicTypeCollection");
+			types.ModelHomeCharacteristicGroup = "HOMES";
+			Assert.True(types.LoadByModelType(true).IsSuccess);
+			Assert.Equal("Bedrooms", ((ModelCharacteristicType)Assert.Single(types)).CharacteristicTitle);
+			Assert.True(types.LoadByModelType(false).IsSuccess);
+			Assert.Equal("Extra garage", ((ModelCharacteristicType)Assert.Single(types)).CharacteristicTitle);
+		}
+		private IApplicationDetailType NewDetailType(IApplicationType app, string description, int order, bool atStart)
+		{
+			ApplicationDetailType t = New<ApplicationDetailType>("ApplicationDetailType");
+			t.ApplicationType = app;
+			t.Description = description;
+			t.DisplayOrder = order;
+			t.IsShownInStartApplication = atStart;
+			Assert.True(t.Add().IsSuccess);
+			return t;
+		}
+
+		private int LogCount(int detailKey)
+		{
+			ApplicationDetailLogCollection logs = New<ApplicationDetailLogCollection>("ApplicationDetailLogCollection");
+			logs.ApplicationDetail = detailKey;
+			logs.Load();
+			return logs.Count;
+		}
+
+		[Fact]
+		public void DetailsLogEachChangeKeepOneDetailPerTypeSortByDisplayOrderAndStartFromTheType()
+		{
+			IApplicationType type = NewApplicationType("BLD");
+			IApplicationDetailType zoning = NewDetailType(type, "Zoning", 3, true), height = NewDetailType(type, "Height", 1, true), notes = NewDetailType(type, "Notes", 2, false);
+			ProjectApplication app = (ProjectApplication)NewApplication(type);
+			var details = new[] { zoning, height, notes }.Select(t =>
+			{
+				ApplicationDetail d = New<ApplicationDetail>("ApplicationDetail");
+				d.ProjectApplication = app;
+				d.ApplicationDetailType = t;
+				Assert.True(d.Add().IsSuccess);
+				return d;
+			}).ToArray();
+			details[0].Comments = "R2";
+			Assert.True(details[0].Update().IsSuccess);
+			Assert.Equal(new[] { 2, 1, 1 }, details.Select(d => LogCount(d.ApplicationDetailKey)));
+			ApplicationDetailLog log = Load<ApplicationDetailLog>("ApplicationDetailLog", ((ApplicationDetailLog)Load<ApplicationDetail>("ApplicationDetail", details[1].ApplicationDetailKey).ApplicationDetail[0]).ApplicationDetailLogKey);
+			Assert.Equal("tester", log.DetailLastModifiedBy);
+			Assert.True(details[0].Delete().IsSuccess);
+			Assert.Equal(0, LogCount(details[0].ApplicationDetailKey));
+
+			ProjectApplication back = Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey);
+			ApplicationDetail again = New<ApplicationDetail>("ApplicationDetail");
+			again.ApplicationDetailType = height;
+			Assert.True(back.Details.Add(again).IsSuccess);
+			Assert.Equal(2, back.Details.Count);
+			IApplicationDetailCollection sorted;
+			Assert.True(((ApplicationDetailCollection)back.Details).GetSortedListByDisplayOrder(out sorted).IsSuccess);
+			Assert.Equal(new[] { "Height", "Notes" }, sorted.Cast<IApplicationDetail>().Select(d => ((ApplicationDetailType)d.ApplicationDetailType).Description));
+
+			ProjectApplication fresh = (ProjectApplication)NewApplication(type);
+			Assert.True(fresh.AddStartApplicationDetails().IsSuccess);
+			Assert.True(fresh.Update().IsSuccess);
+			Assert.Equal(new[] { "Height", "Zoning" }, Load<ProjectApplication>("ProjectApplication", fresh.ProjectApplicationKey).Details.Cast<IApplicationDetail>().Select(d => ((ApplicationDetailType)d.ApplicationDetailType).Description));
+		}
+		[Fact]
+		public void LogsStatusLogsAndEmployeesAreAddedLoadedThroughTheirOwnerAndDeleted()
+		{
+			IApplicationType type = NewApplicationType("BLD");
+			ProjectApplication app = (ProjectApplication)NewApplication(type);
+			var employee = (Welririx.Resources.Employee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+			employee.EmployeeID = "JSMITH";
+			Assert.True(employee.Add().IsSuccess);
+			LogType call = New<LogType>("LogType");
+			call.Code = "CALL";
+			call.Description = "Call";
+			Assert.True(call.Add().IsSuccess);
+			InspectionType it = New<InspectionType>("InspectionType");
+			it.ApplicationType = type;
+			it.Code = it.Description = "FOOT";
+			Assert.True(it.Add().IsSuccess);
+			Inspection inspection = New<Inspection>("Inspection");
+			inspection.ProjectApplication = app;
+			inspection.InspectionType = it;
+			Assert.True(inspection.Add().IsSuccess);
+			ReviewType rt = New<ReviewType>("ReviewType");
+			rt.ApplicationType = type;
+			rt.Code = rt.Description = "PLAN";
+			Assert.True(rt.Add().IsSuccess);
+			Review review = New<Review>("Review");
+			review.ProjectApplication = app;
+			review.ReviewType = rt;
+			Assert.True(review.Add().IsSuccess);
+
+			Log Logged(IInspection i, IReview r, bool onApp = true)
+			{
+				Log log = New<Log>("Log");
+				if (onApp) log.ProjectApplication = app;
+				log.LogType = call;
+				log.StartedBy = employee;
+				if (i != null) log.Inspection = i;
+				if (r != null) log.Review = r;
+				return log;
+			}
+			Log plain = Logged(null, null), onInspection = Logged(inspection, null), onReview = Logged(null, review);
+			foreach (Log log in new[] { plain, onInspection, onReview }) Assert.True(log.Add().IsSuccess);
+			Assert.Equal(3610001L, Logged(null, null, false).Add()[0].Code);
+			Assert.Equal(3, Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).Log.Count);
+			Assert.Equal(onInspection.LogKey, ((Log)Assert.Single(Load<Inspection>("Inspection", inspection.InspectionKey).Log)).LogKey);
+			Assert.Equal(onReview.LogKey, ((Log)Assert.Single(Load<Review>("Review", review.ReviewKey).Log)).LogKey);
+			Assert.True(onInspection.Delete().IsSuccess);
+			Assert.Empty(Load<Inspection>("Inspection", inspection.InspectionKey).Log);
+
+			StatusLog status = New<StatusLog>("StatusLog"), orphan = New<StatusLog>("StatusLog");
+			status.ProjectApplication = app;
+			status.StatusBy = employee;
+			status.Comments = "Opened";
+			Assert.True(status.Add().IsSuccess);
+			Assert.Equal(3626000L, orphan.Add()[0].Code);
+			Assert.Equal("Opened", ((StatusLog)Assert.Single(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).StatusLog)).Comments);
+			Assert.True(status.Delete().IsSuccess);
+			Assert.Empty(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).StatusLog);
+
+			ApplicationEmployee staff = New<ApplicationEmployee>("ApplicationEmployee"), nobody = New<ApplicationEmployee>("ApplicationEmployee");
+			staff.ProjectApplication = nobody.ProjectApplication = app;
+			staff.Employee = employee;
+			Assert.True(staff.Add().IsSuccess);
+			Assert.Equal(3602004L, nobody.Add()[0].Code);
+			Assert.Equal("JSMITH", ((ApplicationEmployee)Assert.Single(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).ApplicationEmployees)).Employee.EmployeeID);
+			Assert.True(staff.Delete().IsSuccess);
+			Assert.Empty(Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey).ApplicationEmployees);
+		}
+		[Fact]
+		public void MapDisplayPlacesTheApplicationAtItsAddressAndLabelsItFromItsType()
+		{
+			ApplicationType type = (ApplicationType)NewApplicationType("BLD");
+			type.GISIconPath = "icons/bld.png";
+			Assert.True(type.Update().IsSuccess);
+			ProjectApplication app = (ProjectApplication)NewApplication(type);
+			Assert.Null(app.LocateProperty);
+			var address = (Welririx.Property.Address)ServerApplication.NewComponent("Welririx.Property.Address", User);
+			address.GPSXCoordinate = 151.2;
+			address.GPSYCoordinate = -33.8;
+			Assert.True(address.Add().IsSuccess);
+			app.Address = address;
+			Assert.True(app.Update().IsSuccess);
+
+			Welririx.GISLib.IGISComponent back = Load<ProjectApplication>("ProjectApplication", app.ProjectApplicationKey);
+			Assert.Equal((151.2, -33.8), (back.GPSXCoordinate, back.GPSYCoordinate));
+			Assert.Equal("Address", ((ProjectApplication)back).LocateProperty);
+			Assert.Equal("icons/bld.png", back.GISToString("GISIcon"));
+			Assert.Equal("Project App. # " + app.ProjectApplicationKey + " - BLD", back.GISToString("GISLabelOneLine"));
+			Assert.Equal("", back.GISToString("Other"));
+			var parcel = (Welririx.Property.Parcel)ServerApplication.NewComponent("Welririx.Property.Parcel", User);
+			Assert.True(parcel.Add().IsSuccess);
+			((ProjectApplication)back).Parcel = parcel;
+			Assert.Equal("Parcel", ((ProjectApplication)back).LocateProperty);
+		}
+	}
+}

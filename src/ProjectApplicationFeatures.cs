@@ -122,10 +122,10 @@ namespace Welririx.CDR.Project
             DataSource dsApp = new DataSource();
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(UserInfo.GetProvider());
             
-            //select Application.AppKey, Address.AddressKey, ProjectApplicationStatus.Code
+            //select Application.AppKey, ApplicationType.ApplicationType, ProjectApplicationStatus.Code
             string ProductArea = "CDR.Project";
             opApplication.Add(new IDOperativeByCommonID(ProductArea, "ProjectApplication.Application.ApplicationKey"));
-            opApplication.Add(new IDOperativeByCommonID(ProductArea, "ProjectApplication.Address.AddressKey"));
+            opApplication.Add(new IDOperativeByCommonID(ProductArea, "ProjectApplication.ApplicationType.ApplicationType"));
             opApplication.Add(new IDOperativeByCommonID(ProductArea, "ProjectApplication.ProjectApplicationStatus.Code"));
             
             r += oSchemaLoader.GenerateSchemaByCommonID(ProductArea, "ProjectApplication", ref schApplication);
@@ -153,7 +153,7 @@ namespace Welririx.CDR.Project
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
                     // Columns are read by position, in the order the three operatives were added
-                    // above: 0 is the application key, 1 the address key, 2 the status code.
+                    // above: 0 is the application key, 1 the application type, 2 the status code.
                     int AppKey = Converter.CastToInt(row[0]);
                     string AppType = row[1].ToString();
                     string AppStatus = row[2].ToString();

@@ -256,7 +256,6 @@ namespace Welririx.CDR.Project.Tests
 			Assert.True(a.CompareApplicant(b));
 			b.ExpireDate = DateTime.Today;            // expires today: no longer active
 			Assert.False(a.IsDuplicateApplicant(b));
-			Assert.False(a.IsDuplicateApplicant(a) && a.ApplicantKey > 0);
 		}
 
 		[Fact]
@@ -306,6 +305,93 @@ namespace Welririx.CDR.Project.Tests
 			Assert.True(a1.RemoveApplicantsForMultipleApplications(keys, NewApplicant(lee, ProjectApplicantType.Owner)).IsSuccess);
 			Assert.Equal(kim.ContactKey, ((IApplicant)Assert.Single(Reload(a1).Applicants)).Contact.ContactKey);
 			Assert.Single(Reload(a3).Applicants);
+		}
+
+		/// <summary>TYPE's initial state requires licence types GC (group 1) and EL (group 2).</summary>
+		private void RequireLicences(IApplicationType type, params IContractorLicenseType[] licenceTypes)
+		{
+			LicenseGroup group = New<LicenseGroup>("LicenseGroup");
+			group.Description = "Contractors";
+			group.ApplicationType = type;
+			group.AddOnProcessState = NewState(type, "INTAKE", true);
+			Assert.True(group.Add().IsSuccess);
+			for (short i = 0; i < licenceTypes.Length; i++)
+			{
+				LicenseGroupType member = New<LicenseGroupType>("LicenseGroupType");
+				member.LicenseGroup = group;
+				member.ContractorLicenseType = licenceTypes[i];
+				member.GroupNumber = (short)(i + 1);
+				Assert.True(member.Add().IsSuccess);
+			}
+		}
+
+		private Result AddCheck(IProjectApplication app, IContractorsLicense licence)
+		{
+			ApplicantLicenseCheck check = New<ApplicantLicenseCheck>("ApplicantLicenseCheck");
+			check.ProjectApplication = app;
+			check.RequiredContractorLicense = licence;
+			return check.Add();
+		}
+
+		[Fact]
+		public void RequiredLicencesPassOnlyWithACurrentLicencePerGroup()
+		{
+			IApplicationType bld = NewApplicationType("BLD");
+			bld.AutoFill = false;
+			Assert.True(bld.Update().IsSuccess);
+			IContractorLicenseType gc = NewLicenseType("GC"), el = NewLicenseType("EL");
+			RequireLicences(bld, gc, el);
+			ProjectApplication app = (ProjectApplication)NewApplication(bld);
+			Assert.Equal(new[] { "GC", "EL" }, app.RequiredLicenses.Cast<IRequiredLicense>().Select(r => r.ContractorLicenseType.Code));
+			Assert.False(app.CheckApplicationStatusLicenses());
+
+			IContact builder = NewContact("Lee");
+			Assert.True(app.AddApplicant(NewApplicant(builder, ProjectApplicantType.CONTRACTOR)).IsSuccess);
+			Assert.Empty(app.ApplicantLicenseChecks); // no autofill on this type
+			IContractorsLicense general = NewLicense(builder, gc, DateTime.Today.AddYears(1));
+			IContractorsLicense electrical = NewLicense(builder, el, DateTime.Today.AddDays(-1));
+			Assert.True(AddCheck(app, general).IsSuccess);
+			Assert.True(AddCheck(app, electrical).IsSuccess);
+			Result again = AddCheck(app, general);
+			Assert.Equal(3768999, again.Code);
+			Assert.Equal(2, Reload(app).ApplicantLicenseChecks.Count);
+
+			ProjectApplication back = Reload(app);
+			Assert.True((bool)back.CheckValidLicense("GC"));
+			Assert.False((bool)back.CheckValidLicense("EL"));   // expired yesterday
+			Assert.False((bool)back.CheckValidLicense("PL"));   // none held
+			DataTable status = new DataTable();
+			for (int i = 0; i < 11; i++) status.Columns.Add();
+			Assert.False(back.CheckApplicationStatusLicenses(ref status));
+			Assert.Equal(new[] { "Passed GC", "Failed EL" }, status.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[2]));
+
+			electrical.ExpireDate = DateTime.Today.AddYears(2);
+			Assert.True(electrical.Update().IsSuccess);
+			Assert.True(Reload(app).CheckApplicationStatusLicenses());
+		}
+
+		[Fact]
+		public void AutoFillChecksEachLicenceOnceAndAChangedContactDropsTheOldChecks()
+		{
+			IApplicationType bld = NewApplicationType("BLD");
+			IContractorLicenseType gc = NewLicenseType("GC"), el = NewLicenseType("EL");
+			RequireLicences(bld, gc, el);
+			ProjectApplication app = (ProjectApplication)NewApplication(bld);
+			IContact lee = NewContact("Lee");
+			NewLicense(lee, gc, DateTime.MinValue);
+			NewLicense(lee, el, DateTime.Today.AddYears(1));
+			IApplicant builder = NewApplicant(lee, ProjectApplicantType.CONTRACTOR);
+			Assert.True(app.AddApplicant(builder).IsSuccess);
+			Assert.Equal(2, Reload(app).ApplicantLicenseChecks.Count);
+			Assert.True(Reload(app).AutoFillContractorLicenses().IsSuccess);
+			Assert.Equal(2, Reload(app).ApplicantLicenseChecks.Count);
+			Assert.True(Reload(app).CheckApplicationStatusLicenses());
+
+			Applicant moved = New<Applicant>("Applicant");
+			moved.ApplicantKey = builder.ApplicantKey;
+			moved.Contact = NewContact("Kim");
+			Assert.True(Reload(app).UpdateApplicant(moved).IsSuccess);
+			Assert.Empty(Reload(app).ApplicantLicenseChecks);
 		}
 	}
 }

@@ -183,12 +183,11 @@ namespace Welririx.CDR.Project.Tests
 		public void ScheduleAndCallInStampTheUserAndTheApplication()
 		{
 			Inspection i = Insp(frame);
-			DateTime before = app.LastActivityDateTime;
+			DateTime before = DateTime.Now.AddSeconds(-1);
 			Assert.True(i.ScheduleInspection(new DateTime(2030, 5, 2, 8, 30, 0)).IsSuccess);
 			Inspection back = Load(i.InspectionKey);
-			Assert.True(back.IsScheduled);
-			Assert.Equal("BJONES", back.ScheduledBy.EmployeeID);
-			Assert.True(Load(i.InspectionKey).ProjectApplication.LastActivityDateTime >= before);
+			Assert.Equal((true, "BJONES"), (back.IsScheduled, back.ScheduledBy.EmployeeID));
+			Assert.True(back.ProjectApplication.LastActivityDateTime >= before);
 
 			Assert.True(i.SetCallDate(new DateTime(2030, 5, 1, 14, 0, 0)).IsSuccess);
 			var am = Added<TimePreference>("Welririx.CDR.Project.TimePreference", t => { t.Code = "AM"; t.Description = "Morning"; });
@@ -326,7 +325,9 @@ namespace Welririx.CDR.Project.Tests
 			app.Application.Fees.Clear();
 			app.Application.Fees.Load();
 			Assert.Equal("REINSP", ((Welririx.CDR.IFee)Assert.Single(app.Application.Fees)).FeeCode);
-			Assert.Equal(4, New<InspectionCollection>("InspectionCollection").Load().IsSuccess ? app.Inspections.Count : 0);
+			InspectionCollection all = New<InspectionCollection>("InspectionCollection");
+			all.Load();
+			Assert.Equal(2, all.Cast<Inspection>().Count(i => i.InspectionTypeNumber == 2 && i.IsRelevantInspection));
 		}
 
 		[Fact]

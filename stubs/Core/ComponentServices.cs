@@ -66,6 +66,16 @@ namespace Welririx.Core.Business
 		/// <summary>The child collections kept by this component.</summary>
 		private List<ComponentCollection> KeptCollections { get { return _children.Values.OfType<ComponentCollection>().ToList(); } }
 
+		/// <summary>Whether the stored record of this key holds this component's value in COLUMN.</summary>
+		internal bool IsStoredWith(string column)
+		{
+			SchemaTable t = Schema;
+			string where;
+			List<DBParameter> ps = KeyParameters(t, out where);
+			ps.Add(new DBParameter("@w", GetDataValue(column)));
+			return Convert.ToInt64(Provider.Scalar("SELECT COUNT(*) FROM " + t.QualifiedName + " WHERE " + where + " AND [" + column + "] = @w", ps)) > 0;
+		}
+
 		/// <summary>Deletes the stored items removed from the kept child collections, then stores each item, linked to this component's key.</summary>
 		protected Result SaveChildCollections()
 		{
@@ -87,8 +97,9 @@ namespace Welririx.Core.Business
 							item.SetChildIDField(l.ChildColumn, null);
 						}
 					if (item.IsDeleted) continue;
-					// A new owner's items that were never stored carry keys the project made up to stage them: they are added under a new key.
-					if (ComponentStatus == ComponentProcessStatus.ADD && !item.IsLoaded && item.PrimaryKey is int && item.CheckInDatabase().IsSuccess) item.PrimaryKey = 0;
+					// An item never stored whose key is another owner's record carries a key the project made up to stage it: it is added under a new key.
+					if (!item.IsLoaded && item.PrimaryKey is int && item.CheckInDatabase().IsSuccess && !coll.ParentLinkages.Concat(item.ParentLinkages)
+						.Where(l => string.Equals(l.ParentTable, TableName, StringComparison.OrdinalIgnoreCase)).All(l => item.IsStoredWith(l.ChildColumn))) item.PrimaryKey = 0;
 					r = r.Add(!item.IsNullRec && item.CheckInDatabase().IsSuccess ? item.Update() : item.Add());
 					if (!r.IsSuccess) return r;
 				}

@@ -595,6 +595,7 @@ namespace Welririx.CDR.Project
                                 }
                                 else
                                 {
+                                    r += oFeeCheck.FeeLibraryType.LoadByID();
                                     r += oFeeCheck.LoadByID();
                                 }
                             }

@@ -307,7 +307,7 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Single(Reload(a3).Applicants);
 		}
 
-		/// <summary>TYPE's initial state requires licence types GC (group 1) and EL (group 2).</summary>
+		/// <summary>TYPE's initial state INTAKE requires each of LICENCETYPES, each in a group of its own (1, 2, ...).</summary>
 		private void RequireLicences(IApplicationType type, params IContractorLicenseType[] licenceTypes)
 		{
 			LicenseGroup group = New<LicenseGroup>("LicenseGroup");
@@ -392,6 +392,24 @@ namespace Welririx.CDR.Project.Tests
 			moved.Contact = NewContact("Kim");
 			Assert.True(Reload(app).UpdateApplicant(moved).IsSuccess);
 			Assert.Empty(Reload(app).ApplicantLicenseChecks);
+		}
+
+		[Fact]
+		public void PrimaryFlagCarriesTheAccountHolderFlagOnlyWhereTheTypeSaysSo()
+		{
+			IApplicationType include = NewApplicationType("BLD"), primaryOnly = NewApplicationType("FENCE");
+			primaryOnly.RespAccountHolder = CDRRespAccountHolder.Primary;
+			Assert.True(primaryOnly.Update().IsSuccess);
+			IApplicant a = NewApplicant(NewContact("Lee"), ProjectApplicantType.Owner, true, NewApplication(include));
+			a.IsRespAccountHolder = false;                       // ignored: follows the primary flag
+			Assert.True(a.IsRespAccountHolder);
+			a.IsPrimaryApplicant = false;
+			Assert.False(a.IsRespAccountHolder);
+			IApplicant b = NewApplicant(NewContact("Kim"), ProjectApplicantType.Owner, true, NewApplication(primaryOnly));
+			Assert.False(b.IsRespAccountHolder);
+			b.IsRespAccountHolder = true;
+			b.IsPrimaryApplicant = false;
+			Assert.True(b.IsRespAccountHolder);
 		}
 	}
 }

@@ -359,5 +359,96 @@ namespace Welririx.CDR.Project.Tests
 			((ProjectApplication)back).Parcel = parcel;
 			Assert.Equal("Parcel", ((ProjectApplication)back).LocateProperty);
 		}
+		private T NewSite<T>(string moniker, System.Action<T> fill) where T : Welririx.Core.Business.Component
+		{
+			T site = (T)ServerApplication.NewComponent("Welririx.Property." + moniker, User);
+			fill(site);
+			Assert.True(site.Add().IsSuccess);
+			return site;
+		}
+
+		private int[] StoredSiteKeys(IProjectApplication app)
+		{
+			AssociatedPropertyCollection sites = New<AssociatedPropertyCollection>("AssociatedPropertyCollection");
+			sites.ProjectApplication = app.ProjectApplicationKey;
+			sites.Load();
+			return sites.Cast<IAssociatedProperty>().Select(p => p.AssociatedPropertyKey).ToArray();
+		}
+
+		[Fact]
+		public void SitesFillFromThePrimaryAddressSkipExpiredOnesAndDuplicatesLinkAndCopy()
+		{
+			var main = NewSite<Welririx.Property.Address>("Address", a => { a.SetDataValue("STREET", "Main"); a.Type = Welririx.Property.AddressType.Physical; });
+			var side = NewSite<Welririx.Property.Address>("Address", a => a.SetDataValue("STREET", "Side"));
+			var north = NewSite<Welririx.Property.Parcel>("Parcel", p => { p.ParcelID = "100"; p.ParcelName = "North"; });
+			var old = NewSite<Welririx.Property.Parcel>("Parcel", p => { p.ParcelID = "200"; p.ExpireDate = new System.DateTime(2020, 1, 1); });
+			var lot = NewSite<Welririx.Property.PropertyInformation>("PropertyInformation", p => p.PropertyID = "P1");
+			foreach (var parcel in new[] { north, old }) NewSite<Welririx.Property.AddressParcelLink>("AddressParcelLink", l => { l.Address = main; l.Parcel = parcel; });
+			NewSite<Welririx.Property.PropertyAddressLink>("PropertyAddressLink", l => { l.AddressKey = main; l.PropertyKey = lot; });
+			IApplicationType type = NewApplicationType("BLD");
+
+			ProjectApplication stored = (ProjectApplication)NewApplication(type);
+			stored.Address = main;
+			Assert.True(stored.Update().IsSuccess);
+			Assert.True(stored.FillAssociatedProperties().IsSuccess);
+			Assert.True(stored.FillAssociatedProperties().IsSuccess);
+			int[] storedKeys = StoredSiteKeys(stored);
+			Assert.Equal(2, storedKeys.Length);
+			ProjectApplication back = Load<ProjectApplication>("ProjectApplication", stored.ProjectApplicationKey);
+			Assert.Equal("Main", back.AddressID);
+			Assert.Equal(new[] { "100A_1080_9408North", "P1" }, back.AssociatedSites.Cast<AssociatedProperty>().Select(p => p.Description));
+			Assert.Equal(new[] { "Parcel", "Property" }, back.AssociatedSites.Cast<AssociatedProperty>().Select(p => p.TypeForGridDisplay));
+			AssociatedProperty probe = New<AssociatedProperty>("AssociatedProperty");
+			probe.Type = ApplicationSiteOption.Parcel;
+			probe.Parcel = north;
+			Assert.True(back.isAssocPropADuplicate(probe).IsSuccess && !back.isAssocPropADuplicate(probe).IsNoDataFound);
+			probe.Parcel = old;
+			Assert.True(probe.IsSiteExpired);
+			Assert.True(back.isAssocPropADuplicate(probe).IsNoDataFound);
+
+			ProjectApplication fresh = New<ProjectApplication>("ProjectApplication");
+			fresh.ApplicationType = type;
+			fresh.Address = main;
+			Assert.True(fresh.FillAssociatedProperties().IsSuccess);
+			Assert.Equal(3, fresh.AssociatedProperties.Count);
+			Assert.True(fresh.Add().IsSuccess);
+			Assert.Equal(2, StoredSiteKeys(fresh).Length);
+			Assert.Equal(storedKeys, StoredSiteKeys(stored));
+
+			ITemplateSetup setup = ServerApplication.NewComponent<ITemplateSetup>(User);
+			setup.CDRProductFamily = CDRProductFamily.ProjectProject;
+			Assert.True(setup.Add().IsSuccess);
+			ProjectApplication copy = (ProjectApplication)NewApplication(type);
+			Assert.True(back.CopySites(copy, CDRProductFamily.Project, true).IsSuccess);
+			Assert.Equal(main.AddressKey, copy.Address.AddressKey);
+			Assert.Equal(2, copy.LinkedSites.Count);
+			Assert.Equal(0, copy.AssociatedSites.Count);
+			Assert.True(copy.Update().IsSuccess);
+			Assert.Equal(2, StoredSiteKeys(copy).Length);
+			Assert.Equal(storedKeys, StoredSiteKeys(stored));
+
+			Assert.True(back.FillLinkedProperties().IsSuccess);
+			Assert.Equal((2, 0), (back.LinkedSites.Count, back.AssociatedSites.Count));
+
+			AssociatedProperty sideSite = New<AssociatedProperty>("AssociatedProperty");
+			sideSite.ProjectApplication = stored;
+			sideSite.Type = ApplicationSiteOption.Address;
+			sideSite.Address = side;
+			Assert.True(sideSite.Add().IsSuccess);
+			ProjectApplication withSide = Load<ProjectApplication>("ProjectApplication", stored.ProjectApplicationKey);
+			Assert.Equal(3, withSide.AssociatedSites.Count);
+			Assert.False(withSide.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", main.AddressKey, side.AddressKey));
+			Assert.True(withSide.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", main.AddressKey, old.ParcelKey + 100));
+			Assert.True(withSide.CanChange(typeof(Welririx.Property.IParcel), "ADDRKEY", main.AddressKey, side.AddressKey));
+			Assert.False(sideSite.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", side.AddressKey, main.AddressKey));
+
+			side.ExpireDate = new System.DateTime(2020, 1, 1);
+			Assert.True(side.Update().IsSuccess);
+			AssociatedProperty expired = Load<AssociatedProperty>("AssociatedProperty", sideSite.AssociatedPropertyKey);
+			expired.Comments = "changed";
+			Assert.True(expired.Update().IsSuccess);
+			Assert.Equal("", Load<AssociatedProperty>("AssociatedProperty", sideSite.AssociatedPropertyKey).Comments);
+			Assert.Equal(2, Load<ProjectApplication>("ProjectApplication", stored.ProjectApplicationKey).AssociatedSites.Count);
+		}
 	}
 }

@@ -269,6 +269,15 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal("EMP2", found.EmployeeID);
 			Assert.Equal("EMP1", AddReview(fire).AssignedTo.EmployeeID);
 
+			LogType failed = New<LogType>("LogType");
+			(failed.Code, failed.Description) = ("IRAAsnFail", "Not assigned");
+			Stored(failed);
+			((Welririx.Resources.Employee)_ann).ExpireDate = new DateTime(2020, 1, 1);
+			Assert.True(_ann.Update().IsSuccess);
+			Review late = AddReview(plan);
+			Assert.False(late.IsAssigned);
+			Assert.Single(Load(late.ReviewKey).Log);
+
 			g.ObjectModel = typeof(Inspection).FullName;
 			Assert.True(g.Update().IsSuccess);
 			Assert.True(_app.GetAssignedReviewer(r, out found).IsSuccess);
@@ -299,6 +308,44 @@ namespace Welririx.CDR.Project.Tests
 			Review unknown = Load(r.ReviewKey);
 			unknown.ReviewResult.Code = "NOPE";
 			Assert.False(unknown.RecordReviewResult().IsSuccess);
+		}
+
+		[Fact]
+		public void RecordedReviewHoursSetTheAtCostFeeDrawnOnTheDeposit()
+		{
+			ApplicationProcessState intake = New<ApplicationProcessState>("ApplicationProcessState");
+			(intake.Code, intake.ApplicationType, intake.IsInitialProcessState) = ("INTAKE", _app.ApplicationType, true);
+			Stored(intake);
+			ReviewType plan = Type("PLAN", 3);
+			FeeType Fee(string code, int feeClass, decimal value, int depositType, int usedFor)
+			{
+				var lib = (Welririx.CDR.FeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", null, User);
+				(lib.FeeCode, lib.FeeDescription, lib.CDRProductFamily) = (code, code, CDRProductFamily.Project);
+				foreach (var (col, v) in new (string, object)[] { ("FEECLASS", feeClass), ("INITDEPFEETYPEKEY", depositType), ("ATCOSTUSEDFOR", usedFor) }) lib.SetDataValue(col, v);
+				Stored(lib);
+				var ver = (Welririx.Core.Business.IComponent)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", null, User);
+				foreach (var (col, v) in new (string, object)[] { ("FEETYPEKEY", lib.FeeTypeKey), ("VALUE", value), ("QUANTITY", 1.0) }) ver.SetDataValue(col, v);
+				Stored(ver);
+				FeeType ft = New<FeeType>("FeeType");
+				(ft.FeeLibraryType, ft.ApplicationType, ft.AddOnProcessState) = (lib, _app.ApplicationType, intake);
+				return Stored(ft);
+			}
+			FeeType deposit = Fee("DEP", (int)ApplicationFeeType.Deposit, 500, 0, 0);
+			FeeReviewTypeLink link = New<FeeReviewTypeLink>("FeeReviewTypeLink");
+			(link.FeeType, link.ReviewType) = (Fee("HRS", (int)ApplicationFeeType.PayAtCost, 80, deposit.FeeLibraryType.FeeTypeKey, (int)FeeTypeUsedFor.Review), plan);
+			Stored(link);
+			ProjectApplication app = (ProjectApplication)NewApplication(_app.ApplicationType);
+			Review r = New<Review>("Review");
+			r.ReviewType = plan;
+			Assert.True(app.AddReview(r).IsSuccess);
+
+			Review back = Load(r.ReviewKey);
+			back.ReviewResult = Result("DONE", 0);
+			back.ActualTime = 2.5;
+			Assert.True(back.RecordReviewResult().IsSuccess);
+			IFee hours = app.Application.Fees.Cast<IFee>().Single(f => f.FeeCode == "HRS");
+			Assert.True(hours.LoadByKey().IsSuccess);
+			Assert.Equal((2.5, 200m), (hours.Quantity, hours.TotalAmount));
 		}
 
 		[Fact]

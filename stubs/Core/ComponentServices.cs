@@ -76,7 +76,8 @@ namespace Welririx.Core.Business
 			return Convert.ToInt64(Provider.Scalar("SELECT COUNT(*) FROM " + t.QualifiedName + " WHERE " + where + " AND [" + column + "] = @w", ps)) > 0;
 		}
 
-		/// <summary>Deletes the stored items removed from the kept child collections, then stores each item, linked to this component's key.</summary>
+		/// <summary>Deletes the stored items removed from the kept child collections, then stores each item, linked to this component's key
+		/// (a parent the item kept under its old link is dropped, to be read anew).</summary>
 		protected Result SaveChildCollections()
 		{
 			Result r = Result.Success;

@@ -20,17 +20,19 @@ namespace Welririx.Resources
 		IContact Contact { get; set; }
 	}
 
-	/// <summary>An employee record.</summary>
+	/// <summary>An employee record; it is effective from its effective date up to its expiry date.</summary>
 	[Serializable]
-	public class Employee : Record, IEmployee
+	public class Employee : DatedRecord, IEmployee
 	{
 		private static readonly SchemaTable s_table = Records.Table("Resources", "EMPLOYEE", "Welririx.Resources.Employee", true,
-			"*EMPID V EmployeeID, CNTCTKEY I Contact Resources.Contact:CNTCTKEY, ADDBY V, ADDDTTM T, MODBY V, MODDTTM T");
+			"*EMPID V EmployeeID, CNTCTKEY I Contact Resources.Contact:CNTCTKEY, EFFDATE T EffectiveDate, EXPDATE T ExpireDate, ADDBY V, ADDDTTM T, MODBY V, MODDTTM T");
 
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = s_table; return Result.Success; }
 		protected override SchemaTable Table { get { return s_table; } }
 
 		public string EmployeeID { get { return Get<string>("EMPID"); } set { Set("EMPID", value); } }
 		public IContact Contact { get { return Child<IContact>("Welririx.Resources.Contact", "Contact", "CNTCTKEY", "CNTCTKEY"); } set { SetChildRecord("Welririx.Resources.Contact", "Contact", "CNTCTKEY", "CNTCTKEY", value); } }
+		public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
 	}
 }

@@ -1,6 +1,7 @@
 using System.Linq;
 using Welririx.CDR;
 using Welririx.Core;
+using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.CDR.Project.Tests
@@ -449,6 +450,190 @@ namespace Welririx.CDR.Project.Tests
 			Assert.True(expired.Update().IsSuccess);
 			Assert.Equal("", Load<AssociatedProperty>("AssociatedProperty", sideSite.AssociatedPropertyKey).Comments);
 			Assert.Equal(2, Load<ProjectApplication>("ProjectApplication", stored.ProjectApplicationKey).AssociatedSites.Count);
+		}
+		private ProjectApplication Keyed(IProjectApplication app)
+		{
+			ProjectApplication fresh = New<ProjectApplication>("ProjectApplication");
+			fresh.ProjectApplicationKey = app.ProjectApplicationKey;
+			return fresh;
+		}
+
+		private PlanningConditionCollection ConditionsOf(IProjectApplication app)
+		{
+			PlanningConditionCollection conds = New<PlanningConditionCollection>("PlanningConditionCollection");
+			conds.ProjectApplication = app.ProjectApplicationKey;
+			conds.Load();
+			return conds;
+		}
+
+		[Fact]
+		public void ParentChildLinksInheritTheParentsConditionsNumberedOnTheChildAndDropThemOnDelete()
+		{
+			IApplicationType type = NewApplicationType("BLD");
+			ProjectApplication parent = (ProjectApplication)NewApplication(type), child = (ProjectApplication)NewApplication(type), other = (ProjectApplication)NewApplication(type);
+			var rule = (Welririx.CDR.Planning.PlanningConditionInheritanceRule)ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningConditionInheritanceRule", User);
+			Assert.True(rule.Add().IsSuccess);
+			var condType = (Welririx.CDR.Planning.PlanningConditionType)ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningConditionType", User);
+			Assert.True(condType.Add().IsSuccess);
+			foreach (var (app, title, number, inherits) in new[] { (parent, "Parking", 1, true), (parent, "Trees", 2, true), (parent, "Private", 3, false), (child, "Own", 7, false) })
+			{
+				PlanningCondition c = New<PlanningCondition>("PlanningCondition");
+				c.ProjectApplication = app;
+				c.ConditionTitle = title;
+				c.PlanningConditionNumber = number;
+				c.PlanningConditionType = condType;
+				if (inherits) c.InheritanceRule = rule;
+				Assert.True(c.Add().IsSuccess);
+			}
+
+			ParentChildRelationship link = New<ParentChildRelationship>("ParentChildRelationship");
+			link.ParentApplication = Keyed(parent);
+			link.ChildApplication = Keyed(child);
+			Assert.True(link.Add().IsSuccess);
+			var inherited = ConditionsOf(child).Cast<PlanningCondition>().Where(c => c.IsInheritedCondition).OrderBy(c => c.PlanningConditionNumber).ToArray();
+			Assert.Equal(new[] { ("Parking", 8), ("Trees", 9) }, inherited.Select(c => (c.ConditionTitle, c.PlanningConditionNumber)));
+			Assert.Equal(2, link.GetInheritedPlanningConditionCount());
+			Assert.True(link.Delete().IsSuccess);
+			Assert.Equal("Own", ((PlanningCondition)Assert.Single(ConditionsOf(child))).ConditionTitle);
+
+			ParentChildRelationship orphan = New<ParentChildRelationship>("ParentChildRelationship");
+			orphan.ParentApplication = Keyed(parent);
+			Assert.Equal(3930000L, orphan.Add()[0].Code);
+
+			Assert.True(Keyed(other).GroupAddParentChildLinks(new System.Collections.ArrayList { parent.ProjectApplicationKey, other.ProjectApplicationKey }, new System.Collections.ArrayList { child.ProjectApplicationKey }).IsSuccess);
+			ParentChildRelationshipCollection links = New<ParentChildRelationshipCollection>("ParentChildRelationshipCollection");
+			links.Load();
+			Assert.Equal(new[] { (parent.ProjectApplicationKey, other.ProjectApplicationKey), (other.ProjectApplicationKey, child.ProjectApplicationKey) },
+				links.Cast<IParentChildRelationship>().Select(l => (l.ParentApplication.ProjectApplicationKey, l.ChildApplication.ProjectApplicationKey)));
+			Assert.Equal(2, ConditionsOf(other).Count);
+			Assert.Equal(3, ConditionsOf(child).Count);
+		}
+
+		private int[] RelatedLink()
+		{
+			var links = (ApplicationRelatedLinkCollection)ServerApplication.NewComponent("Welririx.CDR.ApplicationRelatedLinkCollection", User);
+			links.Load();
+			return links.Cast<ApplicationRelatedLink>().SelectMany(l => new[] { l.Application1.ApplicationKey, l.Application2.ApplicationKey }).ToArray();
+		}
+
+		private Welririx.CDR.IApplication NewCommonApplication()
+		{
+			var ap = (Welririx.CDR.Application)ServerApplication.NewComponent("Welririx.CDR.Application", User);
+			Assert.True(ap.Add().IsSuccess);
+			return ap;
+		}
+
+		[Fact]
+		public void BuildingAndUseLinksKeepTheRelatedApplicationLinkInStep()
+		{
+			ProjectApplication app = (ProjectApplication)NewApplication(NewApplicationType("BLD"));
+			int project = app.Application.ApplicationKey;
+			var buildings = new[] { NewCommonApplication(), NewCommonApplication() }.Select(ap =>
+			{
+				var b = (Welririx.CDR.Building.BuildingApplication)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplication", User);
+				b.Application = ap;
+				Assert.True(b.Add().IsSuccess);
+				return b;
+			}).ToArray();
+			ProjectBuildingApplication pb = New<ProjectBuildingApplication>("ProjectBuildingApplication");
+			pb.ProjectApplication = app;
+			pb.BuildingApplication = buildings[0];
+			Assert.True(pb.Add().IsSuccess);
+			Assert.Equal(new[] { project, buildings[0].Application.ApplicationKey }, RelatedLink());
+			pb.BuildingApplication = buildings[1];
+			Assert.True(pb.Update().IsSuccess);
+			Assert.Equal(new[] { project, buildings[1].Application.ApplicationKey }, RelatedLink());
+			Assert.True(pb.Delete().IsSuccess);
+			Assert.Empty(RelatedLink());
+			ProjectBuildingApplication noBuilding = New<ProjectBuildingApplication>("ProjectBuildingApplication");
+			noBuilding.ProjectApplication = app;
+			Assert.Equal(3929000L, noBuilding.Add()[0].Code);
+
+			var uses = new[] { NewCommonApplication(), NewCommonApplication() }.Select(ap =>
+			{
+				var u = (Welririx.CDR.Use.UseApplication)ServerApplication.NewComponent("Welririx.CDR.Use.UseApplication", User);
+				u.Application = ap;
+				Assert.True(u.Add().IsSuccess);
+				return u;
+			}).ToArray();
+			ProjectUseApplication pu = New<ProjectUseApplication>("ProjectUseApplication");
+			pu.ProjectApplication = app;
+			pu.UseApplication = uses[0];
+			Assert.True(pu.Add().IsSuccess);
+			Assert.Equal(new[] { project, uses[0].Application.ApplicationKey }, RelatedLink());
+			pu.UseApplication = uses[1];
+			Assert.True(pu.Update().IsSuccess);
+			Assert.Equal(new[] { project, uses[1].Application.ApplicationKey }, RelatedLink());
+			Assert.True(pu.Delete().IsSuccess);
+			Assert.Empty(RelatedLink());
+		}
+
+		[Fact]
+		public void GroupAddPlanCopiesCopiesTheSourcesPlanCopiesInReview()
+		{
+			IApplicationType type = NewApplicationType("BLD");
+			ProjectApplication source = (ProjectApplication)NewApplication(type), target = (ProjectApplication)NewApplication(type);
+			var shelf = (Welririx.CDR.PlanCopyLocation)ServerApplication.NewComponent("Welririx.CDR.PlanCopyLocation", User);
+			shelf.Code = "SHELF";
+			Assert.True(shelf.Add().IsSuccess);
+			foreach (string id in new[] { "A", "B" })
+			{
+				var copy = (Welririx.CDR.PlanCopy)ServerApplication.NewComponent("Welririx.CDR.PlanCopy", User);
+				copy.SetDataValue("APKEY", source.Application.ApplicationKey);
+				copy.CopyId = id;
+				if (id == "A") copy.CurrentLocation = shelf;
+				Assert.True(copy.Add().IsSuccess);
+			}
+			Assert.True(target.GroupAddPlanCopies(Keyed(source)).IsSuccess);
+			Assert.True(target.Update().IsSuccess);
+			var copies = (Welririx.CDR.PlanCopyCollection)ServerApplication.NewComponent("Welririx.CDR.PlanCopyCollection", User);
+			copies.SetDataValue("APKEY", target.Application.ApplicationKey);
+			copies.Load();
+			Assert.Equal(new[] { ("A", Welririx.CDR.CopyStatus.InReview, "SHELF"), ("B", Welririx.CDR.CopyStatus.InReview, "") },
+				copies.Cast<Welririx.CDR.PlanCopy>().Select(c => (c.CopyId, c.CopyStatus, c.CurrentLocation.Code.Trim())));
+		}
+		[Fact]
+		public void SearchFindsApplicationsByPrimaryAndLinkedAddressAndListsThemForAnAddress()
+		{
+			IApplicationType type = NewApplicationType("BLD", "BP-");
+			var main = NewSite<Welririx.Property.Address>("Address", a => a.SetDataValue("STREET", "Main"));
+			ProjectApplication direct = (ProjectApplication)NewApplication(type), linked = (ProjectApplication)NewApplication(type), other = (ProjectApplication)NewApplication(type);
+			direct.Address = main;
+			Assert.True(direct.Update().IsSuccess);
+			AssociatedProperty site = New<AssociatedProperty>("AssociatedProperty");
+			site.ProjectApplication = linked;
+			site.Type = ApplicationSiteOption.Address;
+			site.Address = main;
+			site.isLinkedLocation = true;
+			Assert.True(site.Add().IsSuccess);
+
+			DBOperativeCollection Where(string path, object value) => new DBOperativeCollection { new IDOperativeByCommonID("CDR.Project", path, ComparisonOperator.Equal, value) };
+			var select = new DBOperativeCollection { new IDOperativeByCommonID("CDR.Project", "ProjectApplication") };
+			ProjectApplicationCollection found = New<ProjectApplicationCollection>("ProjectApplicationCollection");
+			Assert.True(found.LoadByLinkedAssociatedAddress(select, new DBOperativeCollection(), Where("ProjectApplication.Address", main.AddressKey),
+				Where("ProjectApplication.AssociatedProperties.Address", main.AddressKey), 10).IsSuccess);
+			Assert.Equal(new[] { direct.ProjectApplicationKey, linked.ProjectApplicationKey }, found.Cast<IProjectApplication>().Select(a => a.ProjectApplicationKey));
+			ProjectApplicationCollection capped = New<ProjectApplicationCollection>("ProjectApplicationCollection");
+			Assert.Equal(3592988L, capped.LoadByLinkedAssociatedAddress(select, new DBOperativeCollection(), Where("ProjectApplication.Address", main.AddressKey),
+				Where("ProjectApplication.AssociatedProperties.Address", main.AddressKey), 2)[0].Code);
+
+			ProjectApplicationCollection bySite = New<ProjectApplicationCollection>("ProjectApplicationCollection");
+			Assert.True(bySite.LoadAssociatedApplications("Address", main.AddressKey.ToString()).IsSuccess);
+			Assert.Equal(linked.ProjectApplicationKey, ((IProjectApplication)Assert.Single(bySite)).ProjectApplicationKey);
+			Assert.True(bySite.Load(select, Where("ProjectApplication.ApplicationNumber", other.ApplicationNumber)).IsSuccess);
+			Assert.Equal(other.ProjectApplicationKey, ((IProjectApplication)Assert.Single(bySite)).ProjectApplicationKey);
+
+			string html;
+			Assert.True(Keyed(direct).GetGeneralAPInfoByAddressKey(out html).IsSuccess);
+			Assert.StartsWith("<UL><LI><B>Application Number:</B> " + direct.ApplicationNumber + " <B> Application Type: </B> BLD", html);
+			Assert.Single(html.Split("<LI>").Skip(1));
+			Assert.True(Keyed(other).GetGeneralAPInfoByAddressKey(out html).IsSuccess);
+			Assert.Equal("", html);
+
+			Welririx.Core.Data.Paging.DataSetPager rows;
+			Assert.True(New<Applicant>("Applicant").LoadAPInfoByContractorID(out rows).IsSuccess);
+			Assert.Equal(new[] { direct.ApplicationNumber, linked.ApplicationNumber, other.ApplicationNumber },
+				rows.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).Where(n => n.Length > 0));
 		}
 	}
 }

@@ -298,6 +298,7 @@ namespace Welririx.CDR.Project.Tests
 			Ok(_permitVersion.Update());
 			Ok(app.RecalculateFees(new ArrayList { permitKey }));
 			Assert.Equal(120m, Fee(app, "PERMIT").TotalAmount);
+			Assert.Equal("REVIEW", Reload(app).ProcessState.Code);
 			Formula("false", typeof(ProjectApplication).FullName, "AfterRecalculateFees");
 			Assert.Equal(2080, app.RecalculateFees(new ArrayList { permitKey }).Code);
 
@@ -336,11 +337,152 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal(280m, atCost.TotalPaidAmount);
 		}
 
-		private void AccessUser()
+		private IApplicant Applicant(ProjectApplication app)
 		{
+			IApplicant applicant = New<IApplicant>("Applicant");
+			applicant.ProjectApplication = app;
+			applicant.Contact = NewCore<Welririx.Resources.IContact>("Welririx.Resources.Contact");
+			Ok(applicant.Contact.Add());
+			applicant.IsPrimaryApplicant = true;
+			Ok(applicant.Add());
+			return applicant;
+		}
+
+		private decimal Overpaid(ProjectApplication app)
+		{
+			decimal balance = 0m;
+			Ok(Reload(app).Application.GetOverpaymentBalance(ref balance, CDRProductFamily.Project));
+			return balance;
+		}
+
+		[Fact]
+		public void Payments_OverpaymentMovesOnAndIsRefunded_PaymentsAreConfirmedReversedAndVoided()
+		{
+			var setup = NewCore<Welririx.CDR.TemplateSetup>("Welririx.CDR.TemplateSetup");
+			setup.PrimaryKey = CDRProductFamily.Project;
+			setup.SetDataValue("AUTOCONFIRMFLAG", "Y");
+			Ok(setup.Add());
+			_permitLib.SetDataValue("REFUNDFLAG", "Y");
+			Ok(_permitLib.Update());
+			ProjectApplication app = NewApp(), other = NewApp();
+			IApplicant applicant = Applicant(app);
+			IFeePayment taken = NewCore<IFeePayment>("Welririx.CDR.FeePayment");
+			taken.PaymentAmount = 150m;
+			Ok(app.ApplyRegularPayments(applicant, List(taken), List(Fee(app, "PERMIT"))));
+			Assert.Equal(FeeStatus.Paid, Fee(app, "PERMIT").FeeStatus);
+			Assert.Equal(50m, Overpaid(app));
+
+			Ok(app.TransferOverPayments(other, NewCore<IFeeTransaction>("Welririx.CDR.FeeTransaction")));
+			Assert.Equal(0m, Overpaid(app));
+			Assert.Equal(50m, Overpaid(other));
+			IRefundTransaction refund = NewCore<IRefundTransaction>("Welririx.CDR.RefundTransaction");
+			ISupervisorApproval approval = New<ISupervisorApproval>("SupervisorApproval");
+			Ok(other.RefundOverpayments(ref refund, applicant, NewCore<IFeeTransaction>("Welririx.CDR.FeeTransaction"), approval));
+			Assert.Equal(0m, Overpaid(other));
+
+			Ok(app.ReversePayment(taken, NewCore<IFeeTransaction>("Welririx.CDR.FeeTransaction")));
+			Assert.Equal(0m, Fee(app, "PERMIT").TotalPaidAmount);
+			Assert.Equal(3600012, app.ReversePayment(taken, NewCore<IFeeTransaction>("Welririx.CDR.FeeTransaction")).Code);
+
+			IFeePayment pending = Payment(app, 40m);
+			pending.PaymentStatus = PaymentStatus.PendingDeposit;
+			Ok(pending.Update());
+			Ok(app.ConfirmPayment(pending));
+			Assert.Equal(PaymentStatus.Confirmed, pending.PaymentStatus);
+			Ok(app.VoidPayment(pending));
+			Ok(pending.LoadByKey());
+			Assert.Equal(0m, pending.AmountConfirmed);
+
+			IFee permit = Fee(app, "PERMIT");
+			Assert.Equal(3600026, app.RefundFee(permit, NewCore<IFeeTransaction>("Welririx.CDR.FeeTransaction"), approval).Code);
+			Pay(app, permit, 100m);
+			Ok(app.RefundFee(permit, NewCore<IFeeTransaction>("Welririx.CDR.FeeTransaction"), approval));
+			Assert.Equal(FeeStatus.Deleted, Fee(app, "PERMIT").FeeStatus);
+		}
+
+		[Fact]
+		public void Cashiering_PaysTheFeesAndMovesTheApplication_UnpaidFeesAreListedWhereTheUserMayPay()
+		{
+			ProjectApplication app = NewApp(), other = NewApp(), third = NewApp();
+			var contact = NewCore<Welririx.Resources.IContact>("Welririx.Resources.Contact");
+			Ok(contact.Add());
+			IFeePayment taken = NewCore<IFeePayment>("Welririx.CDR.FeePayment");
+			taken.PaymentAmount = 100m;
+			Ok(app.PostCashieringPayments(contact, List(taken), List(Fee(app, "PERMIT")), null));
+			Assert.Equal(PaymentStatus.Confirmed, taken.PaymentStatus);
+			Assert.Equal("ISSUED", Reload(app).ProcessState.Code);
+
+			// The cashier's table: fee key, amount, product area, payment id, application key.
+			DataTable paid = new DataTable();
+			foreach (var c in new[] { ("Fee", typeof(int)), ("Amount", typeof(decimal)), ("Area", typeof(string)), ("Payment", typeof(int)), ("App", typeof(int)) })
+				paid.Columns.Add(c.Item1, c.Item2);
+			int permitKey = Fee(other, "PERMIT").ApplicationFeeKey;
+			paid.Rows.Add(permitKey, 60m, "CDR.Project", 7, other.ProjectApplicationKey);
+			paid.Rows.Add(permitKey, 40m, "CDR.Project", 7, other.ProjectApplicationKey);
+			ComponentList cashierPayments = new ComponentList();
+			cashierPayments.Add(NewCore<IFeePayment>("Welririx.CDR.FeePayment"), "7");
+			Ok(New<ProjectApplication>("ProjectApplication").PayCDRProjectFees(cashierPayments, paid, contact.ContactKey));
+			Assert.Equal("ISSUED", Reload(other).ProcessState.Code);
+
+			// The user may pay fees of BLD applications in review: only the third one still owes.
+			AccessUser();
+			foreach (string path in new[] { "CDR/Project/Application Types/BLD/Application/View Application/View Fees/Pay Fees",
+				"CDR/Project/Status Codes/Application/View Application/View Fees/Pay Fees/Status/InReview" })
+			{
+				var item = NewCore<Welririx.Core.AccessControl.AccessItem>("Welririx.Core.AccessControl.AccessItem");
+				item.ItemPath = path;
+				Ok(item.Add());
+				var right = NewCore<Welririx.Core.AccessControl.AccessRight>("Welririx.Core.AccessControl.AccessRight");
+				right.UserKey = 2;
+				right.AccessId = item.AccessId;
+				Ok(right.Add());
+			}
+			IFeeCollection unpaid = NewCore<IFeeCollection>("Welririx.CDR.FeeCollection");
+			Ok(New<ProjectApplication>("ProjectApplication").GetUnpaidFeesInterface(new Welririx.Core.Data.DBOperativeCollection(), new Welririx.Core.Data.DBOperativeCollection(), ref unpaid));
+			Assert.Equal(new[] { Fee(third, "PERMIT").ApplicationFeeKey }, unpaid.Cast<IFee>().Select(f => f.ApplicationFeeKey));
+		}
+
+		[Fact]
+		public void BillingAccountTransfer_RunsOnlyUnderTheBillingLicence()
+		{
+			Welririx.Core.AccessControl.AccessUser supervisor = AccessUser();
+			ILogType logType = New<ILogType>("LogType");
+			logType.Code = "BillAcctTransferLogType";
+			logType.Description = "Account change";
+			Ok(logType.Add());
+			ProjectApplication app = NewApp();
+			Applicant(app);
+			var account = NewCore<Welririx.Billing.Account>("Welririx.Billing.Account");
+			Ok(account.Add());
+			app.Application.Account = account.AccountKey;
+			Ok(app.Application.Update());
+			app = Reload(app);
+			ISupervisorApproval approval = New<ISupervisorApproval>("SupervisorApproval");
+			approval.Supervisor = supervisor;
+			approval.Comments = "new holder";
+			Ok(app.ProcessBillingAccountTransfer(approval, BillingAccountChangeTransferType.TransferAllAccounts));
+			Assert.Equal(account.AccountKey, Reload(app).Application.Account);
+
+			ServerApplication.GrantServerLicenseForTest("CDR Billing");
+			Ok(app.ProcessBillingAccountTransfer(approval, BillingAccountChangeTransferType.TransferAllAccounts));
+			Assert.NotEqual(account.AccountKey, Reload(app).Application.Account);
+			ISupervisorApprovalCollection approvals = New<ISupervisorApprovalCollection>("SupervisorApprovalCollection");
+			approvals.ProjectApplication = app.ProjectApplicationKey;
+			Ok(approvals.Load());
+			Assert.Equal(SupervisorOverType.TrnsferAcct, approvals.Cast<ISupervisorApproval>().Single().ApprovalType);
+		}
+
+		/// <summary>The signed-in user's record, with an employee.</summary>
+		private Welririx.Core.AccessControl.AccessUser AccessUser()
+		{
+			var employee = NewCore<Welririx.Resources.IEmployee>("Welririx.Resources.Employee");
+			employee.EmployeeID = "E1";
+			Ok(employee.Add());
 			var user = NewCore<Welririx.Core.AccessControl.AccessUser>("Welririx.Core.AccessControl.AccessUser");
 			user.UserName = User.UserName;
+			user.Employee = employee;
 			Ok(user.Add());
+			return user;
 		}
 	}
 }

@@ -298,6 +298,7 @@ namespace Welririx.CDR.Project.Tests
 			Ok(_permitVersion.Update());
 			Ok(app.RecalculateFees(new ArrayList { permitKey }));
 			Assert.Equal(120m, Fee(app, "PERMIT").TotalAmount);
+			Ok(app.ProcessNextState());
 			Assert.Equal("REVIEW", Reload(app).ProcessState.Code);
 			Formula("false", typeof(ProjectApplication).FullName, "AfterRecalculateFees");
 			Assert.Equal(2080, app.RecalculateFees(new ArrayList { permitKey }).Code);

@@ -225,6 +225,33 @@ namespace Welririx.CDR.Project.Tests
 		}
 
 		[Fact]
+		public void StatusChecks_AnOpenCaseAtTheApplicationsAddressHoldsIt()
+		{
+			IApplicationType demo = NewApplicationType("DEMO");
+			ApplicationProcessState posted = State("POSTED", State("CLEARED", null, null, null, demo), null, s => s.IsInitialProcessState = true, demo);
+			ProcessStateCaseStatusCheck caseCheck = New<ProcessStateCaseStatusCheck>("ProcessStateCaseStatusCheck");
+			caseCheck.ProcessStateStatusCheckKey = Check(posted, ProjectProcessStateCheckType.Open_case_subcontractors_required);
+			caseCheck.CaseInfoStatus = "OPEN";
+			Ok(caseCheck.Add());
+			var address = NewCore<Welririx.Property.Address>("Welririx.Property.Address");
+			Ok(address.Add());
+			var openCase = NewCore<Welririx.CDR.CodeEnforcement.Case>("Welririx.CDR.CodeEnforcement.Case");
+			openCase.SetDataValue("STATUS", "OPEN");
+			openCase.SetDataValue("ADDRKEY", address.AddressKey);
+			Ok(openCase.Add());
+			ProjectApplication app = New<ProjectApplication>("ProjectApplication");
+			app.ApplicationType = demo;
+			app.Address = address;
+			Ok(app.Add());
+			Assert.Equal("POSTED", app.ProcessState.Code);
+
+			openCase.SetDataValue("CLOSEDDTTM", DateTime.Today);
+			Ok(openCase.Update());
+			Ok(app.ProcessNextState());
+			Assert.Equal("CLEARED", Reload(app).ProcessState.Code);
+		}
+
+		[Fact]
 		public void Report_ListsEachCheckWithItsOutcome()
 		{
 			DataTable report = new DataTable();

@@ -120,10 +120,11 @@ static class Program
 		throw new MissingMethodException(target.GetType().Name, name);
 	}
 
-	/// <summary>A script word as a value of TYPE; $NAME is a kept object, "null" is null; a list is words joined by commas.</summary>
+	/// <summary>A script word as a value of TYPE (T for a Nullable&lt;T&gt;); $NAME is a kept object, "null" is null; a list is words joined by commas, a whole number an int.</summary>
 	static object Convert(string word, Type type)
 	{
-		if (type == typeof(ArrayList)) return new ArrayList(word.Split(',').Select(w => Convert(w, typeof(object))).ToArray());
+		if (type == typeof(ArrayList)) return new ArrayList(word.Split(',').Select(w => int.TryParse(w, NumberStyles.Integer, CultureInfo.InvariantCulture, out int n) ? n : Convert(w, typeof(object))).ToArray());
+		if (Nullable.GetUnderlyingType(type) is Type inner) return word == "null" ? null : Convert(word, inner);
 		if (word.StartsWith("$")) { object o = Objects[word.Substring(1)]; if (o != null && !type.IsInstanceOfType(o)) throw new InvalidCastException(); return o; }
 		if (word == "null" && !type.IsValueType) return null;
 		if (word == "\"\"") word = "";

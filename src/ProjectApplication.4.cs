@@ -740,12 +740,11 @@ namespace Welririx.CDR.Project
 
 			if (result.IsSuccess && oCondType != null)
 			{
-				// A year below 1 means the date is unset. An unset effective date always allows
-				// the condition. Otherwise it must already be in effect and either have no expiry
-				// or expire in the future.
+				// An unset date has year 1, so an unset effective date is already in effect. The
+				// condition must be in effect and either have no expiry or expire in the future.
 				if (oCondType.EffectiveDate.Year < 1 ||
 					(oCondType.EffectiveDate < ServerApplication.GetDateNow() &&
-					(oCondType.ExpireDate.Year < 1 || oCondType.ExpireDate > ServerApplication.GetDateNow())))
+					(oCondType.ExpireDate.Year <= 1 || oCondType.ExpireDate > ServerApplication.GetDateNow())))
 				{
 					ICondition oCond = (ICondition)ServerApplication.NewComponent("Welririx.CDR.Project.Condition",null,this.UserInfo);
 					if (oCond != null)

@@ -345,11 +345,12 @@ namespace Welririx.CDR.Project
             DBOperativeCollection oSelectColumns = new DBOperativeCollection();
             oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ApplicationNumber"));
             oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ApplicationType.ApplicationType"));
+            oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ApplicationType.Description"));
             oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ApplicationDateTime"));
             oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ApprovedDateTime"));
-            oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.COOIssuedDateTime"));
-            oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ProcessState"));
+            oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ProcessState.Code"));
             oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ProjectApplicationStatus"));
+            oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.COOIssuedDateTime"));
             oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.Location"));
             oSelectColumns.Add(new IDOperativeByCommonID("CDR.Project", "ProjectApplication.ProjectApplicationKey"));
 

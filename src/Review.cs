@@ -817,7 +817,7 @@ namespace Welririx.CDR.Project
             {
                 this.ResultDateTime = ServerApplication.GetDateNow();
             }
-            if (this.ResultBy.EmployeeID.CompareTo("") == 0)
+            if (this.ResultBy.EmployeeID.Trim().CompareTo("") == 0)
             {
                 this.ResultBy.EmployeeID = base.UserInfo.Employee.EmployeeID;
             }

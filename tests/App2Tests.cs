@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Welririx.CDR;
 using Welririx.Core;
@@ -599,6 +600,7 @@ namespace Welririx.CDR.Project.Tests
 			var main = NewSite<Welririx.Property.Address>("Address", a => a.SetDataValue("STREET", "Main"));
 			ProjectApplication direct = (ProjectApplication)NewApplication(type), linked = (ProjectApplication)NewApplication(type), other = (ProjectApplication)NewApplication(type);
 			direct.Address = main;
+			direct.ApplicationDateTime = new DateTime(2024, 3, 1);
 			Assert.True(direct.Update().IsSuccess);
 			AssociatedProperty site = New<AssociatedProperty>("AssociatedProperty");
 			site.ProjectApplication = linked;
@@ -625,7 +627,7 @@ namespace Welririx.CDR.Project.Tests
 
 			string html;
 			Assert.True(Keyed(direct).GetGeneralAPInfoByAddressKey(out html).IsSuccess);
-			Assert.StartsWith("<UL><LI><B>Application Number:</B> " + direct.ApplicationNumber + " <B> Application Type: </B> BLD", html);
+			Assert.StartsWith("<UL><LI><B>Application Number:</B> " + direct.ApplicationNumber + " <B> Application Type: </B> BLD <B> Application Name: </B> BLD <B> Application Date: </B> " + new DateTime(2024, 3, 1) + " <B> Approved Date: </B>", html);
 			Assert.Single(html.Split("<LI>").Skip(1));
 			Assert.True(Keyed(other).GetGeneralAPInfoByAddressKey(out html).IsSuccess);
 			Assert.Equal("", html);

@@ -88,7 +88,7 @@ namespace Welririx.CDR.Project.Tests
 		public void CodeTablesAreAddedUpdatedLoadedAndDeleted()
 		{
 			foreach (string name in new[] { "ProjectStatusCode", "ConditionApproval", "OccupancyType", "TimePreference", "UnitOfMeasure", "ModelCharacteristicGroup",
-				"ApplicantCapacityType", "InspectionResult", "ReviewResult", "CodeViolationGroup", "CodeViolationStatus", "CodeViolation", "PlanCopyType", "PlanCopyLocation" })
+				"ApplicantCapacityType", "InspectionResult", "ReviewResult", "CodeViolationGroup", "CodeViolationStatus", "CodeViolation", "PlanCopyType", "PlanCopyLocation", "LogType" })
 			{
 				Code<IComponentCode>(name, "A", "First");
 				Code<IComponentCode>(name, "B", "Second");

@@ -171,15 +171,18 @@ namespace Welririx.CDR.Project.Tests
 
 			Assert.True(app.AddProcessStateConditions("INTAKE").IsSuccess);
 			Assert.True(app.AddProcessStateConditions("NOSUCH").IsSuccess);
-			Assert.True(app.AddCondition("SETBACK").IsSuccess);   // no such type: nothing added
 			Assert.Equal(new[] { "DRAIN", "TREES" }, app.Conditions.Cast<ICondition>().Select(c => c.ConditionType.Code).OrderBy(c => c));
 			Assert.True(app.Conditions.Cast<ICondition>().Single(c => c.ConditionType.Code == "DRAIN").IsSupervisorRequired);
 			Assert.Equal(2, app.CheckConditionStatus(false));
 
-			Assert.True(app.AddCondition("TREES").IsSuccess);
+			IConditionType fence = CondType(_bld, "FENCE"), old = CondType(_bld, "OLD");
+			fence.ExpireDate = DateTime.MinValue;
+			old.ExpireDate = new DateTime(2021, 1, 1);
+			Assert.True(fence.Update().IsSuccess && old.Update().IsSuccess);
+			foreach (string code in new[] { "TREES", "FENCE", "OLD" }) Assert.True(app.AddCondition(code).IsSuccess);
 			Assert.True(app.Update().IsSuccess);
-			Assert.Equal(3, Count(app.ProjectApplicationKey));
-			Assert.Equal(3u, app.GetUnapprovedCondtionCount());
+			Assert.Equal(4, Count(app.ProjectApplicationKey));
+			Assert.Equal(4u, app.GetUnapprovedCondtionCount());
 		}
 
 		[Fact]

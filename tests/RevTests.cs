@@ -230,7 +230,6 @@ namespace Welririx.CDR.Project.Tests
 			Assert.False(Load(other.ReviewKey).IsReviewStarted);
 			other.StartDateTime = new DateTime(2026, 12, 14);
 			Assert.True(other.StartReview().IsSuccess);
-			other.ResultBy.EmployeeID = "";
 			other.ResultDateTime = new DateTime(2026, 12, 15);
 			Assert.True(other.CompleteReview().IsSuccess);
 			Review back = Load(other.ReviewKey);
@@ -562,10 +561,10 @@ namespace Welririx.CDR.Project.Tests
 			link.Review = r;
 			Assert.True(link.AssignReview().IsSuccess);
 			Assert.Equal("EMP2", one.Reviewer.EmployeeID);
-			Assert.True(one.CheckOutToReviewer().IsSuccess);
 			Assert.True(r.AssignReview(_me).IsSuccess);
 			Assert.True(link.ReassignReviewer().IsSuccess);
 			Assert.Equal("EMP1", one.Reviewer.EmployeeID);
+			Assert.True(one.CheckOutToReviewer().IsSuccess);
 
 			Assert.True(link.ReassignReviewPlanCopy(one, three, bin).IsSuccess);
 			PlanCopyReview back = New<PlanCopyReview>("PlanCopyReview");

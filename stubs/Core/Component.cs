@@ -155,8 +155,17 @@ namespace Welririx.Core.Business
 			return true;
 		}
 
-		/// <summary>A key changed: the owner that keeps this component as a child takes the new key.</summary>
-		protected void NotifyParent() { (Owner as Component)?.ChildKeyChanged(this); }
+		/// <summary>The components that were given this one as a child by SetChild (beside its Owner).</summary>
+		[NonSerialized] private List<Component> _holders;
+
+		/// <summary>A key changed: the owner and every other component that keeps this one as a child take the new key.</summary>
+		protected void NotifyParent()
+		{
+			(Owner as Component)?.ChildKeyChanged(this);
+			if (_holders == null) return;
+			foreach (Component holder in _holders.ToList())
+				if (!ReferenceEquals(holder, Owner)) holder.ChildKeyChanged(this);
+		}
 
 		/// <summary>The kept child whose key just changed: GetChild answers 28005 for it, so the getter copies its key.</summary>
 		[NonSerialized] private Component _changedChild;
@@ -504,6 +513,12 @@ namespace Welririx.Core.Business
 		protected Result SetChild(string moniker, string property, IComponent child)
 		{
 			_children[property] = child;
+			// The child tells this component too of a new key (ChildKeyChanged does nothing once it is no longer kept).
+			if (child is Component held && !ReferenceEquals(held.Owner, this))
+			{
+				if (held._holders == null) held._holders = new List<Component>();
+				if (!held._holders.Contains(this)) held._holders.Add(this);
+			}
 			return Result.Success;
 		}
 

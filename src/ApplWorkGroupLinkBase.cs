@@ -741,7 +741,7 @@ namespace Welririx.CDR.Project
         {
             this._applWorkGroupLinkBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
             this._applWorkGroupLinkBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
-            this._applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = 1;
+            this._applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = Welririx.Core.Business.NullDefault.IntDefault;
             this._applWorkGroupLinkBaseData.APPLWORKGRP = Welririx.Core.Business.NullDefault.IntDefault;
             this._applWorkGroupLinkBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
             this._applWorkGroupLinkBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;

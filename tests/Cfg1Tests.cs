@@ -131,6 +131,10 @@ namespace Welririx.CDR.Project.Tests
 			Fails(4716003, work.Add());
 			work.WorkOccGroup = com;
 			Assert.True(work.Add().IsSuccess);
+			ApplWorkGroupLink unsaved = New<ApplWorkGroupLink>("ApplWorkGroupLink");
+			unsaved.ApplWorkGroup = com;
+			unsaved.WorkOccGroup = res;
+			Assert.False(unsaved.Update().IsSuccess);
 			OccupancyTypeGroupLink occLink = New<OccupancyTypeGroupLink>("OccupancyTypeGroupLink");
 			occLink.FilterGroup = res;
 			occLink.OccupancyType = occ;

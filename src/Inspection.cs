@@ -394,7 +394,7 @@ namespace Welririx.CDR.Project
 						// non-boolean return allows it.
 						if (result != null && result.GetType() == typeof(System.Boolean) && (bool) result == false)
 						{
-							oRes = new Result( 4748992, ResultSeverity.Error, this.InspectionType.Code + " cannont be scheduled.");
+							oRes = new Result( 3607992, ResultSeverity.Error, this.InspectionType.Code + " cannont be scheduled.");
 						}
 					}
 					else if (oRes.IsNoDataFound)
@@ -816,12 +816,12 @@ namespace Welririx.CDR.Project
 					}
 
 					// A scheduled date is kept only if the schedule condition allows it. Code
-					// 4748992 strips the schedule instead of failing the add, and any other result
+					// 3607992 strips the schedule instead of failing the add, and any other result
 					// is kept and still merged at the end of the method.
 					if( this.ScheduledDateTime > DateTime.MinValue )
 					{
 						oSchedChk = this.CheckScheduleCondition();
-						if ( oSchedChk.Code == 4748992L )
+						if ( oSchedChk.Code == 3607992L )
 						{
 							// Remove Scheduled information from Inspection Object 
 							this.ScheduledBy		= null;
@@ -1620,9 +1620,9 @@ namespace Welririx.CDR.Project
 							}
 						}
 
-						// The commit and rollback outcomes are not merged into oRes.
+						// The rollback outcome is not merged into oRes.
 						if (oRes.IsSuccess)
-							CommitTransaction("AutoRecordResult");
+							oRes += CommitTransaction("AutoRecordResult");
 						else
 							RollBackTransaction("AutoRecordResult");
 					}
@@ -1742,10 +1742,10 @@ namespace Welririx.CDR.Project
 								{
 									reInspFlagResultCopy = oReInspection.AddReInspection(this.ProjectApplication, this, bEmptyStatus);
 
-									// Result code 4748992 from AddReInspection is not taken as the
+									// Result code 3607992 from AddReInspection is not taken as the
 									// outcome here. It is still appended to the returned result at
 									// the end of the method, through reInspFlagResultCopy.
-									if ( reInspFlagResultCopy.Code != 4748992L )
+									if ( reInspFlagResultCopy.Code != 3607992L )
 									{
 										oRes = reInspFlagResultCopy;
 									}
@@ -1817,7 +1817,7 @@ namespace Welririx.CDR.Project
 			}//result success and no data found
 			
 			// This runs even when no transaction started. It lets the caller see the reinspection
-			// outcome, including code 4748992, alongside the main result.
+			// outcome, including code 3607992, alongside the main result.
 			oRes += reInspFlagResultCopy;
 
 			return oRes;

@@ -211,7 +211,7 @@ namespace Welririx.CDR.Project.Tests
 			Assert.True(i.CheckScheduleCondition().IsSuccess);
 			final.ScheduleConditionFormula = Formula("false");
 			Assert.True(final.Update().IsSuccess);
-			Assert.Equal(4748992, Load(i.InspectionKey).CheckScheduleCondition().Code);
+			Assert.Equal(3607992, Load(i.InspectionKey).CheckScheduleCondition().Code);
 		}
 
 		[Fact]
@@ -296,7 +296,7 @@ namespace Welririx.CDR.Project.Tests
 			re.ScheduledDateTime = new DateTime(2030, 5, 10, 9, 0, 0);
 
 			Result r = i.RecordInspectionResult(given, null, re, false, true);
-			Assert.Equal(4748992, r.Code);
+			Assert.Equal(3607992, r.Code);
 			Inspection back = Load(i.InspectionKey);
 			Assert.Equal(("FAIL", "JSMITH", 1.5), (back.InspectionResult.Code, back.InspectedBy.EmployeeID, back.InspectionHours));
 			Inspection added = Load(re.InspectionKey);

@@ -41,9 +41,10 @@ namespace Welririx.CDR.Project
       if(oResults.IsSuccess)
         oResults = this.Clear();
         
-      // Runs even when the select failed, so pager must be set by Select_AsSingleTable for this
-      // line to work.
-      oResults+= this.MakeItemList(pager.Tables[0]);
+      // Runs only when the select and the clear succeeded, so pager has been set by
+      // Select_AsSingleTable.
+      if(oResults.IsSuccess)
+        oResults+= this.MakeItemList(pager.Tables[0]);
       this.IsLoaded = true;
         
       return oResults;

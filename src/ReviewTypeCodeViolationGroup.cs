@@ -612,8 +612,11 @@ namespace Welririx.CDR.Project
             }
 
             // Gets the Data Rows in the CDBSchema and loads
-            // them into the collection
-            oResult = oResult + MakeItemList(theDataSetPager.Tables[0]);
+            // them into the collection, once the select and the clear succeeded
+            if (oResult.IsSuccess)
+            {
+                oResult = oResult + MakeItemList(theDataSetPager.Tables[0]);
+            }
 
             IsLoaded = true;
 

@@ -87,9 +87,12 @@ namespace Welririx.CDR.Project
 				result = this.Clear();
 				}
 
-			// This runs even on failure; when the select failed, dataPager may still be null here.
-			this.MakeItemList(dataPager.Tables[0]);
-			this.IsLoaded = true;
+			// This runs only when the select and clear succeeded.
+			if (result.IsSuccess)
+				{
+				this.MakeItemList(dataPager.Tables[0]);
+				this.IsLoaded = true;
+				}
 
 			return result;
 			}

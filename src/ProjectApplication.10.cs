@@ -334,7 +334,7 @@ namespace Welririx.CDR.Project
                         }
                         if (retCode.IsSuccess)
                         {
-                            CommitTransaction("RecalculateFee");
+                            retCode = CommitTransaction("RecalculateFee");
                         }
                         else retCode += RollBackTransaction("RecalculateFee");
                     }
@@ -511,7 +511,7 @@ namespace Welririx.CDR.Project
                         }
                         if (retCode.IsSuccess)
                         {
-                            CommitTransaction("TransferOverpayment");
+                            retCode = CommitTransaction("TransferOverpayment");
                         }
                         else retCode += RollBackTransaction("TransferOverpayment");
                     }
@@ -557,7 +557,7 @@ namespace Welririx.CDR.Project
                         }
                         if (retCode.IsSuccess)
                         {
-                            CommitTransaction("RefundOverpayment");
+                            retCode = CommitTransaction("RefundOverpayment");
                         }
                         else retCode += RollBackTransaction("RefundOverpayment");
                     }

@@ -903,9 +903,7 @@ namespace Welririx.CDR.Project
                             //9. commit transaction
                             if (rc.IsSuccess)
                             {
-                                // The commit result is not added to rc, so a failed commit still
-                                // reports success.
-                                CommitTransaction("PerformSupervisorOverride");
+                                rc += CommitTransaction("PerformSupervisorOverride");
                             }
                             else
                             {

@@ -174,22 +174,23 @@ namespace Welririx.CDR.Project
                 // If we've got a valid next state...
                   if (sNextProcessStateCode.Length > 0 && oResult.IsSuccess)
                   {
-                    // This runs before BeginTransaction, so the rollback below does not cover the
+                    // Start a master database transaction so as to avoid issues with updating the application
+                    // and the fee
+                    if (bSeparateTransaction)
+                    {
+                      oResult = BeginTransaction("ProcessNextState");
+                      if (oResult.IsSuccess)
+                        bTransactionSuccess = true;
+                    }
+
+                    // This runs after BeginTransaction, so the rollback below covers the
                     // activities and fees it adds.
-                    oResult = AddProcessStateActivitiesAndFees(oNextProcessState, true);
+                    if (oResult.IsSuccess)
+                      oResult = AddProcessStateActivitiesAndFees(oNextProcessState, true);
 
                     if (oResult.IsSuccess)
                     {
                       #region master database update
-
-                      // Start a master database transaction so as to avoid issues with updating the application
-                      // and the fee
-                      if (bSeparateTransaction)
-                      {
-                        oResult = BeginTransaction("ProcessNextState");
-                        if (oResult.IsSuccess)
-                          bTransactionSuccess = true;
-                      }
 
                       // Update the application's process state in the master database so (it's as it should be)
                       if (oResult.IsSuccess && oNextProcessState != null && 
@@ -202,7 +203,7 @@ namespace Welririx.CDR.Project
                       if (oResult.IsSuccess)
                       {
                         if (bSeparateTransaction)
-                          CommitTransaction("ProcessNextState");
+                          oResult += CommitTransaction("ProcessNextState");
                       }
                       else
                       {
@@ -217,6 +218,8 @@ namespace Welririx.CDR.Project
                     }
                     else
                     {
+                       if (bTransactionSuccess)
+                         RollBackTransaction("ProcessNextState");
                        // If there are any problems, quit trying
                        bContinue = false;
                     }
@@ -425,6 +428,7 @@ namespace Welririx.CDR.Project
                     {
                       // If the method isn't found or we're in some sort of error state
                       // we should return the results.
+                      bPassedStatusCheck = true;
                       break; // exits from the status checks foreach
                     }
                   }

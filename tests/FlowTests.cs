@@ -208,6 +208,17 @@ namespace Welririx.CDR.Project.Tests
 			ProjectApplication app = NewApp();
 			Assert.Equal("REVIEW", app.ProcessState.Code);
 			Assert.Equal(new[] { "INTAKE", "REVIEW" }, app.StatusLog.Cast<IStatusLog>().Select(l => l.ProcessState.Code));
+
+			// A step into DEAD that fails (DEAD's own formula names no state) leaves none of DEAD's fees behind.
+			FeeOf(Library("DEAD", 1, 1), State("DEAD", null, null, s => s.NextStateFormula = Formula("'NOPE'")));
+			IFee permit = Fee(app, "PERMIT");
+			permit.FeeStatus = FeeStatus.Paid;
+			Ok(permit.Update());
+			_review.NextStateFormula = Formula("'DEAD'");
+			Ok(_review.Update());
+			Assert.False(app.ProcessNextState().IsSuccess);
+			Assert.Equal("REVIEW", Reload(app).ProcessState.Code);
+			Assert.Equal(new[] { "PERMIT" }, Reload(app).Application.Fees.Cast<IFee>().Select(f => f.FeeCode));
 		}
 
 		[Fact]

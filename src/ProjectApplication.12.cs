@@ -442,6 +442,7 @@ namespace Welririx.CDR.Project
                                         sStatus = "Passed";
                                         LoadLocalString(ref sSeverity, m_SUCCESS);
                                         sMessageToUser = "";
+                                        sDPDesc = "";
 
                                         // The portal description falls back to the check title
                                         // when the configured description is blank. Internal-only
@@ -635,6 +636,7 @@ namespace Welririx.CDR.Project
                             bErr = false;
                             foreach (IProcessStateStatusCheck lstCheck in checks)
                             {
+                                bool bPrevErr = bErr;
                                 string sDPDesc = "";
                                 if (!lstCheck.IsInternalOnly)
                                 {
@@ -675,6 +677,7 @@ namespace Welririx.CDR.Project
                                                     dtStatus.Rows.Add(new object[] {"Passed","Y",checkName,"Successful","Formula","0",sDPDesc,
                                                     lstCheck.ProcessStateStatusCheckKey.ToString(),"","",((IProcessStateStatusCheckBase)lstCheck).StandardOperatingProcedure.ToString(),""});
                                                 }
+                                                bErr = bErr || bPrevErr;
                                             }
                                             else
                                             {
@@ -755,6 +758,7 @@ namespace Welririx.CDR.Project
 														lstCheck.StandardOperatingProcedure.ToString(),
                                                         ""
 													});
+                                                bErr = bErr || bPrevErr;
                                             }
                                         }
                                     }

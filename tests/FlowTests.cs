@@ -209,6 +209,16 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal("REVIEW", app.ProcessState.Code);
 			Assert.Equal(new[] { "INTAKE", "REVIEW" }, app.StatusLog.Cast<IStatusLog>().Select(l => l.ProcessState.Code));
 
+			// A state that expired last New Year's Day, or takes effect next New Year's Day, is no next state either.
+			State("GONE", null, null, s => s.ExpireDate = new DateTime(DateTime.Today.Year - 1, 1, 1));
+			State("LATER", null, null, s => s.EffectiveDate = new DateTime(DateTime.Today.Year + 1, 1, 1));
+			foreach (string code in new[] { "GONE", "LATER" })
+			{
+				formula.Formula = "'" + code + "'";
+				Ok(formula.Update());
+				Assert.Equal("REVIEW", NewApp().ProcessState.Code);
+			}
+
 			// A step into DEAD that fails (DEAD's own formula names no state) leaves none of DEAD's fees behind.
 			FeeOf(Library("DEAD", 1, 1), State("DEAD", null, null, s => s.NextStateFormula = Formula("'NOPE'")));
 			IFee permit = Fee(app, "PERMIT");

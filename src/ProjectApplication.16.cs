@@ -842,7 +842,7 @@ namespace Welririx.CDR.Project
                                     }
 
                                     oDepPayment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", null, this.UserInfo);
-                                    if (oDepPayment != null)
+                                    if (oDepPayment != null && MaxDep > (decimal)0.0)
                                     {
                                         oDepPayment.PaymentAmount = MaxDep;
                                         oDepPayment.PaymentMethod = ApplicationPaymentMethod.FeeDeposit;
@@ -867,7 +867,7 @@ namespace Welririx.CDR.Project
                                         }
                                     }
 
-                                    if (AtCostFeesList.Count > 0 && sqlResult.IsSuccess)
+                                    if (AtCostFeesList.Count > 0 && sqlResult.IsSuccess && MaxDep > (decimal)0.0)
                                     {
                                         // The full deposit balance is passed, not the capped
                                         // MaxDep amount.

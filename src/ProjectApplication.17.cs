@@ -14,7 +14,7 @@ namespace Welririx.CDR.Project
 	{
         /// <summary>
         /// Pays this deposit's auto-pay at-cost fees from the deposit balance. Nothing is paid when
-        /// the balance is zero or nothing is unpaid.
+        /// the balance is zero or less or nothing is unpaid.
         /// </summary>
         protected Result PayAtCostFees(IFee oDepFee) 
         {
@@ -46,7 +46,7 @@ namespace Welririx.CDR.Project
                         decimal dPaymentAmount = 0.0m;
                         decimal dTotalUnpaidAtCostFee = 0.0m;
                         oResult = this.Application.GetDepositBalance(ref dDepositBalance, oDepFee, CDRProductFamily.Both);
-                        if (oResult.IsSuccess && dDepositBalance != 0.0m)
+                        if (oResult.IsSuccess && dDepositBalance > 0.0m)
                         {
                             dPaymentAmount = dDepositBalance;
                             oResult = this.GetUnpaidAtCostFeesTotal(out dTotalUnpaidAtCostFee, oDepFee, true);

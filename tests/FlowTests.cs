@@ -384,6 +384,20 @@ namespace Welririx.CDR.Project.Tests
 			atCost = Fee(app, "ATC");
 			Assert.Equal(FeeStatus.Paid, atCost.FeeStatus);
 			Assert.Equal(280m, atCost.TotalPaidAmount);
+
+			// The deposit's payment is reversed, so its balance falls below zero: a new at-cost fee (linked to the
+			// deposit by the first move) gets no negative payment from it, neither by the next move nor when picked.
+			IFeePayment paidIn = NewCore<IFeePayment>("Welririx.CDR.FeePayment");
+			paidIn.PaymentKey = Convert.ToInt32(User.UsersDefaultProvider.Scalar("SELECT APPAYKEY FROM [CDR].[APPAYMENT] WHERE PAYAMT = 500", null));
+			Ok(app.ReversePayment(paidIn, NewCore<IFeeTransaction>("Welririx.CDR.FeeTransaction")));
+			Ok(app.AddFee(atCost.FeeType));
+			Ok(app.ProcessNextState());
+			Ok(app.ProcessNextState());
+			var accounting = NewCore<Welririx.CDR.TemplateSetup>("Welririx.CDR.TemplateSetup");
+			accounting.PrimaryKey = CDRProductFamily.ACC;
+			Ok(accounting.Add());
+			Ok(app.PaySelectedAtCostFees(Applicant(app), List(Reload(app).Application.Fees.Cast<IFee>().Last(f => f.FeeCode == "ATC"))));
+			Assert.Equal(0L, User.UsersDefaultProvider.Scalar("SELECT COUNT(*) FROM [CDR].[APPAYMENT] WHERE PAYAMT < 0", null));
 		}
 
 		private IApplicant Applicant(ProjectApplication app)

@@ -509,7 +509,9 @@ namespace Welririx.CDR.Project
 
 			// All payments, escrow withdrawals, approvals and fee payments commit or roll back
 			// together.
-			oResult = BeginTransaction( "PostCashieringPayments" );
+			if ( oResult.IsSuccess ) {
+				oResult = BeginTransaction( "PostCashieringPayments" );
+			}
 			if ( oResult.IsSuccess ) {
 				rollit = true;
 				try {
@@ -546,7 +548,7 @@ namespace Welririx.CDR.Project
 										oTransaction.Comments = oPayment.Comments;
 										oTransaction.EscrowAccount = oPayment.EscrowAccount;
 
-										oResult = oTransaction.AddTransaction();
+										oResult += oTransaction.AddTransaction();
 
 										if ( oResult.IsSuccess ) {
 											esKey = oTransaction.TransactionNumber;

@@ -471,6 +471,12 @@ namespace Welririx.CDR.Project.Tests
 			Ok(contact.Add());
 			IFeePayment taken = NewCore<IFeePayment>("Welririx.CDR.FeePayment");
 			taken.PaymentAmount = 100m;
+			// Without the project template setup (its cash budget number) nothing is posted.
+			Assert.False(app.PostCashieringPayments(contact, List(taken), List(Fee(app, "PERMIT")), null).IsSuccess);
+			Assert.NotEqual(PaymentStatus.Confirmed, taken.PaymentStatus);
+			var setup = NewCore<Welririx.CDR.TemplateSetup>("Welririx.CDR.TemplateSetup");
+			setup.PrimaryKey = CDRProductFamily.Project;
+			Ok(setup.Add());
 			Ok(app.PostCashieringPayments(contact, List(taken), List(Fee(app, "PERMIT")), null));
 			Assert.Equal(PaymentStatus.Confirmed, taken.PaymentStatus);
 			Assert.Equal("ISSUED", Reload(app).ProcessState.Code);

@@ -40,9 +40,9 @@ namespace Welririx.CDR.Project
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
                 res = iCons.Load(dbo);
-                // The result is cumulative: once any earlier load or clear fails, res stays failed
-                // and every later check is skipped, so a missing setup row can silently disable
-                // the remaining constraints for this state.
+                // Unless a lookup failed, each later check starts its result afresh from Clear
+                // before its own Load, so a missing setup row for one control type does not skip
+                // the checks that follow.
                 if (res.IsSuccess && !(res.IsNoDataFound) && iCons.Setting == CDRConstraintsEnum.cdrCon_Required) // 2 is required setting
                 {
                     // Check that at least one of the locations are set i.e. address, parcel, property, asset
@@ -57,7 +57,7 @@ namespace Welririx.CDR.Project
                 // Clear resets the shared constraint component before the next Load, so each check
                 // reads only the row for its own control type and not the setting left over from
                 // the previous one.
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlLinkedLocation));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -94,7 +94,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlDeclaredvaluation));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -108,7 +108,7 @@ namespace Welririx.CDR.Project
                 }  
                 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlCalcvaluation));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -122,7 +122,7 @@ namespace Welririx.CDR.Project
                 }  
                 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlWorktype));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -138,7 +138,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlOccupancytype));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -152,7 +152,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlProjectPhase));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -168,7 +168,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlPhaseNumber));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -184,7 +184,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlSubDivision));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -198,7 +198,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlBuildingArea));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -212,7 +212,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlProjectSize));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -226,7 +226,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlPriority));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -240,7 +240,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlNumberofDevelopments));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -256,7 +256,7 @@ namespace Welririx.CDR.Project
                 }  
                 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlNumberofPlans));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -270,7 +270,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlApplicationComment));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 
@@ -284,7 +284,7 @@ namespace Welririx.CDR.Project
                 }
 
                 dbo = new DBOperativeCollection();
-                res += iCons.Clear();
+                res = res.IsSuccess ? iCons.Clear() : res;
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.cdrConCtrlApplicants));
                 dbo.Add(new IDOperativeByCommonID("CDR.Project", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, (int)iState));
 

@@ -243,6 +243,14 @@ namespace Welririx.CDR.Project.Tests
 			Assert.False(app.CheckApplicationStatus(new ArrayList()));
 			Assert.True(app.CheckApplicationStatus("CHECKED", new ArrayList()));
 			Assert.False(app.CheckApplicationStatus("FILED", new ArrayList()));
+
+			// A required constraint of FILED holds it, though FILED has no row for the controls checked before it.
+			IConstraint applicants = New<IConstraint>("Constraint");
+			applicants.Milestone = app.ProcessState;
+			applicants.ConstraintControlType = CDRConstraintControlEnum.cdrConCtrlApplicants;
+			applicants.Setting = CDRConstraintsEnum.cdrCon_Required;
+			Ok(applicants.Add());
+			Assert.True(app.CheckApplicationStatus(new ArrayList()));
 		}
 
 		[Fact]

@@ -162,11 +162,12 @@ namespace Welririx.CDR.Project
 							catch(Exception ex)
 							{
 								// Any exception rolls back the open group and is logged with its
-								// full text. The row is not counted, and nCount is reset so the
-								// next row opens a new transaction.
+								// full text. The row still counts toward nCommit, and nCount is
+								// reset so the next row opens a new transaction.
 								oResult = new Result(320691682318204, ResultSeverity.Error, "An error occurred: " + ex.Message, ex);
 								oResult += this.RollBackTransaction("NextStateProcessing");
 								nCount = 0;
+								nCommit ++;
                             
                                 dtLog.Rows.Add(new object[] { "Error", ex.ToString() });
 							}

@@ -307,8 +307,14 @@ namespace Welririx.CDR.Project.Tests
 			ProjectApplication waiting = NewApp(), expired = NewApp();
 			expired.ExpireDateTime = DateTime.Now.AddDays(-1);
 			Ok(expired.Update());
+			// A next-state formula that answers a number, not a state code, makes its application's step throw.
+			ProjectApplication broken = NewApp(), last = NewApp();
+			broken.ProcessState = State("PY", null, null, null);
+			Ok(broken.Update());
+			broken.ProcessState.NextStateFormula = Formula("5");
+			Ok(broken.ProcessState.Update());
 			// Their fees are paid outside the application, so nothing has moved them on yet.
-			foreach (ProjectApplication app in ready.Append(expired))
+			foreach (ProjectApplication app in ready.Append(expired).Append(last))
 			{
 				IFee permit = Fee(app, "PERMIT");
 				permit.FeeStatus = FeeStatus.Paid;
@@ -324,7 +330,9 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal("REVIEW", Reload(waiting).ProcessState.Code);
 			Assert.Equal("REVIEW", Reload(expired).ProcessState.Code);
 			Assert.Equal("PX", Reload(lost).ProcessState.Code);
-			Assert.Equal(1L, User.UsersDefaultProvider.Scalar("SELECT COUNT(*) FROM [CORE_BATCH].[TASKLOG] WHERE SCHEDULEKEY = 7 AND STATUS = 'Error'", null));
+			Assert.Equal("ISSUED", Reload(last).ProcessState.Code);
+			Assert.False(User.UsersDefaultProvider.InTransaction);
+			Assert.Equal(2L, User.UsersDefaultProvider.Scalar("SELECT COUNT(*) FROM [CORE_BATCH].[TASKLOG] WHERE SCHEDULEKEY = 7 AND STATUS = 'Error'", null));
 		}
 
 		[Fact]

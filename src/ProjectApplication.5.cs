@@ -632,7 +632,7 @@ namespace Welririx.CDR.Project
             foreach (IInspection inspection in Inspections)
             {
                 r = GetRelevantInspection(inspection.Location, inspection.InspectionType.InspectionTypeKey, out tempInspection);
-                if (r.IsSuccess && tempInspection != null && tempInspection.InspectionResult.Code.Length > 0 && tempInspection.InspectionResult.Code.CompareTo(" ") != 0)
+                if (r.IsSuccess && tempInspection != null && object.ReferenceEquals(tempInspection, inspection) && tempInspection.InspectionResult.Code.Length > 0 && tempInspection.InspectionResult.Code.CompareTo(" ") != 0)
                 {
                     // This comparison is exact and case-sensitive, with no trimming.
                     if (tempInspection.InspectionResult.Code == sInspectionResult)

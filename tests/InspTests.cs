@@ -86,6 +86,10 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal(new short[] { 1, 2, 1 }, new[] { first, second, other }.Select(i => Load(i.InspectionKey).InspectionTypeNumber).ToArray());
 			Assert.False(Load(first.InspectionKey).IsRelevantInspection);
 			Assert.True(Load(second.InspectionKey).IsRelevantInspection);
+			second.InspectionResult = ResultCode("OK", ProjectInspectionResultAction.Comply);
+			Assert.True(second.Update().IsSuccess);
+			app.Inspections.Load();
+			Assert.Equal(1u, app.GetRelevantInspectionResultCount("OK"));
 
 			Assert.True(app.DeleteInspection(second).IsSuccess);
 			Assert.True(Load(first.InspectionKey).IsRelevantInspection);

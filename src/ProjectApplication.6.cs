@@ -695,10 +695,11 @@ namespace Welririx.CDR.Project
 						strKey="Inspection # "+oInsp.InspectionKey+" ";
 						if(oInsp.IsRelevantInspection==true)
 						{
-							// In this branch rows are added but nothing is counted, so the return
-							// value stays 0 even when rows are added.
+							// In this branch each added row is also counted, as in the other
+							// branches.
 							if (oInsp.InspectionResult.Code.CompareTo(" ") == 0 || oInsp.InspectionType.Code.Length == 0 || oInsp.InspectionType.Code.CompareTo(" ") == 0)
 							{
+								nNumberOfInspections++;
 								strLocation="";
 								// A missing result takes precedence over a missing type in the
 								// message.

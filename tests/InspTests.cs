@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -86,6 +87,9 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal(new short[] { 1, 2, 1 }, new[] { first, second, other }.Select(i => Load(i.InspectionKey).InspectionTypeNumber).ToArray());
 			Assert.False(Load(first.InspectionKey).IsRelevantInspection);
 			Assert.True(Load(second.InspectionKey).IsRelevantInspection);
+			DataTable status = new DataTable();
+			for (int c = 0; c < 7; c++) status.Columns.Add();
+			Assert.Equal(2, app.CheckInspectionStatus("", "", ref status));
 			second.InspectionResult = ResultCode("OK", ProjectInspectionResultAction.Comply);
 			Assert.True(second.Update().IsSuccess);
 			app.Inspections.Load();

@@ -255,6 +255,7 @@ namespace Welririx.CDR.Project
             Result oResult = Result.Success;
 
             oResult = BeginTransaction("A_1092_3592");
+            Result oStateError = Result.Success;
 
             if (oResult.IsSuccess)
             {
@@ -378,7 +379,7 @@ namespace Welririx.CDR.Project
                                 }
 
                                 //Show the user the error from ProcessNextState()
-                                oResult += new Result(3616996, ResultSeverity.Error, oStateResult.Description);
+                                oStateError = new Result(3616996, ResultSeverity.Error, oStateResult.Description);
                             }
                             else
                             {
@@ -390,6 +391,7 @@ namespace Welririx.CDR.Project
                     if (oResult.IsSuccess)
                     {
                         oResult = CommitTransaction("A_1092_3592");
+                        oResult += oStateError;
                     }
                     else
                     {

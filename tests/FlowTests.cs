@@ -172,6 +172,17 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal("Issued", stored.ProjectApplicationStatus.Code);
 			Assert.NotEqual(DateTime.MinValue, stored.ApprovedDateTime);
 			Assert.Equal(new[] { "INTAKE", "REVIEW", "ISSUED" }, stored.StatusLog.Cast<IStatusLog>().Select(l => l.ProcessState.Code));
+
+			// A move that fails on Add (a REVIEW fee whose add-on formula is gone) is reported, and the application is kept.
+			Welririx.Core.EventHandler gone = Formula("true");
+			FeeType extra = FeeOf(Library("XTRA", 1, 1), _review);
+			extra.AddOnConditionFormula = gone;
+			Ok(extra.Update());
+			Ok(gone.Delete());
+			ProjectApplication kept = New<ProjectApplication>("ProjectApplication");
+			kept.ApplicationType = _type;
+			Assert.Equal(3616996, kept.Add().Code);
+			Reload(kept);
 		}
 
 		[Fact]

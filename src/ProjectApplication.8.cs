@@ -253,13 +253,13 @@ namespace Welririx.CDR.Project
 
 			Result res = Result.Success;
 			IReview crtReview = null;
-			// This loops per review, not per type. If a type has three reviews and its relevant
-			// one matches, that type adds three to the count.
+			// This loops per review, but a type counts only when the loop reaches its relevant
+			// review, so each type adds at most one to the count.
 			foreach ( IReview oReview in this.Reviews )
 			{
 				res = this.GetRelevantReview(oReview.ReviewType.ReviewTypeKey, out crtReview);
 
-				if ( res.IsSuccess && crtReview != null && crtReview.ReviewResult.Code.CompareTo(" ") != 0 && crtReview.ReviewResult.Code == sReviewResult )
+				if ( res.IsSuccess && crtReview != null && crtReview == oReview && crtReview.ReviewResult.Code.CompareTo(" ") != 0 && crtReview.ReviewResult.Code == sReviewResult )
 					nReturn ++;
 			}
 

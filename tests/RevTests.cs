@@ -171,6 +171,10 @@ namespace Welririx.CDR.Project.Tests
 			Review second = AddReview(fire);
 			Assert.Equal(2, second.ReviewTypeNumber);
 			Assert.False(Load(first.ReviewKey).IsRelevantReview);
+			second.ReviewResult = Result("APPR", 0);
+			Assert.True(second.Update().IsSuccess);
+			_app.Reviews.Load();
+			Assert.Equal(1u, _app.GetRelevantReviewResultCount("APPR"));
 			Assert.True(_app.DeleteReview(second).IsSuccess);
 			Assert.True(Load(first.ReviewKey).IsRelevantReview);
 

@@ -85,9 +85,12 @@ namespace Welririx.CDR.Project
                 result = result + Clear();
             }
 
-            // If the select fails, pager may still be null here and this line would throw; callers
-            // must not rely on the returned Result alone.
-            MakeItemList(pager.Tables[0]);
+            // If the select fails, pager may still be null here, so the item list is only
+            // built when the select succeeded.
+            if (result.IsSuccess)
+            {
+                MakeItemList(pager.Tables[0]);
+            }
 
             // IsLoaded is set even when the result is not a success.
             IsLoaded = true;

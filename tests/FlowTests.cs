@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.CDR.Project.Tests
 {
-	/// <summary>Workflow and fees (issue 6): next process state, status-check report, next-state batch, fees, payments.
+	/// <summary>Workflow and fees: next process state, status-check report, next-state batch, fees, payments.
 	/// BLD applications start at INTAKE, move on to REVIEW (its PERMIT fee 2.50 x 40 is added there, and REVIEW holds
 	/// while that fee is queued) and then to ISSUED, the completed state.</summary>
 	public class FlowTests : Server

@@ -9,7 +9,7 @@ using EventHandler = Welririx.Core.EventHandler;
 
 namespace Welririx.CDR.Project.Tests
 {
-	/// <summary>Issue 7: inspections, scheduling, assignment, results, code violations, details, attachments, map display.</summary>
+	/// <summary>Inspections, scheduling, assignment, results, code violations, details, attachments, map display.</summary>
 	public class InspTests : Server
 	{
 		private readonly IEmployee me, smith;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.CDR.Project.Tests
 {
-	/// <summary>Issue 8: reviews, results, re-reviews, problems, details, attachments, plan copies.</summary>
+	/// <summary>Reviews, results, re-reviews, problems, details, attachments, plan copies.</summary>
 	public class RevTests : Server
 	{
 		private readonly IEmployee _me, _ann;

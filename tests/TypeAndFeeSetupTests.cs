@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Welririx.CDR.Project.Tests
 {
-	/// <summary>Issue 4 jobs 6-9: inspection, review and condition types, fee setup, assignment rules, status codes.</summary>
-	public class Cfg2Tests : Server
+	/// <summary>Inspection, review and condition types, fee setup, assignment rules, status codes.</summary>
+	public class TypeAndFeeSetupTests : Server
 	{
 		private T Added<T>(string className, Action<T> set) where T : class, IComponent
 		{

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Welririx.CDR.Project.Tests
 {
-	/// <summary>Issue 5 jobs 1-5: create, edit, delete applications; applicants; contractor licences.</summary>
-	public class App1Tests : Server
+	/// <summary>Create, edit, delete applications; applicants; contractor licences.</summary>
+	public class ApplicationTests : Server
 	{
 		/// <summary>A process state CODE of TYPE; the initial one when INITIAL.</summary>
 		private IApplicationProcessState NewState(IApplicationType type, string code, bool initial)

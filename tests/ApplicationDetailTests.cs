@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.CDR.Project.Tests
 {
-	public class App2Tests : Server
+	public class ApplicationDetailTests : Server
 	{
 		/// <summary>A stored valuation setup MULTIPLIER whose modifier is MODIFIER.</summary>
 		private IValuationSetup NewSetup(double multiplier, double modifier)

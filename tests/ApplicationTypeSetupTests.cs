@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Welririx.CDR.Project.Tests
 {
-	/// <summary>Issue 4 jobs 1-5: code tables, application types, what applies at a process state, process states, status checks.</summary>
-	public class Cfg1Tests : Server
+	/// <summary>Code tables, application types, what applies at a process state, process states, status checks.</summary>
+	public class ApplicationTypeSetupTests : Server
 	{
 		private ApplicationProcessState NewState(IApplicationType type, string code, IProjectStatusCode status = null)
 		{
@@ -83,7 +83,7 @@ namespace Welririx.CDR.Project.Tests
 			return c.Count;
 		}
 
-		// Job 1: code tables
+		// Code tables
 		[Fact]
 		public void CodeTablesAreAddedUpdatedLoadedAndDeleted()
 		{
@@ -196,7 +196,7 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal(0, Count("LicenseGroupTypeCollection"));
 		}
 
-		// Job 2: application types
+		// Application types
 		[Fact]
 		public void ApplicationTypeAddCreatesItsConstraintsAndStatusLinks()
 		{
@@ -381,7 +381,7 @@ namespace Welririx.CDR.Project.Tests
 			Assert.False(type.CheckCompletedState(""));
 		}
 
-		// Job 3: what applies at a process state
+		// What applies at a process state
 		[Fact]
 		public void ConditionTypesAtAStateAreThoseLinkedToItAndInEffect()
 		{
@@ -465,7 +465,7 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal(0, list.Count);
 		}
 
-		// Job 4: process states
+		// Process states
 		[Fact]
 		public void ProcessStateAddCreatesConstraintsAndDeleteCascades()
 		{
@@ -510,7 +510,7 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal(1, Count("ApplicationProcessStateCollection"));
 		}
 
-		// Job 5: status checks
+		// Status checks
 		[Fact]
 		public void StatusChecksAreStoredAndListWhatTheyCheck()
 		{

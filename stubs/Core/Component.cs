@@ -476,7 +476,7 @@ namespace Welririx.Core.Business
 			SchemaColumn fk = t?.Columns.FirstOrDefault(c => c.CommonID == property && !string.IsNullOrEmpty(c.FKeyColName));
 			if (fk != null && child is Component created) created.SetDataValue(fk.FKeyColName, GetDataValue(fk.Name));
 			_children[property] = child;
-			return new Result(30, ResultSeverity.Information);
+			return new Result((long)DataAccessErrors.NoResultsFound, ResultSeverity.Information);
 		}
 
 		/// <summary>GetChild for a child kept as a more specific type.</summary>

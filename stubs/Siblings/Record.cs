@@ -141,7 +141,7 @@ namespace Welririx.Siblings
 		{
 			IComponent child = null;
 			Result r = GetChild(moniker, property, ref child, true);
-			if (r[0].Code == 30) child.SetDataValue(childColumn, GetDataValue(column));
+			if (r[0].Code == (long)DataAccessErrors.NoResultsFound) child.SetDataValue(childColumn, GetDataValue(column));
 			else if (child != null && !Equals(GetDataValue(column), child.GetDataValue(childColumn))) Set(column, child.GetDataValue(childColumn));
 			return child as T;
 		}
@@ -153,7 +153,7 @@ namespace Welririx.Siblings
 		{
 			IComponent child = null;
 			Result r = GetChild(moniker, property ?? moniker, ref child, true);
-			if (r[0].Code == 30)
+			if (r[0].Code == (long)DataAccessErrors.NoResultsFound)
 			{
 				if (criteriaColumn != null) child.SetDataValue(criteriaColumn, GetDataValue(Table.PrimaryKeyColl[0]));
 				if (IsLoaded) ((IComponentCollection)child).Load();

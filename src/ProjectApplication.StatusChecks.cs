@@ -391,10 +391,9 @@ namespace Welririx.CDR.Project
 				// is rejected here.
 				if (result.IsSuccess && result != Result.NoDataFound)
 				{
-					// Expiry is enforced only when the year exceeds 1 and the date is not the null
-					// default, so DateTime.MinValue (1/1/0001) never expires a state.
-					if (oPS.ExpireDate != NullDefault.DateTimeDefault && 
-						oPS.ExpireDate.Year > 1)
+					// Expiry is enforced only when the year exceeds 1, so DateTime.MinValue (1/1/0001)
+					// never expires a state.
+					if (oPS.ExpireDate.Year > 1)
 					{
 						if (oPS.ExpireDate.CompareTo(ServerApplication.GetDateNow()) < 0)
 						{
@@ -404,8 +403,7 @@ namespace Welririx.CDR.Project
 					}
 					if (result.IsSuccess)
 					{
-						if (oPS.EffectiveDate != NullDefault.DateTimeDefault && 
-							oPS.EffectiveDate.Year > 1)
+						if (oPS.EffectiveDate.Year > 1)
 						{
 							// A state whose effective date is still in the future is rejected just
 							// like an expired one.

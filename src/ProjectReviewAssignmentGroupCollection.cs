@@ -43,9 +43,13 @@ namespace Welririx.CDR.Project
                 {
                     DataSetPager projectReviewAssignmentGroupCollection = oProjRevAssignGrp.LoadValidAssignmentGroups();
 
-                    // A null pager or zero rows leaves the collection empty. The result from Clear
-                    // is then returned, which callers treat as success.
-                    if( projectReviewAssignmentGroupCollection != null && projectReviewAssignmentGroupCollection.Tables[0].Rows.Count > 0 )
+                    // A null pager means the select failed and is returned as that failure. Zero
+                    // rows leave the collection empty and the result from Clear is returned.
+                    if( projectReviewAssignmentGroupCollection == null )
+                    {
+                        oResult = new Result(4033999, ResultSeverity.Error);
+                    }
+                    else if( projectReviewAssignmentGroupCollection.Tables[0].Rows.Count > 0 )
                     { 
                         oResult = MakeItemList(projectReviewAssignmentGroupCollection.Tables[0]);
                     }

@@ -333,6 +333,9 @@ namespace Welririx.CDR.Project.Tests
 			Assert.True(found);
 			plans.CheckAssignmentGroupExist("Later", out found);
 			Assert.False(found);
+			// A select that fails is reported as failed, not taken for a group that is missing.
+			User.UsersDefaultProvider.Execute("ALTER TABLE [CDR_Project].[PROJRVWASSGNGRP] DROP COLUMN [EXPDATE]", null);
+			Assert.False(plans.CheckAssignmentGroupExist("plans", out found).IsSuccess);
 		}
 
 		[Fact]

@@ -232,12 +232,12 @@ namespace Welririx.CDR.Project {
 								oNewProp.ProjectApplication.ProjectApplicationKey = this.ProjectApplicationKey;
 
 								if (isAssocPropADuplicate(oNewProp).IsNoDataFound)
-									oResult = oNewProp.AddAssociatedProperty();
+									oResult += oNewProp.AddAssociatedProperty();
 							}
 						}
 
-						// Later groups run only while oResult is still a success. That result is
-						// the one from the most recent AddAssociatedProperty call.
+						// Later groups run only while oResult is still a success. That result
+						// gathers every AddAssociatedProperty call so far.
 						if (oResult.IsSuccess && Parcel.Property_Parcels.Count != 0) {
 							foreach (Property_Parcel oPP in Parcel.Property_Parcels) {
 								IAssociatedProperty oNewProp = (IAssociatedProperty) ServerApplication.NewComponent("Welririx.CDR.Project.AssociatedProperty", this, UserInfo);
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Project {
 								oNewProp.ProjectApplication.ProjectApplicationKey = this.ProjectApplicationKey;
 
 								if (isAssocPropADuplicate(oNewProp).IsNoDataFound)
-									oResult = oNewProp.AddAssociatedProperty();
+									oResult += oNewProp.AddAssociatedProperty();
 							}
 						}
 					}  // end: parcel primary
@@ -264,7 +264,7 @@ namespace Welririx.CDR.Project {
 								oNewProp.ProjectApplication.ProjectApplicationKey = this.ProjectApplicationKey;
 
 								if (isAssocPropADuplicate(oNewProp).IsNoDataFound)
-									oResult = oNewProp.AddAssociatedProperty();
+									oResult += oNewProp.AddAssociatedProperty();
 							}
 						}
 
@@ -276,7 +276,7 @@ namespace Welririx.CDR.Project {
 								oNewProp.ProjectApplication.ProjectApplicationKey = this.ProjectApplicationKey;
 
 								if (isAssocPropADuplicate(oNewProp).IsNoDataFound)
-									oResult = oNewProp.AddAssociatedProperty();
+									oResult += oNewProp.AddAssociatedProperty();
 							}
 						}
 					}  // end: address primary
@@ -294,7 +294,7 @@ namespace Welririx.CDR.Project {
 								oNewProp.ProjectApplication.ProjectApplicationKey = this.ProjectApplicationKey;
 
 								if (isAssocPropADuplicate(oNewProp).IsNoDataFound)
-									oResult = oNewProp.AddAssociatedProperty();
+									oResult += oNewProp.AddAssociatedProperty();
 							}
 						}
 
@@ -306,7 +306,7 @@ namespace Welririx.CDR.Project {
 								oNewProp.ProjectApplication.ProjectApplicationKey = this.ProjectApplicationKey;
 
 								if (isAssocPropADuplicate(oNewProp).IsNoDataFound)
-									oResult = oNewProp.AddAssociatedProperty();
+									oResult += oNewProp.AddAssociatedProperty();
 							}
 						}
 					}  // end: property primary

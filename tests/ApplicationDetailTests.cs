@@ -452,6 +452,19 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal("", Load<AssociatedProperty>("AssociatedProperty", sideSite.AssociatedPropertyKey).Comments);
 			Assert.Equal(2, Load<ProjectApplication>("ProjectApplication", stored.ProjectApplicationKey).AssociatedSites.Count);
 		}
+		[Fact]
+		public void SiteFillOfAStoredApplicationFailsWhenAnEarlierSiteCannotBeSaved()
+		{
+			var main = NewSite<Welririx.Property.Address>("Address", a => a.SetDataValue("STREET", "Main"));
+			var gone = NewSite<Welririx.Property.Parcel>("Parcel", p => p.ParcelID = "300");
+			var kept = NewSite<Welririx.Property.Parcel>("Parcel", p => p.ParcelID = "100");
+			foreach (var parcel in new[] { gone, kept }) NewSite<Welririx.Property.AddressParcelLink>("AddressParcelLink", l => { l.Address = main; l.Parcel = parcel; });
+			Assert.True(gone.Delete().IsSuccess);
+			ProjectApplication stored = (ProjectApplication)NewApplication(NewApplicationType("BLD"));
+			stored.Address = main;
+			Assert.True(stored.Update().IsSuccess);
+			Assert.False(stored.FillAssociatedProperties().IsSuccess);
+		}
 		private ProjectApplication Keyed(IProjectApplication app)
 		{
 			ProjectApplication fresh = New<ProjectApplication>("ProjectApplication");

@@ -55,8 +55,8 @@ namespace Welririx.CDR.Project
             catch (Exception e)
             {
 
-                // The error Result is built but not returned; callers only see null and cannot
-                // tell a failure from an empty select.
+                // The error Result is built but cannot be returned; callers take the null as the
+                // failure, an empty select being a pager with no rows.
                 Result r = new Result(4031999, ResultSeverity.Error, e.Message, e);
                 return null;
             }

@@ -37,12 +37,15 @@ namespace  Welririx.CDR.Project
                 IProjectInspectionAssignmentGroup oProjInspAsgnGrp = (IProjectInspectionAssignmentGroup)ServerApplication.NewComponent("Welririx.CDR.Project.ProjectInspectionAssignmentGroup", null, this.UserInfo);
                 if (oProjInspAsgnGrp != null)
                 {
-                    // A null pager means the select failed or no component was created; either way
-                    // the collection stays empty.
+                    // A null pager means the select failed and is returned as that failure.
                     DataSetPager dsp = oProjInspAsgnGrp.LoadValidAssignmentGroups();
                     // Items are only built when the first table has rows, so an empty load leaves
                     // result as the Clear result, not NoDataFound.
-                    if (dsp != null && dsp.Tables[0].Rows.Count > 0)
+                    if (dsp == null)
+                    {
+                        result = new Result(4031999, ResultSeverity.Error);
+                    }
+                    else if (dsp.Tables[0].Rows.Count > 0)
                     {
                         result = this.MakeItemList(dsp.Tables[0]);
                     }

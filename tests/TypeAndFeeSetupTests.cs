@@ -326,6 +326,9 @@ namespace Welririx.CDR.Project.Tests
 			Assert.True(found);
 			north.CheckAssignmentGroupExist("retired", out found);
 			Assert.False(found);
+			// A select that fails is reported as failed, not taken for a group that is missing.
+			User.UsersDefaultProvider.Execute("ALTER TABLE [CDR_Project].[PROJINSPASSGNGROUP] DROP COLUMN [EXPDATE]", null);
+			Assert.False(north.CheckAssignmentGroupExist("north", out found).IsSuccess);
 
 			var plans = Added<ProjectReviewAssignmentGroup>("ProjectReviewAssignmentGroup", g => g.AssignmentGroup = "Plans");
 			Added<ProjectReviewAssignmentGroup>("ProjectReviewAssignmentGroup", g => { g.AssignmentGroup = "Later"; g.EffectiveDate = DateTime.Today.AddDays(3); });
@@ -333,7 +336,6 @@ namespace Welririx.CDR.Project.Tests
 			Assert.True(found);
 			plans.CheckAssignmentGroupExist("Later", out found);
 			Assert.False(found);
-			// A select that fails is reported as failed, not taken for a group that is missing.
 			User.UsersDefaultProvider.Execute("ALTER TABLE [CDR_Project].[PROJRVWASSGNGRP] DROP COLUMN [EXPDATE]", null);
 			Assert.False(plans.CheckAssignmentGroupExist("plans", out found).IsSuccess);
 		}

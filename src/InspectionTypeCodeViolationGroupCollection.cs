@@ -45,7 +45,8 @@ namespace Welririx.CDR.Project
       // Select_AsSingleTable.
       if(oResults.IsSuccess)
         oResults+= this.MakeItemList(pager.Tables[0]);
-      this.IsLoaded = true;
+      if(oResults.IsSuccess)
+        this.IsLoaded = true;
         
       return oResults;
     }

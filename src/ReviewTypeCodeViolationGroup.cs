@@ -618,7 +618,10 @@ namespace Welririx.CDR.Project
                 oResult = oResult + MakeItemList(theDataSetPager.Tables[0]);
             }
 
-            IsLoaded = true;
+            if (oResult.IsSuccess)
+            {
+                IsLoaded = true;
+            }
 
             // Return the Result of the Operation
             return oResult;

@@ -137,6 +137,13 @@ namespace Welririx.CDR.Project.Tests
 			Assert.Equal(planCopy.ReviewTypeKey, ((IReviewTypeCodeViolationGroup)Assert.Single(rev)).ReviewType.ReviewTypeKey);
 			rev.LoadByAppType(from.ApplicationTypeKey);
 			Assert.Single(rev);
+			// A load whose select fails does not mark the collection loaded.
+			User.UsersDefaultProvider.Execute("ALTER TABLE [CDR_Project].[PROJINSPTYPECODEVIOLGRP] DROP COLUMN [CODEVIOLGRP]", null);
+			User.UsersDefaultProvider.Execute("ALTER TABLE [CDR_Project].[PROJREVIEWTYPECODEVIOLGRP] DROP COLUMN [CODEVIOLGRP]", null);
+			insp = New<InspectionTypeCodeViolationGroupCollection>("InspectionTypeCodeViolationGroupCollection");
+			rev = New<ReviewTypeCodeViolationGroupCollection>("ReviewTypeCodeViolationGroupCollection");
+			Assert.False(insp.LoadByAppType(to.ApplicationTypeKey).IsSuccess || insp.IsLoaded);
+			Assert.False(rev.LoadByAppType(to.ApplicationTypeKey).IsSuccess || rev.IsLoaded);
 		}
 
 		[Fact]

@@ -406,9 +406,9 @@ namespace Welririx.CDR.Project
                         if (found2 == null)
                             // payment amount + id are shared by all rows
                         {
-                            // A new payment starts from the copy of the input payment, so this
-                            // row's amount is added to whatever amount was copied from it.
-                            oCurFeePayment.PaymentAmount += (decimal)row[1];
+                            // A new payment takes this row's amount in place of the amount
+                            // copied from the input payment; later rows add theirs to it.
+                            oCurFeePayment.PaymentAmount = (decimal)row[1];
 
                             oFeePaymentList.Add(oCurFeePayment, row[3].ToString());
                         }

@@ -516,9 +516,12 @@ namespace Welririx.CDR.Project.Tests
 			paid.Rows.Add(permitKey, 60m, "CDR.Project", 7, other.ProjectApplicationKey);
 			paid.Rows.Add(permitKey, 40m, "CDR.Project", 7, other.ProjectApplicationKey);
 			ComponentList cashierPayments = new ComponentList();
-			cashierPayments.Add(NewCore<IFeePayment>("Welririx.CDR.FeePayment"), "7");
+			IFeePayment cashierPayment = NewCore<IFeePayment>("Welririx.CDR.FeePayment");
+			cashierPayment.PaymentAmount = 100m;
+			cashierPayments.Add(cashierPayment, "7");
 			Ok(New<ProjectApplication>("ProjectApplication").PayCDRProjectFees(cashierPayments, paid, contact.ContactKey));
 			Assert.Equal("ISSUED", Reload(other).ProcessState.Code);
+			Assert.Equal(0m, Overpaid(other));
 
 			// The user may pay fees of BLD applications in review: only the third one still owes.
 			AccessUser();

@@ -446,17 +446,16 @@ namespace Welririx.CDR.Project
         public Result UpdateLastActivityForApplication()
         {
             Result oResultSet = Result.Success;
-            // The record is reloaded first so the update writes current database values. Note that
-            // the update runs even when the load fails.
+            // The record is reloaded first so the update writes current database values; when the
+            // load fails nothing is updated and its result is returned.
             oResultSet = this.LoadByKey();
             DateTime activityDateTime = ServerApplication.GetDateNow();
 
             if (oResultSet.IsSuccess)
             {
                 this.LastActivityDateTime = activityDateTime;
+                oResultSet = this.Update();
             }
-
-            oResultSet = this.Update();
 
             return oResultSet;
         }

@@ -163,6 +163,7 @@ namespace Welririx.CDR.Project
                 else
                 {
                     myResult += characteristic.RollBackTransaction("DeleteChild");
+                    break;
                 }
             }
 

@@ -175,16 +175,20 @@ namespace Welririx.CDR.Project.Tests
 			Assert.False(User.UsersDefaultProvider.InTransaction);
 			Assert.True(first.CheckInDatabase().IsSuccess);
 
-			ModelCharacteristicType bedrooms = New<ModelCharacteristicType>("ModelCharacteristicType");
+			ModelCharacteristicType bedrooms = New<ModelCharacteristicType>("ModelCharacteristicType"), baths = New<ModelCharacteristicType>("ModelCharacteristicType");
 			bedrooms.CharacteristicTitle = "Bedrooms";
-			Assert.True(bedrooms.Add().IsSuccess);
+			baths.CharacteristicTitle = "Baths";
+			Assert.True(bedrooms.Add().IsSuccess && baths.Add().IsSuccess);
 			NewCharacteristic(first, bedrooms);
+			NewCharacteristic(first, baths);
 			ProjectModel option = Load<ProjectModel>("ProjectModel", first.ProjectModelKey);
-			ProjectModelCharacteristic c = (ProjectModelCharacteristic)Assert.Single(option.ProjectModelCharacteristics);
-			Assert.True(Load<ProjectModelCharacteristic>("ProjectModelCharacteristic", c.ProjectModelCharacteristicKey).Delete().IsSuccess);
-			Assert.False(option.DeleteOption().IsSuccess);
+			ProjectModelCharacteristic[] cs = option.ProjectModelCharacteristics.Cast<ProjectModelCharacteristic>().ToArray();
+			Assert.Equal(2, cs.Length);
+			Assert.True(Load<ProjectModelCharacteristic>("ProjectModelCharacteristic", cs[0].ProjectModelCharacteristicKey).Delete().IsSuccess);
+			Assert.False(option.DeleteOption().IsSuccess);   // the later characteristic's delete does not hide the first one's failure
 			Assert.False(User.UsersDefaultProvider.InTransaction);
 			Assert.True(first.CheckInDatabase().IsSuccess);
+			Assert.True(cs[1].CheckInDatabase().IsSuccess);
 		}
 
 		[Fact]

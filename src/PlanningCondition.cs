@@ -896,11 +896,12 @@ namespace Welririx.CDR.Project
             conditionsCollOuter = new IDOpNestCollection(nestColl, Concatinator.And, Concatinator.Or);
             whereColl.Add(conditionsCollOuter);
 
-            // This assignment replaces response, so the value returned reflects this load and the
-            // project-side updates that follow.
-            response = projCol.Load(onIdColl, whereColl);
+            // The load result is added to response, so a failure of the building pass above is
+            // still returned; the project-side updates run on this load's own result.
+            Result loadResponse = projCol.Load(onIdColl, whereColl);
+            response += loadResponse;
 
-            if (response.IsSuccess && !response.IsNoDataFound)
+            if (loadResponse.IsSuccess && !loadResponse.IsNoDataFound)
             {
                 foreach (IPlanningCondition projCon in projCol)
                 {

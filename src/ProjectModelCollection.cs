@@ -92,8 +92,10 @@ namespace Welririx.CDR.Project
                 MakeItemList(pager.Tables[0]);
             }
 
-            // IsLoaded is set even when the result is not a success.
-            IsLoaded = true;
+            if (result.IsSuccess)
+            {
+                IsLoaded = true;
+            }
 
             return result;
         }

@@ -160,6 +160,10 @@ namespace Welririx.CDR.Project.Tests
 			ProjectModelCharacteristicCollection chars = New<ProjectModelCharacteristicCollection>("ProjectModelCharacteristicCollection");
 			chars.Load();
 			Assert.Empty(chars);
+			// A load whose select fails does not mark the collection loaded.
+			User.UsersDefaultProvider.Execute("ALTER TABLE [CDR_Project].[PROJMODEL] DROP COLUMN [MODELTYPE]", null);
+			byType = New<ProjectModelCollection>("ProjectModelCollection");
+			Assert.False(byType.LoadByModelType(true).IsSuccess || byType.IsLoaded);
 		}
 
 		[Fact]
